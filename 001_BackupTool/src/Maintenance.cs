@@ -1,0 +1,126 @@
+using System;
+using System.Runtime.InteropServices;
+using System.IO;
+using Microsoft.Win32;
+using System.Diagnostics;
+using DataTool;
+
+namespace BackupTool
+{
+    /// <summary>
+    /// Defines a set of services that perform maintenance-type tasks, such as backing
+    /// up the registry, compacting a database, etc.
+    /// </summary>
+    public class Maintenance
+    {
+        /// <summary>
+        /// Compacts an OLE based database.
+        /// </summary>
+        /// <param name="DbPath">The path to the database file to compact.</param>
+        /// <returns>True to indicate operation success and false for failure.</returns>
+        public static Boolean CompactOleDatabase(String DbPath)
+        {
+            try
+            {
+                // BackupTool assumes OLEDB 4.0 (jro40.dll)
+                object JJE = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+                object[] vParms = new object[2];
+                string AccessConnectionStr
+                    = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Password='';User ID=Admin;" + "Data Source='" + DbPath + "'";
+
+                // use a copy method rather than temp direcotry..avoid space issues temp..still has space issues..
+                string temp = IO.GetTempFileName();
+
+                // place each connection string into the array
+                vParms[0] = AccessConnectionStr;
+                vParms[1] = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + temp + ";Jet OLEDB:Engine Type=5";
+
+                JJE.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, JJE, vParms);
+
+                File.Copy(temp, DbPath, true);
+                File.Delete(temp);
+
+                // clean up
+                Marshal.ReleaseComObject(JJE);
+                JJE = null;
+
+                return true;
+            }
+            // be graceful, and return a failure on error
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Backs up the desired registry key.
+        /// </summary>
+        /// <param name="regkey">The registry key to back up.</param>
+        /// <remarks>
+        /// By default, this backs up the entire subtree of the registry key, meaning that all child
+        /// keys will also be backed up. This is probably going to yield a really big .reg file, so
+        /// BE CAREFUL!! If you don't want child keys backed up, use BackupRegistry(RegistryKey,bool) and
+        /// set includeSubKeys to false.
+        /// </remarks>
+        public static string BackupRegistry(RegistryKey regkey)
+        {
+            return BackupRegistry(regkey, true);
+        }
+
+        /// <summary>
+        /// Backs up the specified registry subtree and writes it to a temporary .reg file.
+        /// </summary>
+        /// <param name="regkey">A .NET registry key object.</param>
+        public static string BackupRegistry(RegistryKey regkey, bool includeSubKeys)
+        {
+            // get a valid temp path and create a .reg output file for this path
+            string path = Path.ChangeExtension(DataTool.IO.GetTempFileName(), "reg");
+
+            // create a file and write the text to a file
+            using (StreamWriter writer = File.CreateText(path))
+            {
+                writer.WriteLine("Windows Registry Editor Version 5.00");
+                BackupRegistryKey(regkey, writer, includeSubKeys);
+            }
+
+            return path;
+        }
+
+        private static void BackupRegistryKey(RegistryKey subkey, StreamWriter writer, bool includeSubKeys)
+        {
+            writer.WriteLine("");
+            writer.WriteLine("[" + subkey.Name + "]");
+            foreach (string name in subkey.GetValueNames())
+            {
+                if (subkey.GetValue(name).GetType() == typeof(int))
+                    writer.WriteLine("\"" + name + "\" = dword:" + ((int)subkey.GetValue(name)).ToString("X").ToLower().PadLeft(8, '0'));
+                else
+                    writer.WriteLine("\"" + name + "\" = \"" + subkey.GetValue(name).ToString() + "\"");
+            }
+            if (includeSubKeys)
+            {
+                foreach (string name in subkey.GetSubKeyNames())
+                {
+                    BackupRegistryKey(subkey.OpenSubKey(name), writer, includeSubKeys);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Merges a registry (.reg) file with the system registry.
+        /// </summary>
+        /// <param name="source">The path to the .reg file to merge.</param>
+        public static void MergeRegistry(string source)
+        {
+            using (Process process = new Process())
+            {
+                process.StartInfo.FileName = "regedit.exe";
+                process.StartInfo.Arguments = "/s \"" + source + "\"";
+                process.StartInfo.UseShellExecute = true;
+                process.StartInfo.RedirectStandardOutput = false;
+                process.Start();
+            }
+        }
+    }
+}

@@ -1,0 +1,1834 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GrapeCity.ActiveReports;
+using GrapeCity.ActiveReports.SectionReportModel;
+using RalveLia.Data;
+using RalveLia.Data.Cattle.Bases;
+using ValraLin.Data;
+using RalveLia.Data.Contacts;
+
+namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
+{
+	/// <summary>
+	/// Consignment form with a header page of farm and transport details, then one ruled row per
+	/// sale.
+	/// </summary>
+	public class rptAberdeenAngus : SectionReport
+	{
+		/// <summary>
+		/// The list is held by reference, so changes made before the run appear on the form.
+		/// </summary>
+		private readonly List<Data.Cattle.Sale> sales;
+		private int record = 0;
+        public rptAberdeenAngus(List<Data.Cattle.Sale> sales)
+        {
+            InitializeComponent();
+
+            this.sales=sales;
+
+            // These come from settings when the report is built. The producer name, address and
+            // holding number are read from globals at ReportStart.
+            txtProducerCode.Text=Data.Settings.CattleReports.AuctionCertificate.ZalteriaProducerCode;
+            txtAbmNumber.Text=Data.Settings.CattleReports.AuctionCertificate.ZalteriaAbmNumber;
+        }
+
+        private void rptAberdeenAngus_ReportStart(object sender, EventArgs e)
+        {
+            txtProducerName.Text = Globals.BusinessDetails.BusinessName;
+            txtProducerAddress.Text = Globals.BusinessDetails.BuildAddress(false, true);
+            txtProducerCph.Text = HoldingNumber.Format(Globals.BusinessDetails.HoldingNumber, '/');
+
+            // The haulier comes from the first sale only, so every sale on one form is taken to
+            // share it. An empty list clears both boxes instead of letting First() throw.
+            if (sales.Any())
+            {
+                txtHaulierName.Text=Globals.Contacts.FindContactName(sales.First().Haulier);
+                txtHaulierRegNo.Text=sales.First().HaulierRegNo;
+            }
+            else
+            {
+                txtHaulierName.Text=string.Empty;
+                txtHaulierRegNo.Text=string.Empty;
+            }
+
+            Document.Printer.PrinterName=string.Empty;
+            // Resets the cursor so running the report again starts from the first sale.
+            record=0;
+        }
+
+        private void rptAberdeenAngus_DataInitialize(object sender, EventArgs e)
+        {
+            // These names must match the DataField of the detail text boxes, or the columns print
+            // empty.
+            Fields.Add("Eartag");
+            Fields.Add("Sex");
+            Fields.Add("DateOfBirth");
+            Fields.Add("SireName");
+        }
+
+        private void rptAberdeenAngus_FetchData(object sender, FetchEventArgs eArgs)
+		{
+            // Sets EOF and returns in one step once every sale has been read. An empty list ends
+            // at the first fetch, but the detail section repeats to fill, so blank ruled rows
+            // still print.
+            if (eArgs.EOF=(record>=sales.Count)) return;
+
+			Fields["Eartag"].Value=sales[record].Eartag;
+			// Any animal that is not male prints as F.
+			Fields["Sex"].Value=sales[record].Animal.IsMale() ? "M" : "F";
+			// The short date follows the current culture's format.
+			Fields["DateOfBirth"].Value=sales[record].DateOfBirth.ToShortDateString();
+			Fields["SireName"].Value=sales[record].SireName;
+			record++;
+		}
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+		#region ActiveReports Designer generated code
+        private PageHeader pageHeader = null;
+        private Detail detail = null;
+        private PageFooter pageFooter = null;
+        private ReportHeader reportHeader1 = null;
+        private Label label42;
+        private Label label36;
+        private Label label40;
+        private Label label39;
+        private Label label38;
+        private RichTextBox richTextBox3;
+        private Label label34;
+        private Label label35;
+        private Line line29;
+        private Line line30;
+        private Line line31;
+        private Line line32;
+        private Line line33;
+        private Label label37;
+        private Line line34;
+        private Line line35;
+        private Line line36;
+        private Line line37;
+        private Line line38;
+        private Line line39;
+        private ReportFooter reportFooter1 = null;
+        private Label label16;
+        private Label label15;
+        private Label label14;
+        private Label label3;
+        private Label label8;
+        private RichTextBox richTextBox1;
+        private Label label1;
+        private Label label2;
+        private Line line1;
+        private Label label4;
+        private Line line2;
+        private Line line3;
+        private Line line4;
+        private Label label5;
+        private Line line5;
+        private Line line6;
+        private Label label6;
+        private Line line8;
+        private Label label7;
+        private TextBox txtProducerCode;
+        private TextBox txtProducerName;
+        private TextBox txtProducerCph;
+        private TextBox txtProducerAddress;
+        private Line line7;
+        private Line line9;
+        private Label label9;
+        private Line line10;
+        private Label label10;
+        private Label label11;
+        private Label label12;
+        private Line line11;
+        private Line line12;
+        private Line line13;
+        private Line line14;
+        private Line line15;
+        private Line line16;
+        private Line line17;
+        private Line line18;
+        private Line line19;
+        private Label label13;
+        private Label label17;
+        private TextBox txtHaulierRegNo;
+        private TextBox txtHaulierName;
+        private Label label18;
+        private Line line20;
+        private Label label19;
+        private Label label20;
+        private Label label21;
+        private Label label22;
+        private Label label23;
+        private Line line22;
+        private Line line23;
+        private Line line24;
+        private Line line21;
+        private Line line25;
+        private Label label24;
+        private Label label25;
+        private Label label27;
+        private Line line26;
+        private RichTextBox richTextBox2;
+        private Label label29;
+        private Line line27;
+        private Line line28;
+        private Label label30;
+        private Label label31;
+        private Label label32;
+        private Label label33;
+        private Label label26;
+        private Label label28;
+        private Label label41;
+        private TextBox txtAbmNumber;
+        private RichTextBox richTextBox4;
+        private TextBox textBox2;
+        private Line line40;
+        private Line line41;
+        private Line line42;
+        private Line line43;
+        private TextBox textBox3;
+        private TextBox textBox4;
+        private Line line44;
+        private TextBox textBox1;
+        private Line line45;
+        private Line line46;
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rptAberdeenAngus));
+            this.pageHeader = new GrapeCity.ActiveReports.SectionReportModel.PageHeader();
+            this.label42 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label36 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label40 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label39 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label38 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.richTextBox3 = new GrapeCity.ActiveReports.SectionReportModel.RichTextBox();
+            this.label34 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label35 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line29 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line30 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line31 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line32 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line33 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label37 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line34 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line35 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line36 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line37 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line38 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line39 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line46 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.detail = new GrapeCity.ActiveReports.SectionReportModel.Detail();
+            this.textBox1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox4 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox3 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox2 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.line40 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line41 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line42 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line43 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line44 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line45 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.pageFooter = new GrapeCity.ActiveReports.SectionReportModel.PageFooter();
+            this.label28 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label41 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.reportHeader1 = new GrapeCity.ActiveReports.SectionReportModel.ReportHeader();
+            this.label26 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.richTextBox2 = new GrapeCity.ActiveReports.SectionReportModel.RichTextBox();
+            this.label30 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label31 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label16 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label15 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label14 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label3 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label8 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.richTextBox1 = new GrapeCity.ActiveReports.SectionReportModel.RichTextBox();
+            this.label1 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label2 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line1 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label4 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line2 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line3 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line4 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label5 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line5 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line6 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label6 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line8 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label7 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.txtProducerCode = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtProducerName = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtProducerCph = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtProducerAddress = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.line7 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line9 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label9 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line10 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label10 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label11 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label12 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line11 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line12 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line13 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line14 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line15 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line16 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line17 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line18 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line19 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label13 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label17 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.txtHaulierRegNo = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtHaulierName = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.label18 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line20 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label19 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label20 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label21 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label22 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label23 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line22 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line23 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line24 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line21 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line25 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label24 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label25 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label27 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line26 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label29 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line27 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line28 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label32 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label33 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.txtAbmNumber = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.richTextBox4 = new GrapeCity.ActiveReports.SectionReportModel.RichTextBox();
+            this.reportFooter1 = new GrapeCity.ActiveReports.SectionReportModel.ReportFooter();
+            ((System.ComponentModel.ISupportInitialize)(this.label42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label36)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label40)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label34)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label37)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProducerCode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProducerName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProducerCph)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProducerAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHaulierRegNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHaulierName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAbmNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // pageHeader
+            // 
+            this.pageHeader.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.label42,
+            this.label36,
+            this.label40,
+            this.label39,
+            this.label38,
+            this.richTextBox3,
+            this.label34,
+            this.label35,
+            this.line29,
+            this.line30,
+            this.line31,
+            this.line32,
+            this.line33,
+            this.label37,
+            this.line34,
+            this.line35,
+            this.line36,
+            this.line37,
+            this.line38,
+            this.line39,
+            this.line46});
+            this.pageHeader.Height = 2.187F;
+            this.pageHeader.Name = "pageHeader";
+            // 
+            // label42
+            // 
+            this.label42.Height = 0.25F;
+            this.label42.HyperLink = null;
+            this.label42.Left = 4.562F;
+            this.label42.Name = "label42";
+            this.label42.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; font-weight: bold; text-a" +
+                "lign: center; vertical-align: middle; ddo-char-set: 1";
+            this.label42.Text = "REGISTERED SIRE NAME\r\n(NOT EAR TAG OR TATTOO NO)";
+            this.label42.Top = 1.937F;
+            this.label42.Width = 3.438F;
+            // 
+            // label36
+            // 
+            this.label36.Height = 0.187F;
+            this.label36.HyperLink = null;
+            this.label36.Left = 3.5F;
+            this.label36.Name = "label36";
+            this.label36.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt; font-weight: bold; verti" +
+                "cal-align: middle; ddo-char-set: 1";
+            this.label36.Text = "PRODUCER CODE OR NAME:";
+            this.label36.Top = 1.125F;
+            this.label36.Width = 2F;
+            // 
+            // label40
+            // 
+            this.label40.Height = 0.1249999F;
+            this.label40.HyperLink = null;
+            this.label40.Left = 3.812F;
+            this.label40.Name = "label40";
+            this.label40.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; font-weight: bold; text-a" +
+                "lign: center; vertical-align: middle; ddo-char-set: 1";
+            this.label40.Text = "DOB";
+            this.label40.Top = 1.937F;
+            this.label40.Width = 0.6249998F;
+            // 
+            // label39
+            // 
+            this.label39.Height = 0.1249999F;
+            this.label39.HyperLink = null;
+            this.label39.Left = 3.187F;
+            this.label39.Name = "label39";
+            this.label39.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; font-weight: bold; text-a" +
+                "lign: center; vertical-align: middle; ddo-char-set: 1";
+            this.label39.Text = "SEX";
+            this.label39.Top = 1.937F;
+            this.label39.Width = 0.5000002F;
+            // 
+            // label38
+            // 
+            this.label38.Height = 0.1249999F;
+            this.label38.HyperLink = null;
+            this.label38.Left = 0.188F;
+            this.label38.Name = "label38";
+            this.label38.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; font-weight: bold; text-a" +
+                "lign: center; vertical-align: middle; ddo-char-set: 1";
+            this.label38.Text = "EARTAG NO:";
+            this.label38.Top = 1.937F;
+            this.label38.Width = 2.874F;
+            // 
+            // richTextBox3
+            // 
+            this.richTextBox3.AutoReplaceFields = true;
+            this.richTextBox3.CanGrow = false;
+            this.richTextBox3.Font = new System.Drawing.Font("Arial", 10F);
+            this.richTextBox3.Height = 0.687F;
+            this.richTextBox3.Left = 0.313F;
+            this.richTextBox3.Name = "richTextBox3";
+            this.richTextBox3.RTF = resources.GetString("richTextBox3.RTF");
+            this.richTextBox3.Top = 0F;
+            this.richTextBox3.Width = 7.75F;
+            // 
+            // label34
+            // 
+            this.label34.Height = 0.2F;
+            this.label34.HyperLink = null;
+            this.label34.Left = 7.063001F;
+            this.label34.Name = "label34";
+            this.label34.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt";
+            this.label34.Text = "FORM NO: 193";
+            this.label34.Top = 0.125F;
+            this.label34.Width = 1F;
+            // 
+            // label35
+            // 
+            this.label35.Height = 0.187F;
+            this.label35.HyperLink = null;
+            this.label35.Left = 0.375F;
+            this.label35.Name = "label35";
+            this.label35.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt; font-weight: bold; verti" +
+                "cal-align: middle; ddo-char-set: 1";
+            this.label35.Text = "DATE:";
+            this.label35.Top = 1.125F;
+            this.label35.Width = 0.5000001F;
+            // 
+            // line29
+            // 
+            this.line29.Height = 0F;
+            this.line29.Left = 0.313F;
+            this.line29.LineWeight = 1F;
+            this.line29.Name = "line29";
+            this.line29.Top = 1.125F;
+            this.line29.Width = 7.75F;
+            this.line29.X1 = 0.313F;
+            this.line29.X2 = 8.063F;
+            this.line29.Y1 = 1.125F;
+            this.line29.Y2 = 1.125F;
+            // 
+            // line30
+            // 
+            this.line30.Height = 0F;
+            this.line30.Left = 0.313F;
+            this.line30.LineWeight = 1F;
+            this.line30.Name = "line30";
+            this.line30.Top = 1.625F;
+            this.line30.Width = 7.75F;
+            this.line30.X1 = 0.313F;
+            this.line30.X2 = 8.063F;
+            this.line30.Y1 = 1.625F;
+            this.line30.Y2 = 1.625F;
+            // 
+            // line31
+            // 
+            this.line31.Height = 0.5F;
+            this.line31.Left = 8.063F;
+            this.line31.LineWeight = 1F;
+            this.line31.Name = "line31";
+            this.line31.Top = 1.125F;
+            this.line31.Width = 0F;
+            this.line31.X1 = 8.063F;
+            this.line31.X2 = 8.063F;
+            this.line31.Y1 = 1.125F;
+            this.line31.Y2 = 1.625F;
+            // 
+            // line32
+            // 
+            this.line32.Height = 0.5F;
+            this.line32.Left = 3.438F;
+            this.line32.LineWeight = 1F;
+            this.line32.Name = "line32";
+            this.line32.Top = 1.125F;
+            this.line32.Width = 0F;
+            this.line32.X1 = 3.438F;
+            this.line32.X2 = 3.438F;
+            this.line32.Y1 = 1.125F;
+            this.line32.Y2 = 1.625F;
+            // 
+            // line33
+            // 
+            this.line33.Height = 0.5F;
+            this.line33.Left = 0.313F;
+            this.line33.LineWeight = 1F;
+            this.line33.Name = "line33";
+            this.line33.Top = 1.125F;
+            this.line33.Width = 0F;
+            this.line33.X1 = 0.313F;
+            this.line33.X2 = 0.313F;
+            this.line33.Y1 = 1.125F;
+            this.line33.Y2 = 1.625F;
+            // 
+            // label37
+            // 
+            this.label37.Height = 0.187F;
+            this.label37.HyperLink = null;
+            this.label37.Left = 0.187F;
+            this.label37.Name = "label37";
+            this.label37.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt; font-weight: bold; text-a" +
+                "lign: center; ddo-char-set: 1";
+            this.label37.Text = "CATTLE DETAILS";
+            this.label37.Top = 1.75F;
+            this.label37.Width = 7.875F;
+            // 
+            // line34
+            // 
+            this.line34.Height = 0F;
+            this.line34.Left = 0.187F;
+            this.line34.LineWeight = 1F;
+            this.line34.Name = "line34";
+            this.line34.Top = 1.937F;
+            this.line34.Width = 7.876F;
+            this.line34.X1 = 0.187F;
+            this.line34.X2 = 8.063F;
+            this.line34.Y1 = 1.937F;
+            this.line34.Y2 = 1.937F;
+            // 
+            // line35
+            // 
+            this.line35.Height = 0F;
+            this.line35.Left = 0.187F;
+            this.line35.LineWeight = 1F;
+            this.line35.Name = "line35";
+            this.line35.Top = 2.187F;
+            this.line35.Width = 7.876F;
+            this.line35.X1 = 0.187F;
+            this.line35.X2 = 8.063F;
+            this.line35.Y1 = 2.187F;
+            this.line35.Y2 = 2.187F;
+            // 
+            // line36
+            // 
+            this.line36.Height = 0.25F;
+            this.line36.Left = 3.125F;
+            this.line36.LineWeight = 1F;
+            this.line36.Name = "line36";
+            this.line36.Top = 1.937F;
+            this.line36.Width = 0F;
+            this.line36.X1 = 3.125F;
+            this.line36.X2 = 3.125F;
+            this.line36.Y1 = 1.937F;
+            this.line36.Y2 = 2.187F;
+            // 
+            // line37
+            // 
+            this.line37.Height = 0.25F;
+            this.line37.Left = 0.187F;
+            this.line37.LineWeight = 1F;
+            this.line37.Name = "line37";
+            this.line37.Top = 1.937F;
+            this.line37.Width = 0F;
+            this.line37.X1 = 0.187F;
+            this.line37.X2 = 0.187F;
+            this.line37.Y1 = 1.937F;
+            this.line37.Y2 = 2.187F;
+            // 
+            // line38
+            // 
+            this.line38.Height = 0.25F;
+            this.line38.Left = 8.062F;
+            this.line38.LineWeight = 1F;
+            this.line38.Name = "line38";
+            this.line38.Top = 1.937F;
+            this.line38.Width = 0.001000404F;
+            this.line38.X1 = 8.063001F;
+            this.line38.X2 = 8.062F;
+            this.line38.Y1 = 1.937F;
+            this.line38.Y2 = 2.187F;
+            // 
+            // line39
+            // 
+            this.line39.Height = 0.25F;
+            this.line39.Left = 3.75F;
+            this.line39.LineWeight = 1F;
+            this.line39.Name = "line39";
+            this.line39.Top = 1.937F;
+            this.line39.Width = 0F;
+            this.line39.X1 = 3.75F;
+            this.line39.X2 = 3.75F;
+            this.line39.Y1 = 1.937F;
+            this.line39.Y2 = 2.187F;
+            // 
+            // line46
+            // 
+            this.line46.Height = 0.25F;
+            this.line46.Left = 4.5F;
+            this.line46.LineWeight = 1F;
+            this.line46.Name = "line46";
+            this.line46.Top = 1.937F;
+            this.line46.Width = 0F;
+            this.line46.X1 = 4.5F;
+            this.line46.X2 = 4.5F;
+            this.line46.Y1 = 1.937F;
+            this.line46.Y2 = 2.187F;
+            // 
+            // detail
+            // 
+            this.detail.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.textBox1,
+            this.textBox4,
+            this.textBox3,
+            this.textBox2,
+            this.line40,
+            this.line41,
+            this.line42,
+            this.line43,
+            this.line44,
+            this.line45});
+            this.detail.Height = 0.312F;
+            this.detail.Name = "detail";
+            this.detail.RepeatToFill = true;
+            // 
+            // textBox1
+            // 
+            this.textBox1.DataField = "SireName";
+            this.textBox1.Height = 0.312F;
+            this.textBox1.Left = 4.5F;
+            this.textBox1.Name = "textBox1";
+            this.textBox1.Style = "text-align: center; vertical-align: middle";
+            this.textBox1.Text = null;
+            this.textBox1.Top = 0F;
+            this.textBox1.Width = 3.562F;
+            // 
+            // textBox4
+            // 
+            this.textBox4.DataField = "DateOfBirth";
+            this.textBox4.Height = 0.312F;
+            this.textBox4.Left = 3.75F;
+            this.textBox4.Name = "textBox4";
+            this.textBox4.Style = "font-size: 9pt; text-align: center; vertical-align: middle";
+            this.textBox4.Text = null;
+            this.textBox4.Top = 0F;
+            this.textBox4.Width = 0.7499998F;
+            // 
+            // textBox3
+            // 
+            this.textBox3.DataField = "Sex";
+            this.textBox3.Height = 0.312F;
+            this.textBox3.Left = 3.125F;
+            this.textBox3.Name = "textBox3";
+            this.textBox3.Style = "text-align: center; vertical-align: middle";
+            this.textBox3.Text = null;
+            this.textBox3.Top = 0F;
+            this.textBox3.Width = 0.625F;
+            // 
+            // textBox2
+            // 
+            this.textBox2.DataField = "Eartag";
+            this.textBox2.Height = 0.312F;
+            this.textBox2.Left = 0.25F;
+            this.textBox2.Name = "textBox2";
+            this.textBox2.Style = "vertical-align: middle";
+            this.textBox2.Text = null;
+            this.textBox2.Top = 0F;
+            this.textBox2.Width = 2.812F;
+            // 
+            // line40
+            // 
+            this.line40.Height = 0.312F;
+            this.line40.Left = 0.187F;
+            this.line40.LineWeight = 1F;
+            this.line40.Name = "line40";
+            this.line40.Top = 0F;
+            this.line40.Width = 0F;
+            this.line40.X1 = 0.187F;
+            this.line40.X2 = 0.187F;
+            this.line40.Y1 = 0F;
+            this.line40.Y2 = 0.312F;
+            // 
+            // line41
+            // 
+            this.line41.Height = 0.312F;
+            this.line41.Left = 3.125F;
+            this.line41.LineWeight = 1F;
+            this.line41.Name = "line41";
+            this.line41.Top = 0F;
+            this.line41.Width = 0F;
+            this.line41.X1 = 3.125F;
+            this.line41.X2 = 3.125F;
+            this.line41.Y1 = 0F;
+            this.line41.Y2 = 0.312F;
+            // 
+            // line42
+            // 
+            this.line42.Height = 0.312F;
+            this.line42.Left = 3.75F;
+            this.line42.LineWeight = 1F;
+            this.line42.Name = "line42";
+            this.line42.Top = 0F;
+            this.line42.Width = 0F;
+            this.line42.X1 = 3.75F;
+            this.line42.X2 = 3.75F;
+            this.line42.Y1 = 0F;
+            this.line42.Y2 = 0.312F;
+            // 
+            // line43
+            // 
+            this.line43.Height = 0.312F;
+            this.line43.Left = 8.063F;
+            this.line43.LineWeight = 1F;
+            this.line43.Name = "line43";
+            this.line43.Top = 0F;
+            this.line43.Width = 0F;
+            this.line43.X1 = 8.063F;
+            this.line43.X2 = 8.063F;
+            this.line43.Y1 = 0F;
+            this.line43.Y2 = 0.312F;
+            // 
+            // line44
+            // 
+            this.line44.Height = 0F;
+            this.line44.Left = 0.187F;
+            this.line44.LineWeight = 1F;
+            this.line44.Name = "line44";
+            this.line44.Top = 0.312F;
+            this.line44.Width = 7.876F;
+            this.line44.X1 = 0.187F;
+            this.line44.X2 = 8.063F;
+            this.line44.Y1 = 0.312F;
+            this.line44.Y2 = 0.312F;
+            // 
+            // line45
+            // 
+            this.line45.Height = 0.312F;
+            this.line45.Left = 4.5F;
+            this.line45.LineWeight = 1F;
+            this.line45.Name = "line45";
+            this.line45.Top = 0F;
+            this.line45.Width = 0F;
+            this.line45.X1 = 4.5F;
+            this.line45.X2 = 4.5F;
+            this.line45.Y1 = 0F;
+            this.line45.Y2 = 0.312F;
+            // 
+            // pageFooter
+            // 
+            this.pageFooter.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.label28,
+            this.label41});
+            this.pageFooter.Height = 1.092083F;
+            this.pageFooter.Name = "pageFooter";
+            // 
+            // label28
+            // 
+            this.label28.Height = 0.2F;
+            this.label28.HyperLink = null;
+            this.label28.Left = 0.312F;
+            this.label28.Name = "label28";
+            this.label28.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt";
+            this.label28.Text = "ISSUE 4";
+            this.label28.Top = 0.375F;
+            this.label28.Width = 1F;
+            // 
+            // label41
+            // 
+            this.label41.Height = 0.2F;
+            this.label41.HyperLink = null;
+            this.label41.Left = 6.25F;
+            this.label41.Name = "label41";
+            this.label41.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; text-align: right";
+            this.label41.Text = "DATE EFFECTIVE 29/04/11";
+            this.label41.Top = 0.375F;
+            this.label41.Width = 1.813F;
+            // 
+            // reportHeader1
+            // 
+            this.reportHeader1.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.label26,
+            this.richTextBox2,
+            this.label30,
+            this.label31,
+            this.label16,
+            this.label15,
+            this.label14,
+            this.label3,
+            this.label8,
+            this.richTextBox1,
+            this.label1,
+            this.label2,
+            this.line1,
+            this.label4,
+            this.line2,
+            this.line3,
+            this.line4,
+            this.label5,
+            this.line5,
+            this.line6,
+            this.label6,
+            this.line8,
+            this.label7,
+            this.txtProducerCode,
+            this.txtProducerName,
+            this.txtProducerCph,
+            this.txtProducerAddress,
+            this.line7,
+            this.line9,
+            this.label9,
+            this.line10,
+            this.label10,
+            this.label11,
+            this.label12,
+            this.line11,
+            this.line12,
+            this.line13,
+            this.line14,
+            this.line15,
+            this.line16,
+            this.line17,
+            this.line18,
+            this.line19,
+            this.label13,
+            this.label17,
+            this.txtHaulierRegNo,
+            this.txtHaulierName,
+            this.label18,
+            this.line20,
+            this.label19,
+            this.label20,
+            this.label21,
+            this.label22,
+            this.label23,
+            this.line22,
+            this.line23,
+            this.line24,
+            this.line21,
+            this.line25,
+            this.label24,
+            this.label25,
+            this.label27,
+            this.line26,
+            this.label29,
+            this.line27,
+            this.line28,
+            this.label32,
+            this.label33,
+            this.txtAbmNumber,
+            this.richTextBox4});
+            this.reportHeader1.Height = 10.74653F;
+            this.reportHeader1.Name = "reportHeader1";
+            this.reportHeader1.NewPage = GrapeCity.ActiveReports.SectionReportModel.NewPage.After;
+            // 
+            // label26
+            // 
+            this.label26.Height = 0.3750007F;
+            this.label26.HyperLink = null;
+            this.label26.Left = 0.375F;
+            this.label26.Name = "label26";
+            this.label26.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt";
+            this.label26.Text = "(4) To the best of my knowledge the animals are not showing signs of any disease " +
+                "or condition that may affect the safety of meat derived from them";
+            this.label26.Top = 7.375F;
+            this.label26.Width = 6.438001F;
+            // 
+            // richTextBox2
+            // 
+            this.richTextBox2.AutoReplaceFields = true;
+            this.richTextBox2.Font = new System.Drawing.Font("Arial", 10F);
+            this.richTextBox2.Height = 0.8129997F;
+            this.richTextBox2.Left = 0.375F;
+            this.richTextBox2.Name = "richTextBox2";
+            this.richTextBox2.RTF = resources.GetString("richTextBox2.RTF");
+            this.richTextBox2.Top = 9.187F;
+            this.richTextBox2.Width = 7.625F;
+            // 
+            // label30
+            // 
+            this.label30.Height = 0.2F;
+            this.label30.HyperLink = null;
+            this.label30.Left = 2.375F;
+            this.label30.Name = "label30";
+            this.label30.Style = "font-size: 10pt; font-weight: bold; ddo-char-set: 1";
+            this.label30.Text = "Signature:";
+            this.label30.Top = 10.062F;
+            this.label30.Width = 0.6880002F;
+            // 
+            // label31
+            // 
+            this.label31.Height = 0.2F;
+            this.label31.HyperLink = null;
+            this.label31.Left = 5.625F;
+            this.label31.Name = "label31";
+            this.label31.Style = "font-size: 10pt; font-weight: bold; ddo-char-set: 1";
+            this.label31.Text = "Print:";
+            this.label31.Top = 10.062F;
+            this.label31.Width = 0.438F;
+            // 
+            // label16
+            // 
+            this.label16.Height = 0.375F;
+            this.label16.HyperLink = null;
+            this.label16.Left = 4.125F;
+            this.label16.Name = "label16";
+            this.label16.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middle" +
+                "; ddo-char-set: 0";
+            this.label16.Text = "TIME RELOADED AT COLLECTION CENTRE:\r\n(If applicable)";
+            this.label16.Top = 4.625F;
+            this.label16.Width = 2.5F;
+            // 
+            // label15
+            // 
+            this.label15.Height = 0.375F;
+            this.label15.HyperLink = null;
+            this.label15.Left = 4.125F;
+            this.label15.Name = "label15";
+            this.label15.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middle" +
+                "; ddo-char-set: 0";
+            this.label15.Text = "COLLECTION CENTRE ABM NUMBER: \r\n(If applicable)";
+            this.label15.Top = 4.25F;
+            this.label15.Width = 2.5F;
+            // 
+            // label14
+            // 
+            this.label14.Height = 0.375F;
+            this.label14.HyperLink = null;
+            this.label14.Left = 4.125F;
+            this.label14.Name = "label14";
+            this.label14.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middle" +
+                "; ddo-char-set: 0";
+            this.label14.Text = "TIME ARRIVED COLLECTION CENTRE:\r\n(If applicable)";
+            this.label14.Top = 3.875F;
+            this.label14.Width = 2.5F;
+            // 
+            // label3
+            // 
+            this.label3.Height = 0.1879999F;
+            this.label3.HyperLink = null;
+            this.label3.Left = 0.3129997F;
+            this.label3.Name = "label3";
+            this.label3.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt; font-weight: bold; text" +
+                "-align: center; ddo-char-set: 1";
+            this.label3.Text = "TRANSPORT DETAILS";
+            this.label3.Top = 3.312F;
+            this.label3.Width = 7.75F;
+            // 
+            // label8
+            // 
+            this.label8.Height = 0.3749998F;
+            this.label8.HyperLink = null;
+            this.label8.Left = 0.3749997F;
+            this.label8.Name = "label8";
+            this.label8.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label8.Text = "HAULIER OR OWN\r\nTRANSPORT\r\n(PLEASE INDICATE)";
+            this.label8.Top = 3.5F;
+            this.label8.Width = 1.5F;
+            // 
+            // richTextBox1
+            // 
+            this.richTextBox1.AutoReplaceFields = true;
+            this.richTextBox1.CanGrow = false;
+            this.richTextBox1.Font = new System.Drawing.Font("Arial", 10F);
+            this.richTextBox1.Height = 1.437F;
+            this.richTextBox1.Left = 0.3129998F;
+            this.richTextBox1.Name = "richTextBox1";
+            this.richTextBox1.RTF = resources.GetString("richTextBox1.RTF");
+            this.richTextBox1.Top = 0F;
+            this.richTextBox1.Width = 7.75F;
+            // 
+            // label1
+            // 
+            this.label1.Height = 0.2F;
+            this.label1.HyperLink = null;
+            this.label1.Left = 7.125F;
+            this.label1.Name = "label1";
+            this.label1.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt";
+            this.label1.Text = "FORM NO: 193";
+            this.label1.Top = 0.125F;
+            this.label1.Width = 1F;
+            // 
+            // label2
+            // 
+            this.label2.Height = 0.25F;
+            this.label2.HyperLink = null;
+            this.label2.Left = 0.3749997F;
+            this.label2.Name = "label2";
+            this.label2.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label2.Text = "PRODUCER CODE:";
+            this.label2.Top = 1.562F;
+            this.label2.Width = 1.125F;
+            // 
+            // line1
+            // 
+            this.line1.Height = 1.687F;
+            this.line1.Left = 0.3129998F;
+            this.line1.LineWeight = 1F;
+            this.line1.Name = "line1";
+            this.line1.Top = 1.5F;
+            this.line1.Width = 0F;
+            this.line1.X1 = 0.3129998F;
+            this.line1.X2 = 0.3129998F;
+            this.line1.Y1 = 3.187F;
+            this.line1.Y2 = 1.5F;
+            // 
+            // label4
+            // 
+            this.label4.Height = 0.25F;
+            this.label4.HyperLink = null;
+            this.label4.Left = 0.3749997F;
+            this.label4.Name = "label4";
+            this.label4.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label4.Text = "HOLDING NUMBER:";
+            this.label4.Top = 2.875F;
+            this.label4.Width = 1.125F;
+            // 
+            // line2
+            // 
+            this.line2.Height = 1.687F;
+            this.line2.Left = 8.063F;
+            this.line2.LineWeight = 1F;
+            this.line2.Name = "line2";
+            this.line2.Top = 1.5F;
+            this.line2.Width = 0F;
+            this.line2.X1 = 8.063F;
+            this.line2.X2 = 8.063F;
+            this.line2.Y1 = 3.187F;
+            this.line2.Y2 = 1.5F;
+            // 
+            // line3
+            // 
+            this.line3.Height = 1.687F;
+            this.line3.Left = 6.688F;
+            this.line3.LineWeight = 1F;
+            this.line3.Name = "line3";
+            this.line3.Top = 1.5F;
+            this.line3.Width = 0F;
+            this.line3.X1 = 6.688F;
+            this.line3.X2 = 6.688F;
+            this.line3.Y1 = 3.187F;
+            this.line3.Y2 = 1.5F;
+            // 
+            // line4
+            // 
+            this.line4.Height = 0F;
+            this.line4.Left = 0.3129998F;
+            this.line4.LineWeight = 1F;
+            this.line4.Name = "line4";
+            this.line4.Top = 1.5F;
+            this.line4.Width = 7.75F;
+            this.line4.X1 = 0.3129998F;
+            this.line4.X2 = 8.063F;
+            this.line4.Y1 = 1.5F;
+            this.line4.Y2 = 1.5F;
+            // 
+            // label5
+            // 
+            this.label5.Height = 0.75F;
+            this.label5.HyperLink = null;
+            this.label5.Left = 6.75F;
+            this.label5.Name = "label5";
+            this.label5.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; text-align: center; verti" +
+                "cal-align: middle";
+            this.label5.Text = "PUT FARM ASSURANCE STICKER HERE OR PRINT NUMBER AND EXPIRY DATE";
+            this.label5.Top = 1.625F;
+            this.label5.Width = 1.25F;
+            // 
+            // line5
+            // 
+            this.line5.Height = 0F;
+            this.line5.Left = 0.3129998F;
+            this.line5.LineWeight = 1F;
+            this.line5.Name = "line5";
+            this.line5.Top = 1.875F;
+            this.line5.Width = 6.375F;
+            this.line5.X1 = 0.3129998F;
+            this.line5.X2 = 6.688F;
+            this.line5.Y1 = 1.875F;
+            this.line5.Y2 = 1.875F;
+            // 
+            // line6
+            // 
+            this.line6.Height = 0F;
+            this.line6.Left = 0.3129998F;
+            this.line6.LineWeight = 1F;
+            this.line6.Name = "line6";
+            this.line6.Top = 3.187F;
+            this.line6.Width = 7.75F;
+            this.line6.X1 = 0.3129998F;
+            this.line6.X2 = 8.063F;
+            this.line6.Y1 = 3.187F;
+            this.line6.Y2 = 3.187F;
+            // 
+            // label6
+            // 
+            this.label6.Height = 0.25F;
+            this.label6.HyperLink = null;
+            this.label6.Left = 3.375F;
+            this.label6.Name = "label6";
+            this.label6.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label6.Text = "NAME:";
+            this.label6.Top = 1.562F;
+            this.label6.Width = 0.4369998F;
+            // 
+            // line8
+            // 
+            this.line8.Height = 0.375F;
+            this.line8.Left = 3.313F;
+            this.line8.LineWeight = 1F;
+            this.line8.Name = "line8";
+            this.line8.Top = 1.5F;
+            this.line8.Width = 0F;
+            this.line8.X1 = 3.313F;
+            this.line8.X2 = 3.313F;
+            this.line8.Y1 = 1.875F;
+            this.line8.Y2 = 1.5F;
+            // 
+            // label7
+            // 
+            this.label7.Height = 0.25F;
+            this.label7.HyperLink = null;
+            this.label7.Left = 0.3749997F;
+            this.label7.Name = "label7";
+            this.label7.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label7.Text = "ADDRESS:";
+            this.label7.Top = 1.937F;
+            this.label7.Width = 1.125F;
+            // 
+            // txtProducerCode
+            // 
+            this.txtProducerCode.Height = 0.2500001F;
+            this.txtProducerCode.Left = 1.5F;
+            this.txtProducerCode.Name = "txtProducerCode";
+            this.txtProducerCode.Style = "font-family: Arial; font-size: 9pt; vertical-align: middle; ddo-char-set: 1";
+            this.txtProducerCode.Text = null;
+            this.txtProducerCode.Top = 1.562F;
+            this.txtProducerCode.Width = 1.75F;
+            // 
+            // txtProducerName
+            // 
+            this.txtProducerName.Height = 0.2500001F;
+            this.txtProducerName.Left = 3.813F;
+            this.txtProducerName.Name = "txtProducerName";
+            this.txtProducerName.Style = "font-family: Arial; font-size: 9pt; vertical-align: middle; ddo-char-set: 1";
+            this.txtProducerName.Text = null;
+            this.txtProducerName.Top = 1.562F;
+            this.txtProducerName.Width = 2.813F;
+            // 
+            // txtProducerCph
+            // 
+            this.txtProducerCph.Height = 0.2500001F;
+            this.txtProducerCph.Left = 1.5F;
+            this.txtProducerCph.Name = "txtProducerCph";
+            this.txtProducerCph.Style = "font-family: Arial; font-size: 9pt; vertical-align: middle; ddo-char-set: 1";
+            this.txtProducerCph.Text = null;
+            this.txtProducerCph.Top = 2.875F;
+            this.txtProducerCph.Width = 2.813001F;
+            // 
+            // txtProducerAddress
+            // 
+            this.txtProducerAddress.Height = 0.8749999F;
+            this.txtProducerAddress.Left = 1.5F;
+            this.txtProducerAddress.Name = "txtProducerAddress";
+            this.txtProducerAddress.Style = "font-family: Arial; font-size: 9pt; vertical-align: top; ddo-char-set: 1";
+            this.txtProducerAddress.Text = null;
+            this.txtProducerAddress.Top = 1.937F;
+            this.txtProducerAddress.Width = 5.125F;
+            // 
+            // line7
+            // 
+            this.line7.Height = 0F;
+            this.line7.Left = 0.3129997F;
+            this.line7.LineWeight = 1F;
+            this.line7.Name = "line7";
+            this.line7.Top = 2.812F;
+            this.line7.Width = 6.375F;
+            this.line7.X1 = 0.3129997F;
+            this.line7.X2 = 6.688F;
+            this.line7.Y1 = 2.812F;
+            this.line7.Y2 = 2.812F;
+            // 
+            // line9
+            // 
+            this.line9.Height = 0F;
+            this.line9.Left = 0.3129997F;
+            this.line9.LineWeight = 1F;
+            this.line9.Name = "line9";
+            this.line9.Top = 3.875F;
+            this.line9.Width = 7.75F;
+            this.line9.X1 = 0.3129997F;
+            this.line9.X2 = 8.063F;
+            this.line9.Y1 = 3.875F;
+            this.line9.Y2 = 3.875F;
+            // 
+            // label9
+            // 
+            this.label9.Height = 0.25F;
+            this.label9.HyperLink = null;
+            this.label9.Left = 0.3749997F;
+            this.label9.Name = "label9";
+            this.label9.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label9.Text = "HAULIER NAME:";
+            this.label9.Top = 3.937F;
+            this.label9.Width = 1.5F;
+            // 
+            // line10
+            // 
+            this.line10.Height = 1.874999F;
+            this.line10.Left = 0.3129998F;
+            this.line10.LineWeight = 1F;
+            this.line10.Name = "line10";
+            this.line10.Top = 3.500001F;
+            this.line10.Width = 0F;
+            this.line10.X1 = 0.3129998F;
+            this.line10.X2 = 0.3129998F;
+            this.line10.Y1 = 5.375F;
+            this.line10.Y2 = 3.500001F;
+            // 
+            // label10
+            // 
+            this.label10.Height = 0.25F;
+            this.label10.HyperLink = null;
+            this.label10.Left = 0.3749997F;
+            this.label10.Name = "label10";
+            this.label10.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label10.Text = "ABM NUMBER:";
+            this.label10.Top = 4.312F;
+            this.label10.Width = 1.5F;
+            // 
+            // label11
+            // 
+            this.label11.Height = 0.25F;
+            this.label11.HyperLink = null;
+            this.label11.Left = 0.3749997F;
+            this.label11.Name = "label11";
+            this.label11.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label11.Text = "VEHICLE REGISTRATION";
+            this.label11.Top = 4.687F;
+            this.label11.Width = 1.5F;
+            // 
+            // label12
+            // 
+            this.label12.Height = 0.3750005F;
+            this.label12.HyperLink = null;
+            this.label12.Left = 0.3749997F;
+            this.label12.Name = "label12";
+            this.label12.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label12.Text = "TRAILER NUMBER (If applicable)";
+            this.label12.Top = 5F;
+            this.label12.Width = 1.5F;
+            // 
+            // line11
+            // 
+            this.line11.Height = 1.874999F;
+            this.line11.Left = 2.063F;
+            this.line11.LineWeight = 1F;
+            this.line11.Name = "line11";
+            this.line11.Top = 3.500001F;
+            this.line11.Width = 0F;
+            this.line11.X1 = 2.063F;
+            this.line11.X2 = 2.063F;
+            this.line11.Y1 = 5.375F;
+            this.line11.Y2 = 3.500001F;
+            // 
+            // line12
+            // 
+            this.line12.Height = 0F;
+            this.line12.Left = 0.3129997F;
+            this.line12.LineWeight = 1F;
+            this.line12.Name = "line12";
+            this.line12.Top = 4.25F;
+            this.line12.Width = 7.75F;
+            this.line12.X1 = 0.3129997F;
+            this.line12.X2 = 8.063F;
+            this.line12.Y1 = 4.25F;
+            this.line12.Y2 = 4.25F;
+            // 
+            // line13
+            // 
+            this.line13.Height = 0F;
+            this.line13.Left = 0.3129997F;
+            this.line13.LineWeight = 1F;
+            this.line13.Name = "line13";
+            this.line13.Top = 4.625F;
+            this.line13.Width = 7.75F;
+            this.line13.X1 = 0.3129997F;
+            this.line13.X2 = 8.063F;
+            this.line13.Y1 = 4.625F;
+            this.line13.Y2 = 4.625F;
+            // 
+            // line14
+            // 
+            this.line14.Height = 0F;
+            this.line14.Left = 0.3129997F;
+            this.line14.LineWeight = 1F;
+            this.line14.Name = "line14";
+            this.line14.Top = 5F;
+            this.line14.Width = 7.75F;
+            this.line14.X1 = 0.3129997F;
+            this.line14.X2 = 8.063F;
+            this.line14.Y1 = 5F;
+            this.line14.Y2 = 5F;
+            // 
+            // line15
+            // 
+            this.line15.Height = 9.536743E-07F;
+            this.line15.Left = 0.3129998F;
+            this.line15.LineWeight = 1F;
+            this.line15.Name = "line15";
+            this.line15.Top = 5.375F;
+            this.line15.Width = 7.75F;
+            this.line15.X1 = 0.3129998F;
+            this.line15.X2 = 8.063F;
+            this.line15.Y1 = 5.375F;
+            this.line15.Y2 = 5.375001F;
+            // 
+            // line16
+            // 
+            this.line16.Height = 0F;
+            this.line16.Left = 0.3129997F;
+            this.line16.LineWeight = 1F;
+            this.line16.Name = "line16";
+            this.line16.Top = 3.5F;
+            this.line16.Width = 7.75F;
+            this.line16.X1 = 0.3129997F;
+            this.line16.X2 = 8.063F;
+            this.line16.Y1 = 3.5F;
+            this.line16.Y2 = 3.5F;
+            // 
+            // line17
+            // 
+            this.line17.Height = 1.874999F;
+            this.line17.Left = 8.063F;
+            this.line17.LineWeight = 1F;
+            this.line17.Name = "line17";
+            this.line17.Top = 3.500001F;
+            this.line17.Width = 0F;
+            this.line17.X1 = 8.063F;
+            this.line17.X2 = 8.063F;
+            this.line17.Y1 = 5.375F;
+            this.line17.Y2 = 3.500001F;
+            // 
+            // line18
+            // 
+            this.line18.Height = 1.874999F;
+            this.line18.Left = 4.063F;
+            this.line18.LineWeight = 1F;
+            this.line18.Name = "line18";
+            this.line18.Top = 3.500001F;
+            this.line18.Width = 0F;
+            this.line18.X1 = 4.063F;
+            this.line18.X2 = 4.063F;
+            this.line18.Y1 = 5.375F;
+            this.line18.Y2 = 3.500001F;
+            // 
+            // line19
+            // 
+            this.line19.Height = 1.874999F;
+            this.line19.Left = 6.813F;
+            this.line19.LineWeight = 1F;
+            this.line19.Name = "line19";
+            this.line19.Top = 3.500001F;
+            this.line19.Width = 0F;
+            this.line19.X1 = 6.813F;
+            this.line19.X2 = 6.813F;
+            this.line19.Y1 = 5.375F;
+            this.line19.Y2 = 3.500001F;
+            // 
+            // label13
+            // 
+            this.label13.Height = 0.25F;
+            this.label13.HyperLink = null;
+            this.label13.Left = 4.125F;
+            this.label13.Name = "label13";
+            this.label13.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label13.Text = "TIME LOADED ON FARM:";
+            this.label13.Top = 3.562F;
+            this.label13.Width = 2.5F;
+            // 
+            // label17
+            // 
+            this.label17.Height = 0.25F;
+            this.label17.HyperLink = null;
+            this.label17.Left = 4.125F;
+            this.label17.Name = "label17";
+            this.label17.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8.25pt; vertical-align: middl" +
+                "e; ddo-char-set: 0";
+            this.label17.Text = "TIME UNLOADED AT ABATTOIR :";
+            this.label17.Top = 5.062F;
+            this.label17.Width = 2.5F;
+            // 
+            // txtHaulierRegNo
+            // 
+            this.txtHaulierRegNo.Height = 0.2500001F;
+            this.txtHaulierRegNo.Left = 2.125F;
+            this.txtHaulierRegNo.Name = "txtHaulierRegNo";
+            this.txtHaulierRegNo.Style = "font-family: Arial; font-size: 9pt; vertical-align: middle; ddo-char-set: 1";
+            this.txtHaulierRegNo.Text = null;
+            this.txtHaulierRegNo.Top = 4.687F;
+            this.txtHaulierRegNo.Width = 1.875F;
+            // 
+            // txtHaulierName
+            // 
+            this.txtHaulierName.Height = 0.2500001F;
+            this.txtHaulierName.Left = 2.125F;
+            this.txtHaulierName.Name = "txtHaulierName";
+            this.txtHaulierName.Style = "font-family: Arial; font-size: 9pt; vertical-align: middle; ddo-char-set: 1";
+            this.txtHaulierName.Text = null;
+            this.txtHaulierName.Top = 3.937F;
+            this.txtHaulierName.Width = 1.875F;
+            // 
+            // label18
+            // 
+            this.label18.Height = 0.1879999F;
+            this.label18.HyperLink = null;
+            this.label18.Left = 0.313F;
+            this.label18.Name = "label18";
+            this.label18.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; font-weight: bold; text-" +
+                "align: center; ddo-char-set: 1";
+            this.label18.Text = "FOOD CHAIN INFORMATION";
+            this.label18.Top = 5.5F;
+            this.label18.Width = 7.75F;
+            // 
+            // line20
+            // 
+            this.line20.Height = 4.561999F;
+            this.line20.Left = 0.3130001F;
+            this.line20.LineWeight = 1F;
+            this.line20.Name = "line20";
+            this.line20.Top = 5.875001F;
+            this.line20.Width = 0F;
+            this.line20.X1 = 0.3130001F;
+            this.line20.X2 = 0.3130001F;
+            this.line20.Y1 = 10.437F;
+            this.line20.Y2 = 5.875001F;
+            // 
+            // label19
+            // 
+            this.label19.Height = 0.1880004F;
+            this.label19.HyperLink = null;
+            this.label19.Left = 0.438F;
+            this.label19.Name = "label19";
+            this.label19.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; font-weight: bold; ddo-c" +
+                "har-set: 1";
+            this.label19.Text = "Please answer Yes or No to all the statements below:  ";
+            this.label19.Top = 5.687F;
+            this.label19.Width = 4.937F;
+            // 
+            // label20
+            // 
+            this.label20.Height = 0.1880004F;
+            this.label20.HyperLink = null;
+            this.label20.Left = 6.813001F;
+            this.label20.Name = "label20";
+            this.label20.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt; font-weight: bold; text" +
+                "-align: center; ddo-char-set: 1";
+            this.label20.Text = "Yes";
+            this.label20.Top = 5.687F;
+            this.label20.Width = 0.625F;
+            // 
+            // label21
+            // 
+            this.label21.Height = 0.1880004F;
+            this.label21.HyperLink = null;
+            this.label21.Left = 7.438001F;
+            this.label21.Name = "label21";
+            this.label21.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt; font-weight: bold; text" +
+                "-align: center; ddo-char-set: 1";
+            this.label21.Text = "No";
+            this.label21.Top = 5.687F;
+            this.label21.Width = 0.6249995F;
+            // 
+            // label22
+            // 
+            this.label22.Height = 0.187F;
+            this.label22.HyperLink = null;
+            this.label22.Left = 0.3750001F;
+            this.label22.Name = "label22";
+            this.label22.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt";
+            this.label22.Text = "(1) Is the holding under movement restriction for Bovine Tuberculosis (TB) ";
+            this.label22.Top = 5.885001F;
+            this.label22.Width = 5.25F;
+            // 
+            // label23
+            // 
+            this.label23.Height = 0.187F;
+            this.label23.HyperLink = null;
+            this.label23.Left = 0.438F;
+            this.label23.Name = "label23";
+            this.label23.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt";
+            this.label23.Text = "(If Yes a Licence must be supplied when sending the cattle and the livestock offi" +
+                "ce informed) ";
+            this.label23.Top = 6.072001F;
+            this.label23.Width = 5.813001F;
+            // 
+            // line22
+            // 
+            this.line22.Height = 3.311999F;
+            this.line22.Left = 6.813001F;
+            this.line22.LineWeight = 1F;
+            this.line22.Name = "line22";
+            this.line22.Top = 5.875001F;
+            this.line22.Width = 0F;
+            this.line22.X1 = 6.813001F;
+            this.line22.X2 = 6.813001F;
+            this.line22.Y1 = 9.187F;
+            this.line22.Y2 = 5.875001F;
+            // 
+            // line23
+            // 
+            this.line23.Height = 4.561999F;
+            this.line23.Left = 8.063F;
+            this.line23.LineWeight = 1F;
+            this.line23.Name = "line23";
+            this.line23.Top = 5.875001F;
+            this.line23.Width = 0F;
+            this.line23.X1 = 8.063F;
+            this.line23.X2 = 8.063F;
+            this.line23.Y1 = 10.437F;
+            this.line23.Y2 = 5.875001F;
+            // 
+            // line24
+            // 
+            this.line24.Height = 3.311999F;
+            this.line24.Left = 7.438001F;
+            this.line24.LineWeight = 1F;
+            this.line24.Name = "line24";
+            this.line24.Top = 5.875001F;
+            this.line24.Width = 0F;
+            this.line24.X1 = 7.438001F;
+            this.line24.X2 = 7.438001F;
+            this.line24.Y1 = 9.187F;
+            this.line24.Y2 = 5.875001F;
+            // 
+            // line21
+            // 
+            this.line21.Height = 0F;
+            this.line21.Left = 0.3130001F;
+            this.line21.LineWeight = 1F;
+            this.line21.Name = "line21";
+            this.line21.Top = 5.875F;
+            this.line21.Width = 7.75F;
+            this.line21.X1 = 0.3130001F;
+            this.line21.X2 = 8.063F;
+            this.line21.Y1 = 5.875F;
+            this.line21.Y2 = 5.875F;
+            // 
+            // line25
+            // 
+            this.line25.Height = 0F;
+            this.line25.Left = 0.313F;
+            this.line25.LineWeight = 1F;
+            this.line25.Name = "line25";
+            this.line25.Top = 6.25F;
+            this.line25.Width = 7.75F;
+            this.line25.X1 = 0.313F;
+            this.line25.X2 = 8.063F;
+            this.line25.Y1 = 6.25F;
+            this.line25.Y2 = 6.25F;
+            // 
+            // label24
+            // 
+            this.label24.Height = 0.3750007F;
+            this.label24.HyperLink = null;
+            this.label24.Left = 0.375F;
+            this.label24.Name = "label24";
+            this.label24.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt";
+            this.label24.Text = "(2)  Cattle on the holding are not under movement restrictions for animal disease" +
+                " or public health reasons\r\n(excluding a 6 day standstill)";
+            this.label24.Top = 6.375F;
+            this.label24.Width = 5.938001F;
+            // 
+            // label25
+            // 
+            this.label25.Height = 0.3755004F;
+            this.label25.HyperLink = null;
+            this.label25.Left = 0.375F;
+            this.label25.Name = "label25";
+            this.label25.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt";
+            this.label25.Text = "(3)  Withdrawal periods have been observed for all veterinary medicines and oth" +
+                "er treatments administered to the animals while on this holding and previous ho" +
+                "ldings";
+            this.label25.Top = 6.875F;
+            this.label25.Width = 6.375F;
+            // 
+            // label27
+            // 
+            this.label27.Height = 0.5000007F;
+            this.label27.HyperLink = null;
+            this.label27.Left = 0.375F;
+            this.label27.Name = "label27";
+            this.label27.Style = "font-family: Times\\000020New\\000020Roman; font-size: 10pt";
+            this.label27.Text = resources.GetString("label27.Text");
+            this.label27.Top = 7.875F;
+            this.label27.Width = 6.375F;
+            // 
+            // line26
+            // 
+            this.line26.Height = 0F;
+            this.line26.Left = 0.313F;
+            this.line26.LineWeight = 1F;
+            this.line26.Name = "line26";
+            this.line26.Top = 9.187F;
+            this.line26.Width = 7.75F;
+            this.line26.X1 = 0.313F;
+            this.line26.X2 = 8.063F;
+            this.line26.Y1 = 9.187F;
+            this.line26.Y2 = 9.187F;
+            // 
+            // label29
+            // 
+            this.label29.Height = 0.2F;
+            this.label29.HyperLink = null;
+            this.label29.Left = 0.375F;
+            this.label29.Name = "label29";
+            this.label29.Style = "font-size: 10pt; font-weight: bold; ddo-char-set: 1";
+            this.label29.Text = "Date:";
+            this.label29.Top = 10.062F;
+            this.label29.Width = 0.438F;
+            // 
+            // line27
+            // 
+            this.line27.Height = 0F;
+            this.line27.Left = 0.313F;
+            this.line27.LineWeight = 1F;
+            this.line27.Name = "line27";
+            this.line27.Top = 10.062F;
+            this.line27.Width = 7.75F;
+            this.line27.X1 = 0.313F;
+            this.line27.X2 = 8.063F;
+            this.line27.Y1 = 10.062F;
+            this.line27.Y2 = 10.062F;
+            // 
+            // line28
+            // 
+            this.line28.Height = 0F;
+            this.line28.Left = 0.3130001F;
+            this.line28.LineWeight = 1F;
+            this.line28.Name = "line28";
+            this.line28.Top = 10.437F;
+            this.line28.Width = 7.75F;
+            this.line28.X1 = 0.3130001F;
+            this.line28.X2 = 8.063F;
+            this.line28.Y1 = 10.437F;
+            this.line28.Y2 = 10.437F;
+            // 
+            // label32
+            // 
+            this.label32.Height = 0.2F;
+            this.label32.HyperLink = null;
+            this.label32.Left = 0.3130001F;
+            this.label32.Name = "label32";
+            this.label32.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt";
+            this.label32.Text = "ISSUE 4";
+            this.label32.Top = 10.5F;
+            this.label32.Width = 1F;
+            // 
+            // label33
+            // 
+            this.label33.Height = 0.2F;
+            this.label33.HyperLink = null;
+            this.label33.Left = 6.25F;
+            this.label33.Name = "label33";
+            this.label33.Style = "font-family: Times\\000020New\\000020Roman; font-size: 8pt; text-align: right";
+            this.label33.Text = "DATE EFFECTIVE 29/04/11";
+            this.label33.Top = 10.5F;
+            this.label33.Width = 1.813F;
+            // 
+            // txtAbmNumber
+            // 
+            this.txtAbmNumber.Height = 0.2500001F;
+            this.txtAbmNumber.Left = 2.125F;
+            this.txtAbmNumber.Name = "txtAbmNumber";
+            this.txtAbmNumber.Style = "font-family: Arial; font-size: 9pt; vertical-align: middle; ddo-char-set: 1";
+            this.txtAbmNumber.Text = null;
+            this.txtAbmNumber.Top = 4.312F;
+            this.txtAbmNumber.Width = 1.875F;
+            // 
+            // richTextBox4
+            // 
+            this.richTextBox4.AutoReplaceFields = true;
+            this.richTextBox4.Font = new System.Drawing.Font("Arial", 10F);
+            this.richTextBox4.Height = 0.6250002F;
+            this.richTextBox4.Left = 0.375F;
+            this.richTextBox4.Name = "richTextBox4";
+            this.richTextBox4.RTF = resources.GetString("richTextBox4.RTF");
+            this.richTextBox4.Top = 8.5F;
+            this.richTextBox4.Width = 6.313001F;
+            // 
+            // reportFooter1
+            // 
+            this.reportFooter1.Height = 0F;
+            this.reportFooter1.Name = "reportFooter1";
+            this.MasterReport = false;
+            this.PageSettings.DefaultPaperSize = false;
+            this.PageSettings.Margins.Bottom = 0.4F;
+            this.PageSettings.Margins.Left = 0F;
+            this.PageSettings.Margins.Right = 0F;
+            this.PageSettings.Margins.Top = 0.4F;
+            this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
+            this.PageSettings.PaperHeight = 11.69291F;
+            this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            this.PageSettings.PaperWidth = 8.267716F;
+            this.PrintWidth = 8.27F;
+            this.Sections.Add(this.reportHeader1);
+            this.Sections.Add(this.pageHeader);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.pageFooter);
+            this.Sections.Add(this.reportFooter1);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal" +
+                        "; font-size: 10pt; color: Black", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: " +
+                        "italic", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+            this.FetchData += new GrapeCity.ActiveReports.SectionReport.FetchEventHandler(this.rptAberdeenAngus_FetchData);
+            this.ReportStart += new System.EventHandler(this.rptAberdeenAngus_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.rptAberdeenAngus_DataInitialize);
+            ((System.ComponentModel.ISupportInitialize)(this.label42)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label40)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label41)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProducerCode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProducerName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProducerCph)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProducerAddress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHaulierRegNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHaulierName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAbmNumber)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+		#endregion
+	}
+}

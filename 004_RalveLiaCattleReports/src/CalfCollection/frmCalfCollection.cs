@@ -1,0 +1,383 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums.Reports;
+using Infragistics.Win.Misc;
+using PhsFramework.Controls;
+using PhsFramework.Controls.DropDowns;
+using PhsFramework.Controls.Editors;
+using PhsFramework.Controls.NumberEditors;
+using PhsFramework.Forms;
+using PhsFramework.Validation;
+using ValidationItem = PhsFramework.Validation.ValidationItem;
+using PhsFramework;
+using PhsFramework.Data;
+
+namespace RalveLia.Cattle.Reports.CalfCollection
+{
+    /// <summary>
+    /// Print options for the calf collection report, stored in the cattle report settings before
+    /// the preview opens.
+    /// </summary>
+    public class frmCalfCollection : EditForm
+    {
+        private readonly List<Animal> animals;
+        private IContainer components;
+
+        private UltraPanel ultraPanel3;
+        private DialogSectionHeader dialogSectionHeader3;
+        private UltraPanel pnlBasicDetails;
+        private IntDropDown ddAnimals;
+        private UltraLabel lblAnimals;
+        private UltraPanel pnlDateSlice;
+        private DateEditor dtpTo;
+        private UltraLabel ultraLabel13;
+        private DateEditor dtpFrom;
+        private UltraLabel lblFrom;
+        private DialogSectionHeader dialogSectionHeader4;
+        private UltraLabel ultraLabel39;
+        private UltraLabel ultraLabel38;
+        private UltraLabel ultraLabel20;
+        private PaddedEditor numDateTolerance;
+        private UltraLabel lblDateTolerance;
+
+        public frmCalfCollection(List<Animal> animals)
+        {
+            InitializeComponent();
+            this.animals = animals;
+            SetHeader("Calf Collection");
+
+            ddAnimals.Populate(CalfCollectionAnimals.ValuePairs());
+            ddAnimals.Value = RalveLia.Data.Settings.CattleReports.CalfCollection.Animals;
+            // The setting is an integer and the editor takes a decimal. Save reads it back with
+            // AsInteger, and the editor allows 0 to 10000 whole days.
+            numDateTolerance.Value = System.Convert.ToDecimal(RalveLia.Data.Settings.CattleReports.CalfCollection.DateTolerance);
+            // The range always opens at the last eight weeks, whatever Save stored before.
+            dtpFrom.Value = System.DateTime.Today.AddWeeks(-8);
+            dtpTo.Value = System.DateTime.Today;
+            ActiveControl = ddAnimals;
+        }
+
+        protected override bool Validation()
+        {
+            ClearAllErrors();
+            Animals_Validation();
+            return CheckAllValidation();
+        }
+
+        protected override void Save()
+        {
+            RalveLia.Data.Settings.CattleReports.CalfCollection.Animals = ddAnimals.Value;
+            RalveLia.Data.Settings.CattleReports.CalfCollection.DateTolerance = numDateTolerance.AsInteger;
+            // The dates are stored even when the date panel is hidden.
+            RalveLia.Data.Settings.CattleReports.CalfCollection.From = dtpFrom.Value;
+            RalveLia.Data.Settings.CattleReports.CalfCollection.To = dtpTo.Value;
+            RalveLia.Data.Settings.CattleReports.Save();
+        }
+
+        private void ddAnimals_ValueChanged(object sender, System.EventArgs e)
+        {
+            // The date range panel starts hidden and is shown only for non-zero choices.
+            pnlDateSlice.Visible = ddAnimals.Value != 0;
+        }
+
+        private void ddAnimals_Validating(object sender, CancelEventArgs e)
+        {
+            Animals_Validation();
+        }
+
+        #region Validation
+
+        private void Animals_Validation()
+        {
+            // Clear first so repeated Validating events don't pile up duplicate errors on the
+            // drop-down.
+            ClearError(-1, ddAnimals);
+            if (ddAnimals.Empty) AddError(-1, ValidationMessage.MissingSelect("Animals", 0), ddAnimals, lblAnimals);
+            // A value of 0 relies on the animals passed to the constructor, so it fails when that
+            // list is empty.
+            if (ddAnimals.Value == 0 && !animals.Any()) AddError(-1, new ValidationItem("No animals selected", 0), ddAnimals, lblAnimals);
+        }
+        #endregion
+
+        #region Events
+
+        private void OnNavigateControl(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            NavigateControl(sender, e);
+        }
+        #endregion
+
+        #region Dispose
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton1 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
+            Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton2 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
+            this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
+            this.numDateTolerance = new PhsFramework.Controls.NumberEditors.PaddedEditor();
+            this.ddAnimals = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.lblDateTolerance = new Infragistics.Win.Misc.UltraLabel();
+            this.lblAnimals = new Infragistics.Win.Misc.UltraLabel();
+            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
+            this.pnlDateSlice = new Infragistics.Win.Misc.UltraPanel();
+            this.dialogSectionHeader4 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dtpTo = new PhsFramework.Controls.Editors.DateEditor();
+            this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
+            this.dtpFrom = new PhsFramework.Controls.Editors.DateEditor();
+            this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel39 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel38 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
+            this.pnlButtons.ClientArea.SuspendLayout();
+            this.pnlButtons.SuspendLayout();
+            this.ultraPanel3.ClientArea.SuspendLayout();
+            this.ultraPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ddAnimals)).BeginInit();
+            this.pnlBasicDetails.ClientArea.SuspendLayout();
+            this.pnlBasicDetails.SuspendLayout();
+            this.pnlDateSlice.ClientArea.SuspendLayout();
+            this.pnlDateSlice.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpTo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFrom)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlButtons
+            // 
+            this.pnlButtons.Location = new System.Drawing.Point(0, 295);
+            this.pnlButtons.Size = new System.Drawing.Size(352, 48);
+            this.pnlButtons.StyleSetName = "PrintScreen";
+            // 
+            // ultraPanel3
+            // 
+            // 
+            // ultraPanel3.ClientArea
+            // 
+            this.ultraPanel3.ClientArea.Controls.Add(this.numDateTolerance);
+            this.ultraPanel3.ClientArea.Controls.Add(this.ddAnimals);
+            this.ultraPanel3.ClientArea.Controls.Add(this.lblDateTolerance);
+            this.ultraPanel3.ClientArea.Controls.Add(this.lblAnimals);
+            this.ultraPanel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraPanel3.Location = new System.Drawing.Point(0, 24);
+            this.ultraPanel3.Name = "ultraPanel3";
+            this.ultraPanel3.Size = new System.Drawing.Size(352, 64);
+            this.ultraPanel3.TabIndex = 1;
+            this.ultraPanel3.TabStop = false;
+            // 
+            // numDateTolerance
+            // 
+            this.numDateTolerance.DecimalLength = 0;
+            this.numDateTolerance.Location = new System.Drawing.Point(136, 32);
+            this.numDateTolerance.Maximum = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
+            this.numDateTolerance.Name = "numDateTolerance";
+            this.numDateTolerance.RightText = "days";
+            this.numDateTolerance.Size = new System.Drawing.Size(184, 23);
+            this.numDateTolerance.TabIndex = 2;
+            this.numDateTolerance.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            // 
+            // ddAnimals
+            // 
+            this.ddAnimals.AutoSize = false;
+            this.ddAnimals.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Always;
+            this.ddAnimals.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.ddAnimals.Location = new System.Drawing.Point(136, 8);
+            this.ddAnimals.Name = "ddAnimals";
+            this.ddAnimals.Size = new System.Drawing.Size(184, 23);
+            this.ddAnimals.TabIndex = 1;
+            this.ddAnimals.ValueChanged += new System.EventHandler(this.ddAnimals_ValueChanged);
+            this.ddAnimals.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
+            this.ddAnimals.Validating += new System.ComponentModel.CancelEventHandler(this.ddAnimals_Validating);
+            // 
+            // lblDateTolerance
+            // 
+            this.lblDateTolerance.Location = new System.Drawing.Point(8, 32);
+            this.lblDateTolerance.Name = "lblDateTolerance";
+            this.lblDateTolerance.Size = new System.Drawing.Size(120, 23);
+            this.lblDateTolerance.StyleSetName = "MandatoryLabel";
+            this.lblDateTolerance.TabIndex = 644;
+            this.lblDateTolerance.Text = "Date Tolerance:";
+            // 
+            // lblAnimals
+            // 
+            this.lblAnimals.Location = new System.Drawing.Point(16, 8);
+            this.lblAnimals.Name = "lblAnimals";
+            this.lblAnimals.Size = new System.Drawing.Size(112, 23);
+            this.lblAnimals.StyleSetName = "MandatoryLabel";
+            this.lblAnimals.TabIndex = 644;
+            this.lblAnimals.Text = "Animals:";
+            // 
+            // dialogSectionHeader3
+            // 
+            this.dialogSectionHeader3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dialogSectionHeader3.Location = new System.Drawing.Point(0, 0);
+            this.dialogSectionHeader3.Name = "dialogSectionHeader3";
+            this.dialogSectionHeader3.Size = new System.Drawing.Size(352, 24);
+            this.dialogSectionHeader3.TabIndex = 630;
+            this.dialogSectionHeader3.Title = "Report";
+            // 
+            // pnlBasicDetails
+            // 
+            this.pnlBasicDetails.AutoScroll = true;
+            // 
+            // pnlBasicDetails.ClientArea
+            // 
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.pnlDateSlice);
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.ultraPanel3);
+            this.pnlBasicDetails.ClientArea.Controls.Add(this.dialogSectionHeader3);
+            this.pnlBasicDetails.Location = new System.Drawing.Point(0, 48);
+            this.pnlBasicDetails.Name = "pnlBasicDetails";
+            this.pnlBasicDetails.Size = new System.Drawing.Size(352, 248);
+            this.pnlBasicDetails.StyleSetName = "DialogPanel";
+            this.pnlBasicDetails.TabIndex = 1;
+            this.pnlBasicDetails.Tag = "1";
+            // 
+            // pnlDateSlice
+            // 
+            // 
+            // pnlDateSlice.ClientArea
+            // 
+            this.pnlDateSlice.ClientArea.Controls.Add(this.dialogSectionHeader4);
+            this.pnlDateSlice.ClientArea.Controls.Add(this.dtpTo);
+            this.pnlDateSlice.ClientArea.Controls.Add(this.ultraLabel13);
+            this.pnlDateSlice.ClientArea.Controls.Add(this.dtpFrom);
+            this.pnlDateSlice.ClientArea.Controls.Add(this.lblFrom);
+            this.pnlDateSlice.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlDateSlice.Location = new System.Drawing.Point(0, 88);
+            this.pnlDateSlice.Name = "pnlDateSlice";
+            this.pnlDateSlice.Size = new System.Drawing.Size(352, 88);
+            this.pnlDateSlice.TabIndex = 5;
+            this.pnlDateSlice.TabStop = false;
+            this.pnlDateSlice.Visible = false;
+            // 
+            // dialogSectionHeader4
+            // 
+            this.dialogSectionHeader4.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dialogSectionHeader4.Location = new System.Drawing.Point(0, 0);
+            this.dialogSectionHeader4.Name = "dialogSectionHeader4";
+            this.dialogSectionHeader4.Size = new System.Drawing.Size(352, 24);
+            this.dialogSectionHeader4.TabIndex = 642;
+            this.dialogSectionHeader4.Title = "Date Slice";
+            // 
+            // dtpTo
+            // 
+            this.dtpTo.AllowNull = false;
+            this.dtpTo.AutoSize = false;
+            this.dtpTo.DateButtons.Add(dateButton1);
+            this.dtpTo.Location = new System.Drawing.Point(128, 56);
+            this.dtpTo.Name = "dtpTo";
+            this.dtpTo.NonAutoSizeHeight = 21;
+            this.dtpTo.Size = new System.Drawing.Size(184, 23);
+            this.dtpTo.TabIndex = 2;
+            this.dtpTo.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
+            // 
+            // ultraLabel13
+            // 
+            this.ultraLabel13.Location = new System.Drawing.Point(16, 56);
+            this.ultraLabel13.Name = "ultraLabel13";
+            this.ultraLabel13.Size = new System.Drawing.Size(104, 23);
+            this.ultraLabel13.StyleSetName = "MandatoryLabel";
+            this.ultraLabel13.TabIndex = 641;
+            this.ultraLabel13.Text = "To:";
+            // 
+            // dtpFrom
+            // 
+            this.dtpFrom.AllowNull = false;
+            this.dtpFrom.AutoSize = false;
+            this.dtpFrom.DateButtons.Add(dateButton2);
+            this.dtpFrom.Location = new System.Drawing.Point(128, 32);
+            this.dtpFrom.Name = "dtpFrom";
+            this.dtpFrom.NonAutoSizeHeight = 21;
+            this.dtpFrom.Size = new System.Drawing.Size(184, 23);
+            this.dtpFrom.TabIndex = 1;
+            this.dtpFrom.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnNavigateControl);
+            // 
+            // lblFrom
+            // 
+            this.lblFrom.Location = new System.Drawing.Point(16, 32);
+            this.lblFrom.Name = "lblFrom";
+            this.lblFrom.Size = new System.Drawing.Size(104, 23);
+            this.lblFrom.StyleSetName = "MandatoryLabel";
+            this.lblFrom.TabIndex = 601;
+            this.lblFrom.Text = "From:";
+            // 
+            // ultraLabel39
+            // 
+            this.ultraLabel39.Location = new System.Drawing.Point(8, 0);
+            this.ultraLabel39.Name = "ultraLabel39";
+            this.ultraLabel39.Size = new System.Drawing.Size(120, 23);
+            this.ultraLabel39.StyleSetName = "MandatoryLabel";
+            this.ultraLabel39.TabIndex = 634;
+            // 
+            // ultraLabel38
+            // 
+            this.ultraLabel38.Location = new System.Drawing.Point(8, 0);
+            this.ultraLabel38.Name = "ultraLabel38";
+            this.ultraLabel38.Size = new System.Drawing.Size(120, 23);
+            this.ultraLabel38.StyleSetName = "MandatoryLabel";
+            this.ultraLabel38.TabIndex = 603;
+            // 
+            // ultraLabel20
+            // 
+            this.ultraLabel20.Dock = System.Windows.Forms.DockStyle.Left;
+            this.ultraLabel20.Location = new System.Drawing.Point(0, 48);
+            this.ultraLabel20.Name = "ultraLabel20";
+            this.ultraLabel20.Size = new System.Drawing.Size(1, 247);
+            this.ultraLabel20.StyleSetName = "CustomControlDivider";
+            this.ultraLabel20.TabIndex = 678;
+            // 
+            // frmCalfCollection
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(352, 343);
+            this.Controls.Add(this.ultraLabel20);
+            this.Controls.Add(this.pnlBasicDetails);
+            this.Name = "frmCalfCollection";
+            this.SaveText = "Preview";
+            this.Text = "Print";
+            this.Theme = PhsFramework.Data.Enums.Theme.Light;
+            this.Controls.SetChildIndex(this.pnlButtons, 0);
+            this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
+            this.Controls.SetChildIndex(this.ultraLabel20, 0);
+            this.pnlButtons.ClientArea.ResumeLayout(false);
+            this.pnlButtons.ResumeLayout(false);
+            this.ultraPanel3.ClientArea.ResumeLayout(false);
+            this.ultraPanel3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ddAnimals)).EndInit();
+            this.pnlBasicDetails.ClientArea.ResumeLayout(false);
+            this.pnlBasicDetails.ResumeLayout(false);
+            this.pnlDateSlice.ClientArea.ResumeLayout(false);
+            this.pnlDateSlice.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dtpTo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFrom)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,1459 @@
+using RalveLia.Data.ScotEid.Api;
+using ValraLin.Data.Logs;
+using ValraLin.Data.Xml;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace RalveLia.Cattle.Reports.ScotMovesReceipt
+{
+    /// <summary>
+    /// Receipt for one logged ScotMoves movement batch. Each detail row is one requested movement,
+    /// shaded by the matching result in the logged reply.
+    /// </summary>
+    public class rptScotMovesMovementReceipt : GrapeCity.ActiveReports.SectionReport
+    {
+        private readonly string internalId;
+        private List<SMECattleMovement_Structure> requests;
+        private List<CattleRequestResult_Structure> responses;
+        private CattleRequestResult_Structure movement;
+        private int record;
+
+        private GrapeCity.ActiveReports.SectionReportModel.PageHeader pageHeader;
+        private GrapeCity.ActiveReports.SectionReportModel.Detail detail;
+        private GrapeCity.ActiveReports.SectionReportModel.PageFooter pageFooter;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line1;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line4;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtEartag;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label5;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label6;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label8;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label9;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label10;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label14;
+        private GrapeCity.ActiveReports.SectionReportModel.Label lblTitle;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label11;
+        private GrapeCity.ActiveReports.SectionReportModel.Picture picLogo;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportInfo lblFooter;
+        private GrapeCity.ActiveReports.SectionReportModel.ReportInfo lblPageNumbers;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line8;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line12;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line9;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line14;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line10;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line15;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line16;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line17;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line18;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line19;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line20;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line21;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line22;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label1;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line35;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line38;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line28;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line25;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox6;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox7;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox8;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox9;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox11;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtResult;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line13;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line33;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label12;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line32;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line34;
+        private GrapeCity.ActiveReports.SectionReportModel.SubReport subErrors;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label15;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtSentTime;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtReceivedTime;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtSchema;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtInternalId;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox14;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox13;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox4;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox1;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line36;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line37;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line40;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line41;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line42;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox15;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox txtSoftwareVersion;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line3;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox12;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label2;
+        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox16;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label3;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label13;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label7;
+        private GrapeCity.ActiveReports.SectionReportModel.Label label4;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line5;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line6;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line2;
+        private GrapeCity.ActiveReports.SectionReportModel.Line line7;
+
+        /// <summary>
+        /// internalId is shown in the header and later parsed as a Guid to look up the logged
+        /// messages.
+        /// </summary>
+        public rptScotMovesMovementReceipt(string internalId)
+        {
+            InitializeComponent();
+
+            this.internalId = internalId;
+            this.txtInternalId.Text = internalId;
+            // Starts empty so FetchData can count rows even when no request was logged.
+            this.requests = new List<SMECattleMovement_Structure>();
+        }
+
+        private void rptScotMovesMovementReceipt_ReportStart(object sender, EventArgs e)
+        {
+            // Newest first, so the FirstOrDefault calls below pick the latest logged request and
+            // reply of each type. The constructor's internalId must be in Guid format or this
+            // throws.
+            var messages = RalveLia.Data.Communication.Log.Get(RalveLia.Common.Enumerators.Application.ScotMoves, new Guid(internalId)).OrderByDescending(item => item.Timestamp).ToList();
+
+            Message request = messages.FirstOrDefault(item => item.MessageType == ValraLin.Data.Logs.MessageType.ScotMoves_MovementRequest);
+            Message response = messages.FirstOrDefault(item => item.MessageType == ValraLin.Data.Logs.MessageType.ScotMoves_MovementResponse);
+
+          
+            // A missing message leaves the designer's "File Not Found" text in the box and flags
+            // it red.
+            if (request != null) ParseRequest(request); else { this.txtSentTime.BackColor = System.Drawing.Color.Red; this.txtSentTime.ForeColor = System.Drawing.Color.White; }
+            if (response != null) ParseResponse(response); else { this.txtReceivedTime.BackColor = System.Drawing.Color.Red; this.txtReceivedTime.ForeColor = System.Drawing.Color.White; }
+
+            this.picLogo.Image = RalveLia.Common.Images.Software.ReportLogo;
+            this.lblFooter.FormatString = RalveLia.Data.Settings.Software.ReportFooter;
+
+            // The report always prints to the printer named here, whatever the caller set before
+            // the report started.
+            this.Document.Printer.PrinterName = string.Empty;
+            // Reset so that running the report again starts from the first movement.
+            this.record = 0;
+        }
+
+        private void ParseRequest(Message request)
+        {
+            // Only the first element with each tag name is read, in any namespace. A missing
+            // header value shows "UNKNOWN".
+            this.requests = new List<SMECattleMovement_Structure>();
+            var origDoc = new XmlDocument();
+            origDoc.LoadXml(request.Contents);
+
+            XmlNodeList applicationVersionNodes = origDoc.GetElementsByTagName("ApplicationVersion", "*");
+            this.txtSoftwareVersion.Text = (applicationVersionNodes.Count == 0) ? "UNKNOWN" : applicationVersionNodes[0].InnerText;
+
+            XmlNodeList schemaNodes = origDoc.GetElementsByTagName("SchemaVersion", "*");
+            this.txtSchema.Text = (schemaNodes.Count == 0) ? "UNKNOWN" : schemaNodes[0].InnerText;
+
+            XmlNodeList messageDateNodes = origDoc.GetElementsByTagName("Timestamp", "*");
+            // DateTime.Parse follows the current culture and throws on text it cannot read.
+            this.txtSentTime.Text = (messageDateNodes.Count == 0) ? "UNKNOWN" : DateTime.Parse(messageDateNodes[0].InnerText).ToString("dd/MM/yyyy HH:mm");
+
+            // Only the first Body is deserialised. The root element name is given explicitly so
+            // the deserialiser matches it.
+            XmlNodeList nodeList = origDoc.GetElementsByTagName("Body", "*");
+            if (nodeList.Count > 0)
+            {
+                // create the serialiser
+                var serialiser = new XmlSerializer(typeof(SMECreateCattleMovementsRequest_Structure), new XmlRootAttribute("SMECreateCattleMovementsRequest"));
+
+                // parse the request
+                using (TextReader reader = new System.IO.StringReader(nodeList[0].InnerXml))
+                {
+                    var data = (SMECreateCattleMovementsRequest_Structure)serialiser.Deserialize(new NamespaceIgnorantXmlTextReader(reader));
+
+                    // pull out the results
+                    this.requests = data.CattleMovements.ToList();
+                }
+            }
+        }
+
+        private void ParseResponse(Message request)
+        {
+            // Left null when no reply was logged. FetchData then finds no result, and every row
+            // shows yellow.
+            this.responses = new List<CattleRequestResult_Structure>();
+            var origDoc = new XmlDocument();
+            origDoc.LoadXml(request.Contents);
+
+            XmlNodeList messageDateNodes = origDoc.GetElementsByTagName("Timestamp", "*");
+            this.txtReceivedTime.Text = (messageDateNodes.Count == 0) ? "UNKNOWN" : DateTime.Parse(messageDateNodes[0].InnerText).ToString("dd/MM/yyyy HH:mm");
+
+            XmlNodeList nodeList = origDoc.GetElementsByTagName("Body", "*");
+            if (nodeList.Count > 0)
+            {
+                // create the serialiser
+                var serialiser = new XmlSerializer(typeof(SMECreateCattleMovementsResponse_Structure), new XmlRootAttribute("SMECreateCattleMovementsResponse"));
+
+                // parse the response
+                using (TextReader reader = new System.IO.StringReader(nodeList[0].InnerXml))
+                {
+                    var data = (SMECreateCattleMovementsResponse_Structure)serialiser.Deserialize(new NamespaceIgnorantXmlTextReader(reader));
+
+                    // pull out the results
+                    this.responses = data.Results.ToList();
+                }
+            }
+        }
+
+        /// <summary>
+        /// These names must match the DataField of the detail text boxes, or those boxes print
+        /// blank.
+        /// </summary>
+        private void rptScotMovesMovementReceipt_DataInitialize(object sender, EventArgs e)
+        {
+            //  Add to fields collection for binding.
+            this.Fields.Add("Eartag");
+            this.Fields.Add("MovementDate");
+            this.Fields.Add("DepartureMainCPH");
+            this.Fields.Add("DepartureCPH");
+            this.Fields.Add("DestinationMainCPH");
+            this.Fields.Add("DestinationCPH");
+        }
+
+        private void rptScotMovesMovementReceipt_FetchData(object sender, FetchEventArgs eArgs)
+        {
+            //  eArgs.EOF is set to True by default.  Code must set it to False
+            //  each time a record is successfully fetched to populate the report.
+            eArgs.EOF = (this.record >= this.requests.Count);
+            if (eArgs.EOF) return;
+
+            SMECattleMovement_Structure request = this.requests[this.record];
+
+            this.Fields["Eartag"].Value = request.AnimalID;
+            // Converted to text here, so the text box prints it as given.
+            this.Fields["MovementDate"].Value = request.MoveDate.ToString("dd/MM/yyyy");
+            this.Fields["DepartureMainCPH"].Value = request.DepartureMainCPH;
+            this.Fields["DepartureCPH"].Value = request.DepartureLocation;
+            this.Fields["DestinationMainCPH"].Value = request.DestinationMainCPH;
+            this.Fields["DestinationCPH"].Value = request.DestinationLocation;
+
+            // Pairs the request with its result by row number. The first match wins, and no reply
+            // or no matching row gives null. The text is converted with Convert.ToInt32, which
+            // throws on non-numeric text. detail_Format for this row reads the field, so it must
+            // be set before the counter moves on.
+            this.movement = this.responses?.Find(item => item.Row == System.Convert.ToInt32(request.Row));
+
+            //  Increment record count by 1.
+            this.record += 1;
+        }
+
+        /// <summary>
+        /// Controls are reused for every row, so every branch must reset the error subreport.
+        /// Otherwise one row's errors would print again under the next.
+        /// </summary>
+        private void detail_Format(object sender, EventArgs e)
+        {
+            if (this.movement == null)
+            {
+                // Yellow marks a movement with no result in the reply.
+                this.txtResult.BackColor = System.Drawing.Color.Yellow;
+                this.subErrors.Report = null;
+                this.subErrors.Visible = false;
+                return;
+            }
+
+            // The red (255, 200, 200) is #FFC8C8 and the green is PaleGreen, matching the footer
+            // legend boxes. Any status other than Accepted counts as rejected.
+            this.txtResult.BackColor = (this.movement.Status == CattleRequestResultStatus_Type.Accepted) ? System.Drawing.Color.PaleGreen : System.Drawing.Color.FromArgb(255, 200, 200);
+
+            // Covers both a null and an empty error list.
+            if (this.movement.Errors?.Any() == true)
+            {
+                // 7.687 is the right edge of the table lines, so the error rows line up with the
+                // grid.
+                this.subErrors.Report = new rptScotMovesError(this.movement.Errors, 7.687F);
+                this.subErrors.Visible = true;
+            }
+            else
+            {
+                this.subErrors.Report = null;
+                this.subErrors.Visible = false;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(rptScotMovesMovementReceipt));
+            this.pageHeader = new GrapeCity.ActiveReports.SectionReportModel.PageHeader();
+            this.label13 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label1 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label7 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label4 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label3 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label8 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label5 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.txtSchema = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.label15 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.textBox15 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtSoftwareVersion = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtSentTime = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtReceivedTime = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtInternalId = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox14 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox13 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox4 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox1 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.line1 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line4 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label14 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.lblTitle = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label11 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.picLogo = new GrapeCity.ActiveReports.SectionReportModel.Picture();
+            this.line35 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line38 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line28 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line25 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line36 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line37 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line40 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line41 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line42 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label9 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line33 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.label12 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.label6 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.line8 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line12 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line9 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line14 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line10 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line15 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line16 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line32 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line34 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line5 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line6 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line2 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.detail = new GrapeCity.ActiveReports.SectionReportModel.Detail();
+            this.textBox11 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox8 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox9 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox7 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.textBox6 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.subErrors = new GrapeCity.ActiveReports.SectionReportModel.SubReport();
+            this.txtResult = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.txtEartag = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.line17 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line18 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line19 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line20 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line21 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line22 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line13 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.line3 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            this.pageFooter = new GrapeCity.ActiveReports.SectionReportModel.PageFooter();
+            this.label10 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.lblFooter = new GrapeCity.ActiveReports.SectionReportModel.ReportInfo();
+            this.lblPageNumbers = new GrapeCity.ActiveReports.SectionReportModel.ReportInfo();
+            this.textBox12 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.label2 = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.textBox16 = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
+            this.line7 = new GrapeCity.ActiveReports.SectionReportModel.Line();
+            ((System.ComponentModel.ISupportInitialize)(this.label13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSchema)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSoftwareVersion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSentTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceivedTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInternalId)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtResult)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEartag)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblFooter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPageNumbers)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // pageHeader
+            // 
+            this.pageHeader.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.label13,
+            this.label1,
+            this.label7,
+            this.label4,
+            this.label3,
+            this.label8,
+            this.label5,
+            this.txtSchema,
+            this.label15,
+            this.textBox15,
+            this.txtSoftwareVersion,
+            this.txtSentTime,
+            this.txtReceivedTime,
+            this.txtInternalId,
+            this.textBox14,
+            this.textBox13,
+            this.textBox4,
+            this.textBox1,
+            this.line1,
+            this.line4,
+            this.label14,
+            this.lblTitle,
+            this.label11,
+            this.picLogo,
+            this.line35,
+            this.line38,
+            this.line28,
+            this.line25,
+            this.line36,
+            this.line37,
+            this.line40,
+            this.line41,
+            this.line42,
+            this.label9,
+            this.line33,
+            this.label12,
+            this.label6,
+            this.line8,
+            this.line12,
+            this.line9,
+            this.line14,
+            this.line10,
+            this.line15,
+            this.line16,
+            this.line32,
+            this.line34,
+            this.line5,
+            this.line6,
+            this.line2});
+            this.pageHeader.Height = 1.812F;
+            this.pageHeader.Name = "pageHeader";
+            // 
+            // label13
+            // 
+            this.label13.Height = 0.2500001F;
+            this.label13.HyperLink = null;
+            this.label13.Left = 0.062F;
+            this.label13.Name = "label13";
+            this.label13.Style = "background-color: #E0E0E0";
+            this.label13.Text = "";
+            this.label13.Top = 0.8750001F;
+            this.label13.Width = 7.625F;
+            // 
+            // label1
+            // 
+            this.label1.Height = 0.375F;
+            this.label1.HyperLink = null;
+            this.label1.Left = 0.062F;
+            this.label1.Name = "label1";
+            this.label1.Style = "background-color: #EAF1DD";
+            this.label1.Text = "";
+            this.label1.Top = 1.437F;
+            this.label1.Width = 7.625F;
+            // 
+            // label7
+            // 
+            this.label7.Height = 0.1870001F;
+            this.label7.HyperLink = null;
+            this.label7.Left = 6.5F;
+            this.label7.Name = "label7";
+            this.label7.Style = "color: Black; font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle; ddo-char-set: 1";
+            this.label7.Text = "CPH";
+            this.label7.Top = 1.625F;
+            this.label7.Width = 1.187F;
+            // 
+            // label4
+            // 
+            this.label4.Height = 0.1870001F;
+            this.label4.HyperLink = null;
+            this.label4.Left = 5.312F;
+            this.label4.Name = "label4";
+            this.label4.Style = "color: Black; font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle; ddo-char-set: 1";
+            this.label4.Text = "Main CPH";
+            this.label4.Top = 1.625F;
+            this.label4.Width = 1.188F;
+            // 
+            // label3
+            // 
+            this.label3.Height = 0.187F;
+            this.label3.HyperLink = null;
+            this.label3.Left = 2.937F;
+            this.label3.Name = "label3";
+            this.label3.Style = "color: Black; font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle; ddo-char-set: 1";
+            this.label3.Text = "Main CPH";
+            this.label3.Top = 1.625F;
+            this.label3.Width = 1.188F;
+            // 
+            // label8
+            // 
+            this.label8.Height = 0.188F;
+            this.label8.HyperLink = null;
+            this.label8.Left = 2.937F;
+            this.label8.Name = "label8";
+            this.label8.Style = "color: Black; font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle; ddo-char-set: 1";
+            this.label8.Text = "Departure";
+            this.label8.Top = 1.437F;
+            this.label8.Width = 2.375F;
+            // 
+            // label5
+            // 
+            this.label5.Height = 0.375F;
+            this.label5.HyperLink = null;
+            this.label5.Left = 0.5F;
+            this.label5.Name = "label5";
+            this.label5.Style = "color: Black; font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle; ddo-char-set: 1";
+            this.label5.Text = "Eartag";
+            this.label5.Top = 1.437F;
+            this.label5.Width = 1.437F;
+            // 
+            // txtSchema
+            // 
+            this.txtSchema.Height = 0.2499999F;
+            this.txtSchema.Left = 5.437F;
+            this.txtSchema.Name = "txtSchema";
+            this.txtSchema.Style = "text-align: center; vertical-align: middle";
+            this.txtSchema.Text = null;
+            this.txtSchema.Top = 0.625F;
+            this.txtSchema.Width = 2.25F;
+            // 
+            // label15
+            // 
+            this.label15.Height = 0.2500001F;
+            this.label15.HyperLink = null;
+            this.label15.Left = 0.062F;
+            this.label15.Name = "label15";
+            this.label15.Style = "background-color: #E0E0E0";
+            this.label15.Text = "";
+            this.label15.Top = 0.3750002F;
+            this.label15.Width = 7.625F;
+            // 
+            // textBox15
+            // 
+            this.textBox15.Height = 0.2499999F;
+            this.textBox15.Left = 5.437F;
+            this.textBox15.Name = "textBox15";
+            this.textBox15.Style = "text-align: center; vertical-align: middle";
+            this.textBox15.Text = "Schema Version";
+            this.textBox15.Top = 0.375F;
+            this.textBox15.Width = 2.25F;
+            // 
+            // txtSoftwareVersion
+            // 
+            this.txtSoftwareVersion.Height = 0.2499999F;
+            this.txtSoftwareVersion.Left = 5.437F;
+            this.txtSoftwareVersion.Name = "txtSoftwareVersion";
+            this.txtSoftwareVersion.Style = "text-align: center; vertical-align: middle";
+            this.txtSoftwareVersion.Text = null;
+            this.txtSoftwareVersion.Top = 1.125F;
+            this.txtSoftwareVersion.Width = 2.25F;
+            // 
+            // txtSentTime
+            // 
+            this.txtSentTime.Height = 0.2499999F;
+            this.txtSentTime.Left = 0.06200004F;
+            this.txtSentTime.Name = "txtSentTime";
+            this.txtSentTime.Style = "text-align: center; vertical-align: middle";
+            this.txtSentTime.Text = "File Not Found";
+            this.txtSentTime.Top = 0.6250002F;
+            this.txtSentTime.Width = 2.688F;
+            // 
+            // txtReceivedTime
+            // 
+            this.txtReceivedTime.Height = 0.2499999F;
+            this.txtReceivedTime.Left = 2.75F;
+            this.txtReceivedTime.Name = "txtReceivedTime";
+            this.txtReceivedTime.Style = "text-align: center; vertical-align: middle";
+            this.txtReceivedTime.Text = "File Not Found";
+            this.txtReceivedTime.Top = 0.625F;
+            this.txtReceivedTime.Width = 2.688F;
+            // 
+            // txtInternalId
+            // 
+            this.txtInternalId.Height = 0.2499999F;
+            this.txtInternalId.Left = 0.06200004F;
+            this.txtInternalId.Name = "txtInternalId";
+            this.txtInternalId.Style = "text-align: center; vertical-align: middle";
+            this.txtInternalId.Text = "88880000EEEEFFFF88880000EEEEFFFF";
+            this.txtInternalId.Top = 1.125F;
+            this.txtInternalId.Width = 5.375F;
+            // 
+            // textBox14
+            // 
+            this.textBox14.Height = 0.2499999F;
+            this.textBox14.Left = 0.125F;
+            this.textBox14.Name = "textBox14";
+            this.textBox14.Style = "text-align: center; vertical-align: middle";
+            this.textBox14.Text = "Internal Ref";
+            this.textBox14.Top = 0.8750001F;
+            this.textBox14.Width = 5.25F;
+            // 
+            // textBox13
+            // 
+            this.textBox13.Height = 0.2499999F;
+            this.textBox13.Left = 5.437F;
+            this.textBox13.Name = "textBox13";
+            this.textBox13.Style = "text-align: center; vertical-align: middle";
+            this.textBox13.Text = "Software Version";
+            this.textBox13.Top = 0.8750001F;
+            this.textBox13.Width = 2.25F;
+            // 
+            // textBox4
+            // 
+            this.textBox4.Height = 0.2499999F;
+            this.textBox4.Left = 2.75F;
+            this.textBox4.Name = "textBox4";
+            this.textBox4.Style = "text-align: center; vertical-align: middle";
+            this.textBox4.Text = "Received Response";
+            this.textBox4.Top = 0.375F;
+            this.textBox4.Width = 2.687F;
+            // 
+            // textBox1
+            // 
+            this.textBox1.Height = 0.25F;
+            this.textBox1.Left = 0.06200004F;
+            this.textBox1.Name = "textBox1";
+            this.textBox1.Style = "text-align: center; vertical-align: middle";
+            this.textBox1.Text = "Sent Request";
+            this.textBox1.Top = 0.3750002F;
+            this.textBox1.Width = 2.688F;
+            // 
+            // line1
+            // 
+            this.line1.Height = 0.9999998F;
+            this.line1.Left = 0.062F;
+            this.line1.LineColor = System.Drawing.Color.Gray;
+            this.line1.LineWeight = 1F;
+            this.line1.Name = "line1";
+            this.line1.Top = 0.3750002F;
+            this.line1.Width = 0F;
+            this.line1.X1 = 0.062F;
+            this.line1.X2 = 0.062F;
+            this.line1.Y1 = 1.375F;
+            this.line1.Y2 = 0.3750002F;
+            // 
+            // line4
+            // 
+            this.line4.Height = 5.960464E-08F;
+            this.line4.Left = 0.06300041F;
+            this.line4.LineColor = System.Drawing.Color.Gray;
+            this.line4.LineWeight = 1F;
+            this.line4.Name = "line4";
+            this.line4.Top = 0.8750001F;
+            this.line4.Width = 7.624F;
+            this.line4.X1 = 7.687F;
+            this.line4.X2 = 0.06300041F;
+            this.line4.Y1 = 0.8750001F;
+            this.line4.Y2 = 0.8750002F;
+            // 
+            // label14
+            // 
+            this.label14.Height = 0.312F;
+            this.label14.HyperLink = null;
+            this.label14.Left = 0.062F;
+            this.label14.Name = "label14";
+            this.label14.Style = "background-color: #B7C5D9";
+            this.label14.Text = "";
+            this.label14.Top = 2.980232E-08F;
+            this.label14.Width = 7.625F;
+            // 
+            // lblTitle
+            // 
+            this.lblTitle.Height = 0.312F;
+            this.lblTitle.HyperLink = null;
+            this.lblTitle.Left = 0.187F;
+            this.lblTitle.Name = "lblTitle";
+            this.lblTitle.Style = "color: White; font-size: 14.25pt; font-weight: bold; text-align: left; text-decoration: none; vertical-align: middle; ddo-char-set: 0";
+            this.lblTitle.Text = "ScotMoves Movement Receipt";
+            this.lblTitle.Top = 2.980232E-08F;
+            this.lblTitle.Width = 4.5F;
+            // 
+            // label11
+            // 
+            this.label11.Height = 0.312F;
+            this.label11.HyperLink = null;
+            this.label11.Left = 5.312F;
+            this.label11.Name = "label11";
+            this.label11.Style = "color: #EBEBEB; font-size: 9.75pt; font-weight: bold; text-align: right; text-decoration: none; vertical-align: bottom; ddo-char-set: 0";
+            this.label11.Text = "www.ralvelia.example";
+            this.label11.Top = 0F;
+            this.label11.Width = 1.875F;
+            // 
+            // picLogo
+            // 
+            this.picLogo.Height = 0.312F;
+            this.picLogo.HyperLink = null;
+            this.picLogo.Left = 7.25F;
+            this.picLogo.Name = "picLogo";
+            this.picLogo.PictureAlignment = GrapeCity.ActiveReports.SectionReportModel.PictureAlignment.TopRight;
+            this.picLogo.SizeMode = GrapeCity.ActiveReports.SectionReportModel.SizeModes.Zoom;
+            this.picLogo.Top = 0F;
+            this.picLogo.Width = 0.375F;
+            // 
+            // line35
+            // 
+            this.line35.Height = 0F;
+            this.line35.Left = 0.06200001F;
+            this.line35.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line35.LineWeight = 1F;
+            this.line35.Name = "line35";
+            this.line35.Top = 0F;
+            this.line35.Width = 7.625F;
+            this.line35.X1 = 0.06200001F;
+            this.line35.X2 = 7.687F;
+            this.line35.Y1 = 0F;
+            this.line35.Y2 = 0F;
+            // 
+            // line38
+            // 
+            this.line38.Height = 0.313F;
+            this.line38.Left = 7.687F;
+            this.line38.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line38.LineWeight = 1F;
+            this.line38.Name = "line38";
+            this.line38.Top = 0F;
+            this.line38.Width = 0F;
+            this.line38.X1 = 7.687F;
+            this.line38.X2 = 7.687F;
+            this.line38.Y1 = 0F;
+            this.line38.Y2 = 0.313F;
+            // 
+            // line28
+            // 
+            this.line28.Height = 0F;
+            this.line28.Left = 0.06200001F;
+            this.line28.LineColor = System.Drawing.Color.Gray;
+            this.line28.LineWeight = 1F;
+            this.line28.Name = "line28";
+            this.line28.Top = 0.312F;
+            this.line28.Width = 7.625F;
+            this.line28.X1 = 0.06200001F;
+            this.line28.X2 = 7.687F;
+            this.line28.Y1 = 0.312F;
+            this.line28.Y2 = 0.312F;
+            // 
+            // line25
+            // 
+            this.line25.Height = 0.313F;
+            this.line25.Left = 0.062F;
+            this.line25.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line25.LineWeight = 1F;
+            this.line25.Name = "line25";
+            this.line25.Top = 0F;
+            this.line25.Width = 0F;
+            this.line25.X1 = 0.062F;
+            this.line25.X2 = 0.062F;
+            this.line25.Y1 = 0F;
+            this.line25.Y2 = 0.313F;
+            // 
+            // line36
+            // 
+            this.line36.Height = 1.192093E-07F;
+            this.line36.Left = 0.06199932F;
+            this.line36.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line36.LineWeight = 1F;
+            this.line36.Name = "line36";
+            this.line36.Top = 0.625F;
+            this.line36.Width = 7.625F;
+            this.line36.X1 = 7.687F;
+            this.line36.X2 = 0.06199932F;
+            this.line36.Y1 = 0.625F;
+            this.line36.Y2 = 0.6250001F;
+            // 
+            // line37
+            // 
+            this.line37.Height = 2.086163E-07F;
+            this.line37.Left = 0.06199932F;
+            this.line37.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line37.LineWeight = 1F;
+            this.line37.Name = "line37";
+            this.line37.Top = 0.375F;
+            this.line37.Width = 7.625F;
+            this.line37.X1 = 7.687F;
+            this.line37.X2 = 0.06199932F;
+            this.line37.Y1 = 0.375F;
+            this.line37.Y2 = 0.3750002F;
+            // 
+            // line40
+            // 
+            this.line40.Height = 0.5000001F;
+            this.line40.Left = 2.75F;
+            this.line40.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line40.LineWeight = 1F;
+            this.line40.Name = "line40";
+            this.line40.Top = 0.375F;
+            this.line40.Width = 0F;
+            this.line40.X1 = 2.75F;
+            this.line40.X2 = 2.75F;
+            this.line40.Y1 = 0.8750001F;
+            this.line40.Y2 = 0.375F;
+            // 
+            // line41
+            // 
+            this.line41.Height = 1F;
+            this.line41.Left = 5.437F;
+            this.line41.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line41.LineWeight = 1F;
+            this.line41.Name = "line41";
+            this.line41.Top = 0.375F;
+            this.line41.Width = 0F;
+            this.line41.X1 = 5.437F;
+            this.line41.X2 = 5.437F;
+            this.line41.Y1 = 1.375F;
+            this.line41.Y2 = 0.375F;
+            // 
+            // line42
+            // 
+            this.line42.Height = 1F;
+            this.line42.Left = 7.687F;
+            this.line42.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line42.LineWeight = 1F;
+            this.line42.Name = "line42";
+            this.line42.Top = 0.375F;
+            this.line42.Width = 0F;
+            this.line42.X1 = 7.687F;
+            this.line42.X2 = 7.687F;
+            this.line42.Y1 = 1.375F;
+            this.line42.Y2 = 0.375F;
+            // 
+            // label9
+            // 
+            this.label9.Height = 0.188F;
+            this.label9.HyperLink = null;
+            this.label9.Left = 5.312F;
+            this.label9.Name = "label9";
+            this.label9.Style = "color: Black; font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle; ddo-char-set: 1";
+            this.label9.Text = "Destination";
+            this.label9.Top = 1.437F;
+            this.label9.Width = 2.375F;
+            // 
+            // line33
+            // 
+            this.line33.Height = 0.1880001F;
+            this.line33.Left = 6.5F;
+            this.line33.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line33.LineWeight = 1F;
+            this.line33.Name = "line33";
+            this.line33.Top = 1.624F;
+            this.line33.Width = 0F;
+            this.line33.X1 = 6.5F;
+            this.line33.X2 = 6.5F;
+            this.line33.Y1 = 1.812F;
+            this.line33.Y2 = 1.624F;
+            // 
+            // label12
+            // 
+            this.label12.Height = 0.187F;
+            this.label12.HyperLink = null;
+            this.label12.Left = 4.125F;
+            this.label12.Name = "label12";
+            this.label12.Style = "color: Black; font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle; ddo-char-set: 1";
+            this.label12.Text = "CPH";
+            this.label12.Top = 1.625F;
+            this.label12.Width = 1.187F;
+            // 
+            // label6
+            // 
+            this.label6.Height = 0.375F;
+            this.label6.HyperLink = null;
+            this.label6.Left = 1.937F;
+            this.label6.Name = "label6";
+            this.label6.Style = "color: Black; font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle; ddo-char-set: 1";
+            this.label6.Text = "Movement Date";
+            this.label6.Top = 1.437F;
+            this.label6.Width = 1F;
+            // 
+            // line8
+            // 
+            this.line8.Height = 0F;
+            this.line8.Left = 0.06199932F;
+            this.line8.LineColor = System.Drawing.Color.Gray;
+            this.line8.LineWeight = 1F;
+            this.line8.Name = "line8";
+            this.line8.Top = 1.437F;
+            this.line8.Width = 7.625F;
+            this.line8.X1 = 7.687F;
+            this.line8.X2 = 0.06199932F;
+            this.line8.Y1 = 1.437F;
+            this.line8.Y2 = 1.437F;
+            // 
+            // line12
+            // 
+            this.line12.Height = 0.375F;
+            this.line12.Left = 0.062F;
+            this.line12.LineColor = System.Drawing.Color.Gray;
+            this.line12.LineWeight = 1F;
+            this.line12.Name = "line12";
+            this.line12.Top = 1.437F;
+            this.line12.Width = 0F;
+            this.line12.X1 = 0.062F;
+            this.line12.X2 = 0.062F;
+            this.line12.Y1 = 1.812F;
+            this.line12.Y2 = 1.437F;
+            // 
+            // line9
+            // 
+            this.line9.Height = 0.187F;
+            this.line9.Left = 4.125F;
+            this.line9.LineColor = System.Drawing.Color.Gray;
+            this.line9.LineWeight = 1F;
+            this.line9.Name = "line9";
+            this.line9.Top = 1.625F;
+            this.line9.Width = 0F;
+            this.line9.X1 = 4.125F;
+            this.line9.X2 = 4.125F;
+            this.line9.Y1 = 1.812F;
+            this.line9.Y2 = 1.625F;
+            // 
+            // line14
+            // 
+            this.line14.Height = 0.375F;
+            this.line14.Left = 1.937F;
+            this.line14.LineColor = System.Drawing.Color.Gray;
+            this.line14.LineWeight = 1F;
+            this.line14.Name = "line14";
+            this.line14.Top = 1.437F;
+            this.line14.Width = 0F;
+            this.line14.X1 = 1.937F;
+            this.line14.X2 = 1.937F;
+            this.line14.Y1 = 1.812F;
+            this.line14.Y2 = 1.437F;
+            // 
+            // line10
+            // 
+            this.line10.Height = 0.3740001F;
+            this.line10.Left = 2.937F;
+            this.line10.LineColor = System.Drawing.Color.Gray;
+            this.line10.LineWeight = 1F;
+            this.line10.Name = "line10";
+            this.line10.Top = 1.438F;
+            this.line10.Width = 0F;
+            this.line10.X1 = 2.937F;
+            this.line10.X2 = 2.937F;
+            this.line10.Y1 = 1.812F;
+            this.line10.Y2 = 1.438F;
+            // 
+            // line15
+            // 
+            this.line15.Height = 0.3740001F;
+            this.line15.Left = 7.687F;
+            this.line15.LineColor = System.Drawing.Color.Gray;
+            this.line15.LineWeight = 1F;
+            this.line15.Name = "line15";
+            this.line15.Top = 1.438F;
+            this.line15.Width = 0F;
+            this.line15.X1 = 7.687F;
+            this.line15.X2 = 7.687F;
+            this.line15.Y1 = 1.812F;
+            this.line15.Y2 = 1.438F;
+            // 
+            // line16
+            // 
+            this.line16.Height = 0F;
+            this.line16.Left = 0.06200027F;
+            this.line16.LineColor = System.Drawing.Color.Gray;
+            this.line16.LineWeight = 1F;
+            this.line16.Name = "line16";
+            this.line16.Top = 1.812F;
+            this.line16.Width = 7.625F;
+            this.line16.X1 = 7.687F;
+            this.line16.X2 = 0.06200027F;
+            this.line16.Y1 = 1.812F;
+            this.line16.Y2 = 1.812F;
+            // 
+            // line32
+            // 
+            this.line32.Height = 0.375F;
+            this.line32.Left = 5.312F;
+            this.line32.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line32.LineWeight = 1F;
+            this.line32.Name = "line32";
+            this.line32.Top = 1.437F;
+            this.line32.Width = 0F;
+            this.line32.X1 = 5.312F;
+            this.line32.X2 = 5.312F;
+            this.line32.Y1 = 1.812F;
+            this.line32.Y2 = 1.437F;
+            // 
+            // line34
+            // 
+            this.line34.Height = 0.3740001F;
+            this.line34.Left = 0.5F;
+            this.line34.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line34.LineWeight = 1F;
+            this.line34.Name = "line34";
+            this.line34.Top = 1.438F;
+            this.line34.Width = 0F;
+            this.line34.X1 = 0.5F;
+            this.line34.X2 = 0.5F;
+            this.line34.Y1 = 1.812F;
+            this.line34.Y2 = 1.438F;
+            // 
+            // line5
+            // 
+            this.line5.Height = 0F;
+            this.line5.Left = 2.938001F;
+            this.line5.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line5.LineWeight = 1F;
+            this.line5.Name = "line5";
+            this.line5.Top = 1.625F;
+            this.line5.Width = 4.749F;
+            this.line5.X1 = 7.687F;
+            this.line5.X2 = 2.938001F;
+            this.line5.Y1 = 1.625F;
+            this.line5.Y2 = 1.625F;
+            // 
+            // line6
+            // 
+            this.line6.Height = 0F;
+            this.line6.Left = 0.06300041F;
+            this.line6.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line6.LineWeight = 1F;
+            this.line6.Name = "line6";
+            this.line6.Top = 1.375F;
+            this.line6.Width = 7.624F;
+            this.line6.X1 = 7.687F;
+            this.line6.X2 = 0.06300041F;
+            this.line6.Y1 = 1.375F;
+            this.line6.Y2 = 1.375F;
+            // 
+            // line2
+            // 
+            this.line2.Height = 0F;
+            this.line2.Left = 0.06300041F;
+            this.line2.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line2.LineWeight = 1F;
+            this.line2.Name = "line2";
+            this.line2.Top = 1.125F;
+            this.line2.Width = 7.624F;
+            this.line2.X1 = 7.687F;
+            this.line2.X2 = 0.06300041F;
+            this.line2.Y1 = 1.125F;
+            this.line2.Y2 = 1.125F;
+            // 
+            // detail
+            // 
+            this.detail.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.subErrors,
+            this.textBox11,
+            this.textBox8,
+            this.textBox9,
+            this.textBox7,
+            this.textBox6,
+            this.txtResult,
+            this.txtEartag,
+            this.line17,
+            this.line18,
+            this.line19,
+            this.line20,
+            this.line21,
+            this.line22,
+            this.line13,
+            this.line3,
+            this.line7});
+            this.detail.Height = 0.197F;
+            this.detail.KeepTogether = true;
+            this.detail.Name = "detail";
+            this.detail.Format += new System.EventHandler(this.detail_Format);
+            // 
+            // textBox11
+            // 
+            this.textBox11.CanGrow = false;
+            this.textBox11.DataField = "DepartureCPH";
+            this.textBox11.Height = 0.187F;
+            this.textBox11.Left = 4.125F;
+            this.textBox11.Name = "textBox11";
+            this.textBox11.Style = "font-size: 9pt; text-align: center; white-space: nowrap; ddo-char-set: 1";
+            this.textBox11.Text = "88/888/8888";
+            this.textBox11.Top = 0F;
+            this.textBox11.Width = 1.189001F;
+            // 
+            // textBox8
+            // 
+            this.textBox8.DataField = "DestinationMainCPH";
+            this.textBox8.Height = 0.187F;
+            this.textBox8.Left = 5.313F;
+            this.textBox8.Name = "textBox8";
+            this.textBox8.Style = "font-size: 9pt; text-align: center; ddo-char-set: 1";
+            this.textBox8.Text = "88/888/8888";
+            this.textBox8.Top = 0F;
+            this.textBox8.Width = 1.188F;
+            // 
+            // textBox9
+            // 
+            this.textBox9.CanGrow = false;
+            this.textBox9.DataField = "DestinationCPH";
+            this.textBox9.Height = 0.187F;
+            this.textBox9.Left = 6.5F;
+            this.textBox9.Name = "textBox9";
+            this.textBox9.Style = "font-size: 9pt; text-align: center; white-space: nowrap; ddo-char-set: 1";
+            this.textBox9.Text = "88/888/8888";
+            this.textBox9.Top = 0F;
+            this.textBox9.Width = 1.189F;
+            // 
+            // textBox7
+            // 
+            this.textBox7.DataField = "DepartureMainCPH";
+            this.textBox7.Height = 0.187F;
+            this.textBox7.Left = 2.938F;
+            this.textBox7.Name = "textBox7";
+            this.textBox7.Style = "font-size: 9pt; text-align: center; ddo-char-set: 1";
+            this.textBox7.Text = "88/888/8888";
+            this.textBox7.Top = 0F;
+            this.textBox7.Width = 1.188F;
+            // 
+            // textBox6
+            // 
+            this.textBox6.DataField = "MovementDate";
+            this.textBox6.Height = 0.187F;
+            this.textBox6.Left = 1.937F;
+            this.textBox6.Name = "textBox6";
+            this.textBox6.Style = "font-size: 9pt; text-align: center; ddo-char-set: 1";
+            this.textBox6.Text = "88/88/8888";
+            this.textBox6.Top = 0F;
+            this.textBox6.Width = 1F;
+            // 
+            // subErrors
+            // 
+            this.subErrors.CloseBorder = false;
+            this.subErrors.Height = 0F;
+            this.subErrors.Left = 0F;
+            this.subErrors.Name = "subErrors";
+            this.subErrors.Report = null;
+            this.subErrors.ReportName = "subReport1";
+            this.subErrors.Top = 0.197F;
+            this.subErrors.Width = 7.75F;
+            // 
+            // txtResult
+            // 
+            this.txtResult.Height = 0.187F;
+            this.txtResult.Left = 0.062F;
+            this.txtResult.Name = "txtResult";
+            this.txtResult.Style = "font-size: 9pt; text-align: center; ddo-char-set: 1";
+            this.txtResult.Text = null;
+            this.txtResult.Top = 0F;
+            this.txtResult.Width = 0.438F;
+            // 
+            // txtEartag
+            // 
+            this.txtEartag.CanGrow = false;
+            this.txtEartag.DataField = "Eartag";
+            this.txtEartag.Height = 0.187F;
+            this.txtEartag.Left = 0.5F;
+            this.txtEartag.Name = "txtEartag";
+            this.txtEartag.Padding = new GrapeCity.ActiveReports.PaddingEx(2, 0, 0, 0);
+            this.txtEartag.Style = "font-size: 9pt; white-space: nowrap; ddo-char-set: 1";
+            this.txtEartag.Text = "UK 888888 000889";
+            this.txtEartag.Top = 0F;
+            this.txtEartag.Width = 1.438F;
+            // 
+            // line17
+            // 
+            this.line17.Height = 0.1860001F;
+            this.line17.Left = 5.313F;
+            this.line17.LineColor = System.Drawing.Color.Gray;
+            this.line17.LineWeight = 1F;
+            this.line17.Name = "line17";
+            this.line17.Top = 0.0009999275F;
+            this.line17.Width = 0F;
+            this.line17.X1 = 5.313F;
+            this.line17.X2 = 5.313F;
+            this.line17.Y1 = 0.187F;
+            this.line17.Y2 = 0.0009999275F;
+            // 
+            // line18
+            // 
+            this.line18.Height = 0.1860001F;
+            this.line18.Left = 7.687F;
+            this.line18.LineColor = System.Drawing.Color.Gray;
+            this.line18.LineWeight = 1F;
+            this.line18.Name = "line18";
+            this.line18.Top = 0F;
+            this.line18.Width = 0F;
+            this.line18.X1 = 7.687F;
+            this.line18.X2 = 7.687F;
+            this.line18.Y1 = 0.1860001F;
+            this.line18.Y2 = 0F;
+            // 
+            // line19
+            // 
+            this.line19.Height = 0.1860001F;
+            this.line19.Left = 4.125F;
+            this.line19.LineColor = System.Drawing.Color.Gray;
+            this.line19.LineWeight = 1F;
+            this.line19.Name = "line19";
+            this.line19.Top = 0.0009999275F;
+            this.line19.Width = 0F;
+            this.line19.X1 = 4.125F;
+            this.line19.X2 = 4.125F;
+            this.line19.Y1 = 0.187F;
+            this.line19.Y2 = 0.0009999275F;
+            // 
+            // line20
+            // 
+            this.line20.Height = 0.1860001F;
+            this.line20.Left = 2.937F;
+            this.line20.LineColor = System.Drawing.Color.Gray;
+            this.line20.LineWeight = 1F;
+            this.line20.Name = "line20";
+            this.line20.Top = 0.0009999275F;
+            this.line20.Width = 0F;
+            this.line20.X1 = 2.937F;
+            this.line20.X2 = 2.937F;
+            this.line20.Y1 = 0.187F;
+            this.line20.Y2 = 0.0009999275F;
+            // 
+            // line21
+            // 
+            this.line21.Height = 0.1860001F;
+            this.line21.Left = 1.937F;
+            this.line21.LineColor = System.Drawing.Color.Gray;
+            this.line21.LineWeight = 1F;
+            this.line21.Name = "line21";
+            this.line21.Top = 0F;
+            this.line21.Width = 0F;
+            this.line21.X1 = 1.937F;
+            this.line21.X2 = 1.937F;
+            this.line21.Y1 = 0.1860001F;
+            this.line21.Y2 = 0F;
+            // 
+            // line22
+            // 
+            this.line22.Height = 0.1860001F;
+            this.line22.Left = 0.062F;
+            this.line22.LineColor = System.Drawing.Color.Gray;
+            this.line22.LineWeight = 1F;
+            this.line22.Name = "line22";
+            this.line22.Top = 0.0009999275F;
+            this.line22.Width = 0F;
+            this.line22.X1 = 0.062F;
+            this.line22.X2 = 0.062F;
+            this.line22.Y1 = 0.187F;
+            this.line22.Y2 = 0.0009999275F;
+            // 
+            // line13
+            // 
+            this.line13.Height = 0.1860001F;
+            this.line13.Left = 6.5F;
+            this.line13.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line13.LineWeight = 1F;
+            this.line13.Name = "line13";
+            this.line13.Top = 0.000999898F;
+            this.line13.Width = 0F;
+            this.line13.X1 = 6.5F;
+            this.line13.X2 = 6.5F;
+            this.line13.Y1 = 0.187F;
+            this.line13.Y2 = 0.000999898F;
+            // 
+            // line3
+            // 
+            this.line3.Height = 0.1860001F;
+            this.line3.Left = 0.5F;
+            this.line3.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line3.LineWeight = 1F;
+            this.line3.Name = "line3";
+            this.line3.Top = 0F;
+            this.line3.Width = 0F;
+            this.line3.X1 = 0.5F;
+            this.line3.X2 = 0.5F;
+            this.line3.Y1 = 0.1860001F;
+            this.line3.Y2 = 0F;
+            // 
+            // pageFooter
+            // 
+            this.pageFooter.Controls.AddRange(new GrapeCity.ActiveReports.SectionReportModel.ARControl[] {
+            this.label10,
+            this.lblFooter,
+            this.lblPageNumbers,
+            this.textBox12,
+            this.label2,
+            this.textBox16});
+            this.pageFooter.Height = 0.49F;
+            this.pageFooter.Name = "pageFooter";
+            // 
+            // label10
+            // 
+            this.label10.Height = 0.187F;
+            this.label10.HyperLink = null;
+            this.label10.Left = 0.312F;
+            this.label10.Name = "label10";
+            this.label10.Style = "color: Black; font-size: 8pt; vertical-align: middle; ddo-char-set: 1";
+            this.label10.Text = "ACCEPTED";
+            this.label10.Top = 0F;
+            this.label10.Width = 0.8130002F;
+            // 
+            // lblFooter
+            // 
+            this.lblFooter.CanGrow = false;
+            this.lblFooter.FormatString = null;
+            this.lblFooter.Height = 0.187F;
+            this.lblFooter.Left = 0F;
+            this.lblFooter.Name = "lblFooter";
+            this.lblFooter.Style = "color: DimGray; font-family: Arial\\000020Narrow; font-size: 9.75pt; ddo-char-set: 0";
+            this.lblFooter.Top = 0.25F;
+            this.lblFooter.Width = 6.687F;
+            // 
+            // lblPageNumbers
+            // 
+            this.lblPageNumbers.CanGrow = false;
+            this.lblPageNumbers.FormatString = "{PageNumber} of {PageCount}";
+            this.lblPageNumbers.Height = 0.187F;
+            this.lblPageNumbers.Left = 6.75F;
+            this.lblPageNumbers.Name = "lblPageNumbers";
+            this.lblPageNumbers.Style = "color: DimGray; font-family: Arial\\000020Narrow; font-size: 9.75pt; text-align: right; ddo-char-set: 0";
+            this.lblPageNumbers.Top = 0.25F;
+            this.lblPageNumbers.Width = 0.937F;
+            // 
+            // textBox12
+            // 
+            this.textBox12.Border.BottomColor = System.Drawing.Color.Gray;
+            this.textBox12.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.textBox12.Border.LeftColor = System.Drawing.Color.Gray;
+            this.textBox12.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.textBox12.Border.RightColor = System.Drawing.Color.Gray;
+            this.textBox12.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.textBox12.Border.TopColor = System.Drawing.Color.Gray;
+            this.textBox12.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.textBox12.Height = 0.187F;
+            this.textBox12.Left = 0.0619998F;
+            this.textBox12.Name = "textBox12";
+            this.textBox12.Style = "background-color: PaleGreen";
+            this.textBox12.Text = null;
+            this.textBox12.Top = 0F;
+            this.textBox12.Width = 0.1869998F;
+            // 
+            // label2
+            // 
+            this.label2.Height = 0.187F;
+            this.label2.HyperLink = null;
+            this.label2.Left = 1.562F;
+            this.label2.Name = "label2";
+            this.label2.Style = "color: Black; font-size: 8pt; vertical-align: middle; ddo-char-set: 1";
+            this.label2.Text = "REJECTED";
+            this.label2.Top = 0F;
+            this.label2.Width = 0.813F;
+            // 
+            // textBox16
+            // 
+            this.textBox16.Border.BottomColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.textBox16.Border.BottomStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.textBox16.Border.LeftColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.textBox16.Border.LeftStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.textBox16.Border.RightColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.textBox16.Border.RightStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.textBox16.Border.TopColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.textBox16.Border.TopStyle = GrapeCity.ActiveReports.BorderLineStyle.Solid;
+            this.textBox16.Height = 0.187F;
+            this.textBox16.Left = 1.312F;
+            this.textBox16.Name = "textBox16";
+            this.textBox16.Style = "background-color: #FFC8C8";
+            this.textBox16.Text = null;
+            this.textBox16.Top = 0F;
+            this.textBox16.Width = 0.1869998F;
+            // 
+            // line7
+            // 
+            this.line7.Height = 0F;
+            this.line7.Left = 0.06300041F;
+            this.line7.LineColor = System.Drawing.Color.FromArgb(128, 128, 128);
+            this.line7.LineWeight = 1F;
+            this.line7.Name = "line7";
+            this.line7.Top = 0.187F;
+            this.line7.Width = 7.624F;
+            this.line7.X1 = 7.687F;
+            this.line7.X2 = 0.06300041F;
+            this.line7.Y1 = 0.187F;
+            this.line7.Y2 = 0.187F;
+            // 
+            // rptScotMovesMovementReceipt
+            // 
+            this.MasterReport = false;
+            this.PageSettings.DefaultPaperSize = false;
+            this.PageSettings.Margins.Bottom = 0.25F;
+            this.PageSettings.Margins.Left = 0.25F;
+            this.PageSettings.Margins.Right = 0.25F;
+            this.PageSettings.Margins.Top = 0.25F;
+            this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
+            this.PageSettings.PaperHeight = 11.69291F;
+            this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            this.PageSettings.PaperWidth = 8.267716F;
+            this.PrintWidth = 7.77F;
+            this.Sections.Add(this.pageHeader);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.pageFooter);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color: Black; ddo-char-set: 186", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+            this.FetchData += new GrapeCity.ActiveReports.SectionReport.FetchEventHandler(this.rptScotMovesMovementReceipt_FetchData);
+            this.ReportStart += new System.EventHandler(this.rptScotMovesMovementReceipt_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.rptScotMovesMovementReceipt_DataInitialize);
+            ((System.ComponentModel.ISupportInitialize)(this.label13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSchema)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSoftwareVersion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSentTime)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceivedTime)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInternalId)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtResult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEartag)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblFooter)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPageNumbers)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBox16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+    }
+}

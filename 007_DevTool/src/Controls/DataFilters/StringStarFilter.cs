@@ -1,0 +1,69 @@
+using System;
+using System.Windows.Forms;
+using Infragistics.Win;
+using DataTool;
+
+namespace DevTool.Controls.DataFilters
+{
+    /// <summary>
+    /// A custom data filter for filtering DateTime data.
+    /// </summary>
+    public class StringStarFilter : IEditorDataFilter
+    {
+        public Object Convert(EditorDataFilterConvertArgs conversionArgs)
+        {
+            switch (conversionArgs.Direction)
+            {
+                case ConversionDirection.OwnerToEditor:
+                    {
+                        // The owner value must be a string; a null, or text that is neither a dash
+                        // marker nor a parseable date, makes the conversion fail.
+                        string s = (string)conversionArgs.Value;
+
+                        // One dash maps to BLANK_DATE and two dashes to BLANK_FUTURE_DATE,
+                        // mirroring the display branch so the markers round-trip.
+                        if (s == "-")
+                        {
+                            return Constants.BLANK_DATE;
+                        }
+                        else if (s == "--")
+                        {
+                            return Constants.BLANK_FUTURE_DATE;
+                        }
+                        else
+                        {
+                            return System.Convert.ToDateTime(s);
+                        }
+                    }
+
+                case ConversionDirection.EditorToDisplay:
+                    {
+                        // Handled is set only in this direction, so the editor shows this text
+                        // instead of its own formatting.
+                        conversionArgs.Handled = true;
+                        DateTime dateTime = (DateTime)conversionArgs.Value;
+
+                        if (dateTime == Constants.BLANK_DATE)
+                        {
+                            return "-";
+                        }
+                        else if(dateTime == Constants.BLANK_FUTURE_DATE)
+                        {
+                            return "--";
+                        }
+                        else
+                        {
+                            // Short date format follows the current culture, so the displayed text
+                            // differs between machines.
+                            return dateTime.ToShortDateString();
+                        }
+                    }
+
+                // Any direction other than the two handled here raises an exception, so the filter
+                // only suits editors that request just these conversions.
+                default:
+                    throw new ApplicationException("Invalid value passed.");
+            }
+        }
+    } // Class
+} // Namespace

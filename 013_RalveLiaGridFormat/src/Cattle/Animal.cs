@@ -1,0 +1,113 @@
+using System.Collections.Generic;
+using DevTool.Controls;
+using DataTool;
+using DevTool.Controls.Extensions;
+
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win.UltraWinGrid;
+
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Enums;
+using RalveLia.Data.Common.Enums;
+using RalveLia.Common.ValueLists;
+
+using ValueList = DevTool.Controls.ValueList;
+
+namespace RalveLia.GridFormat.Cattle
+{
+	/// <summary>
+	/// Configures the cattle Animals grid, the widest of these layouts; every column key must exist
+	/// in the bound data.
+	/// </summary>
+	public static class Animal
+	{
+		#region Public Methods
+		
+		/// <summary>
+		/// Load the standard grid configuration for the Animals grid.
+		/// </summary>
+		/// <param name="grid">The Animals grid to load.</param>
+		public static void Load(Grid grid)
+		{
+			grid.Columns["CattleStatus"].ValueList = (IValueList) ValueList.Populate(CattleStatus.ValuePairs());
+            grid.Columns["CalvingEase"].ValueList = (IValueList)ValueList.Populate(CalvingEase.ShortValuePairs());
+			grid.Columns["Polled"].ValueList = (IValueList) ValueList.Populate(Polled.ValuePairs());
+			grid.Columns["ScottishCalfScheme"].ValueList = (IValueList) ValueList.Populate(ScottishBeefCalfScheme.ValuePairs());
+			grid.Columns["AssuranceScheme"].ValueList = (IValueList) ValueList.Populate(LivestockAssurance.ValuePairs());
+			grid.Columns["OnFarm"].ValueList = (IValueList) ValueList.Populate(OnFarmStatus.ValuePairs());
+
+            // The three location columns each get a separately built list with "N/A" passed in, so
+            // none of them is left with no entry for an empty location.
+            grid.Columns["Location"].ValueList = (IValueList)LocationFullValueList.Populate("N/A");
+            grid.Columns["LocationPurchasedFrom"].ValueList = (IValueList)LocationFullValueList.Populate("N/A");
+            grid.Columns["LocationSaleTo"].ValueList = (IValueList)LocationFullValueList.Populate("N/A");
+
+            grid.Columns["ManagementGroup"].ValueList = (IValueList)CattleMGroupValueList.Populate();
+
+            // One list of eartag style pairs is fetched once and passed to Populate for each style
+            // column.
+            List<IntegerStringPair> pairs = Eartag.Style.ShortValuePairs();
+			grid.Columns["EartagStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
+			grid.Columns["SireStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
+			grid.Columns["GeneticDamStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
+			grid.Columns["EtSurrogateDamStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
+			grid.Columns["SetOnDamStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
+
+			// Every date column shares this editor, so the date filter set through DateOfBirth
+			// covers all eleven of them.
+			var check = new UltraTextEditor();
+
+			grid.Columns["DateOfBirth"].EditorComponent = check;
+			grid.Columns["DateOfBirth"].Editor.DataFilter = new DevTool.Controls.DataFilters.DateEditorDataFilter();
+			grid.Columns["AiDate"].EditorComponent = check;
+			grid.Columns["DateTurnsThirtyMonths"].EditorComponent = check;
+			grid.Columns["ArrivalDate"].EditorComponent = check;
+			grid.Columns["DepartureDate"].EditorComponent = check;
+			grid.Columns["PurchaseDate"].EditorComponent = check;
+			grid.Columns["SaleDate"].EditorComponent = check;
+			grid.Columns["LastCalved"].EditorComponent = check;
+			grid.Columns["MeatWithdrawalEnds"].EditorComponent = check;
+			grid.Columns["DairyWithdrawalEnds"].EditorComponent = check;
+			grid.Columns["CalfDueDate"].EditorComponent = check;
+
+			// DaysSinceLastCalved has its own editor so its Int32 filter stays separate from the
+			// date columns.
+			var masked = new UltraTextEditor();
+
+			grid.Columns["DaysSinceLastCalved"].EditorComponent = masked;
+			grid.Columns["DaysSinceLastCalved"].Editor.DataFilter = new DevTool.Controls.DataFilters.Int32MinusOneFilter("-");
+
+			// Pedigree percentage keeps three decimals, so 87.5 displays as 87.500.
+			grid.Columns["PedigreePercentage"].Format = "#0.000";
+			// Prices, daily rates and profit use the culture's currency format; weights use two
+			// plain decimals.
+			grid.Columns["PurchasePrice"].Format = "c";
+			grid.Columns["PurchasedWeight"].Format = "#0.00";
+			grid.Columns["SalePrice"].Format = "c";
+			grid.Columns["SaleWeight"].Format = "#0.00";
+			grid.Columns["LastWeight"].Format = "#0.00";
+			grid.Columns["DailyRate"].Format = "c";
+			grid.Columns["TotalDailyRate"].Format = "c";
+			grid.Columns["BasicProfit"].Format = "c";
+
+			grid.Columns["PedigreePercentage"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["DaysSinceLastCalved"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["DaysTurnsThirtyMonths"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["PurchasePrice"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["PurchasedWeight"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["SalePrice"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["SaleWeight"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["LastWeight"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["AgeInMonths"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["DailyRate"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["DaysOnFarm"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["TotalDailyRate"].CellAppearance.TextHAlign = HAlign.Center;
+			grid.Columns["BasicProfit"].CellAppearance.TextHAlign = HAlign.Center;
+		}
+		
+		#endregion
+		
+	} // class
+} // namespace

@@ -1,0 +1,171 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using RalveLia.Data;
+
+namespace RalveLia.Home.Cattle.Dialogs
+{
+	/// <summary>
+	/// Dialog that edits the number of days used by the sale price tile.
+	/// </summary>
+	public class frmSalePrice : Common.Forms.EditForm
+	{
+		private System.ComponentModel.IContainer components;
+		private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
+		private Infragistics.Win.Misc.UltraPanel panel8;
+		private DevTool.Controls.IntegerEditor.NumberPaddedEditor numDays;
+		private Infragistics.Win.Misc.UltraLabel lblSaleDate;
+		private DevTool.Controls.DialogSectionHeader hdrPedigree;
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing )
+            {
+                if (components != null) 
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose( disposing );
+        }
+
+        #region Windows Form Designer generated code
+        /// <summary>
+        /// This method is required for Windows Form Designer support.
+        /// Do not change the method contents inside the source code editor. The Forms designer might
+        /// not be able to load this method if it was changed manually.
+        /// </summary>
+        private void InitializeComponent()
+        {
+			this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
+			this.panel8 = new Infragistics.Win.Misc.UltraPanel();
+			this.numDays = new DevTool.Controls.IntegerEditor.NumberPaddedEditor();
+			this.lblSaleDate = new Infragistics.Win.Misc.UltraLabel();
+			this.hdrPedigree = new DevTool.Controls.DialogSectionHeader();
+			this.pnlButtons.ClientArea.SuspendLayout();
+			this.pnlButtons.SuspendLayout();
+			this.pnlNavButtons.ClientArea.SuspendLayout();
+			this.pnlNavButtons.SuspendLayout();
+			this.pnlFormHeader.ClientArea.SuspendLayout();
+			this.pnlFormHeader.SuspendLayout();
+			this.pnlBasicDetails.ClientArea.SuspendLayout();
+			this.pnlBasicDetails.SuspendLayout();
+			this.panel8.ClientArea.SuspendLayout();
+			this.panel8.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// pnlButtons
+			// 
+			this.pnlButtons.Location = new System.Drawing.Point(0, 191);
+			// 
+			// btnCancel
+			// 
+			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			// 
+			// lblStatus
+			// 
+			this.lblStatus.Location = new System.Drawing.Point(8, 145);
+			// 
+			// pnlBasicDetails.ClientArea
+			// 
+			this.pnlBasicDetails.ClientArea.Controls.Add(this.panel8);
+			this.pnlBasicDetails.ClientArea.Controls.Add(this.hdrPedigree);
+			this.pnlBasicDetails.Location = new System.Drawing.Point(-1, 48);
+			this.pnlBasicDetails.Name = "pnlBasicDetails";
+			this.pnlBasicDetails.Size = new System.Drawing.Size(368, 144);
+			this.pnlBasicDetails.StyleSetName = "DialogPanel";
+			this.pnlBasicDetails.TabIndex = 109;
+			this.pnlBasicDetails.Tag = "1";
+			// 
+			// panel8.ClientArea
+			// 
+			this.panel8.ClientArea.Controls.Add(this.numDays);
+			this.panel8.ClientArea.Controls.Add(this.lblSaleDate);
+			this.panel8.Dock = System.Windows.Forms.DockStyle.Top;
+			this.panel8.Location = new System.Drawing.Point(0, 24);
+			this.panel8.Name = "panel8";
+			this.panel8.Size = new System.Drawing.Size(368, 40);
+			this.panel8.TabIndex = 2;
+			// 
+			// numDays
+			// 
+			this.numDays.Location = new System.Drawing.Point(128, 8);
+			this.numDays.MaxValue = 2147483647;
+			this.numDays.MinValue = 1;
+			this.numDays.Name = "numDays";
+			this.numDays.RightText = "days";
+			this.numDays.Size = new System.Drawing.Size(202, 23);
+			this.numDays.TabIndex = 1;
+			this.numDays.Value = 1;
+			// 
+			// lblSaleDate
+			// 
+			this.lblSaleDate.Location = new System.Drawing.Point(0, 8);
+			this.lblSaleDate.Name = "lblSaleDate";
+			this.lblSaleDate.Size = new System.Drawing.Size(120, 23);
+			this.lblSaleDate.StyleSetName = "MandatoryLabel";
+			this.lblSaleDate.TabIndex = 587;
+			this.lblSaleDate.Text = "Period:";
+			// 
+			// hdrPedigree
+			// 
+			this.hdrPedigree.Dock = System.Windows.Forms.DockStyle.Top;
+			this.hdrPedigree.Location = new System.Drawing.Point(0, 0);
+			this.hdrPedigree.Name = "hdrPedigree";
+			this.hdrPedigree.Size = new System.Drawing.Size(368, 24);
+			this.hdrPedigree.TabIndex = 647;
+			this.hdrPedigree.Title = "Settings";
+			// 
+			// frmSalePrice
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.CancelButton = this.btnCancel;
+			this.ClientSize = new System.Drawing.Size(366, 239);
+			this.Controls.Add(this.pnlBasicDetails);
+			this.Name = "frmSalePrice";
+			this.Text = "Sale Price";
+			this.Controls.SetChildIndex(this.pnlFormHeader, 0);
+			this.Controls.SetChildIndex(this.pnlButtons, 0);
+			this.Controls.SetChildIndex(this.lblStatus, 0);
+			this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
+			this.pnlButtons.ClientArea.ResumeLayout(false);
+			this.pnlButtons.ResumeLayout(false);
+			this.pnlNavButtons.ClientArea.ResumeLayout(false);
+			this.pnlNavButtons.ResumeLayout(false);
+			this.pnlFormHeader.ClientArea.ResumeLayout(false);
+			this.pnlFormHeader.ResumeLayout(false);
+			this.pnlBasicDetails.ClientArea.ResumeLayout(false);
+			this.pnlBasicDetails.ResumeLayout(false);
+			this.panel8.ClientArea.ResumeLayout(false);
+			this.panel8.ResumeLayout(false);
+			this.ResumeLayout(false);
+
+		}
+        #endregion
+
+		public frmSalePrice()
+		{
+			InitializeComponent();
+		}
+
+		protected override void Save()
+		{
+			// The editor's minimum of 1 keeps SaleDays at one day or more. The tile reads this
+			// value when it next reloads.
+			Settings.Cattle.Tiles.SaleDays = numDays.Value;
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			SetHeader("Sale Price", "Settings");
+
+			// Shows the stored setting rather than the designer default of 1.
+			numDays.Value = Settings.Cattle.Tiles.SaleDays;
+		}
+	}
+}

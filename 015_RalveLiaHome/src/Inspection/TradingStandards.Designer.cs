@@ -1,0 +1,239 @@
+namespace RalveLia.Home.Inspection {
+    partial class TradingStandards {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo3 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TradingStandards));
+            this.ToolTipManager = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+            this.lnkMovementBook = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.btnMedicinePurchaseBook = new DevTool.Controls.ImageButton();
+            this.lnkMedicinePurchaseBook = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.lnkHoldingRegister = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.btnHoldingRegister = new DevTool.Controls.ImageButton();
+            this.btnMedicineBook = new DevTool.Controls.ImageButton();
+            this.lnkMedicineBook = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
+            this.btnMovementBook = new DevTool.Controls.ImageButton();
+            this.pnlContent.ClientArea.SuspendLayout();
+            this.pnlContent.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlContent
+            // 
+            // 
+            // pnlContent.ClientArea
+            // 
+            this.pnlContent.ClientArea.Controls.Add(this.btnMedicinePurchaseBook);
+            this.pnlContent.ClientArea.Controls.Add(this.lnkMedicinePurchaseBook);
+            this.pnlContent.ClientArea.Controls.Add(this.lnkHoldingRegister);
+            this.pnlContent.ClientArea.Controls.Add(this.btnHoldingRegister);
+            this.pnlContent.ClientArea.Controls.Add(this.btnMedicineBook);
+            this.pnlContent.ClientArea.Controls.Add(this.lnkMedicineBook);
+            this.pnlContent.ClientArea.Controls.Add(this.lnkMovementBook);
+            this.pnlContent.ClientArea.Controls.Add(this.btnMovementBook);
+            this.pnlContent.Size = new System.Drawing.Size(328, 167);
+            // 
+            // lblHeader
+            // 
+            this.lblHeader.Text = "Trading Standards";
+            // 
+            // btnSection
+            // 
+            this.btnSection.Cursor = System.Windows.Forms.Cursors.Arrow;
+            ultraToolTipInfo3.ToolTipTextFormatted = resources.GetString("ultraToolTipInfo1.ToolTipTextFormatted");
+            this.ToolTipManager.SetUltraToolTip(this.btnSection, ultraToolTipInfo3);
+            // 
+            // ToolTipManager
+            // 
+            this.ToolTipManager.AutoPopDelay = 15000;
+            this.ToolTipManager.ContainingControl = this;
+            // 
+            // lnkMovementBook
+            // 
+            appearance1.Cursor = System.Windows.Forms.Cursors.Hand;
+            appearance1.FontData.BoldAsString = "False";
+            appearance1.FontData.ItalicAsString = "False";
+            appearance1.FontData.Name = "Microsoft Sans Serif";
+            appearance1.FontData.SizeInPoints = 8.25F;
+            appearance1.FontData.StrikeoutAsString = "False";
+            appearance1.FontData.UnderlineAsString = "False";
+            this.lnkMovementBook.Appearance = appearance1;
+            this.lnkMovementBook.Location = new System.Drawing.Point(56, 32);
+            this.lnkMovementBook.Name = "lnkMovementBook";
+            this.lnkMovementBook.Size = new System.Drawing.Size(224, 32);
+            this.lnkMovementBook.TabIndex = 4;
+            this.lnkMovementBook.TabStop = true;
+            this.lnkMovementBook.Value = resources.GetString("lnkMovementBook.Value");
+            this.lnkMovementBook.Click += new System.EventHandler(this.btnMovementBook_Click);
+            this.lnkMovementBook.MouseEnter += new System.EventHandler(this.lnkMovementBook_MouseEnter);
+            this.lnkMovementBook.MouseLeave += new System.EventHandler(this.lnkMovementBook_MouseLeave);
+            // 
+            // btnMedicinePurchaseBook
+            // 
+            this.btnMedicinePurchaseBook.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            appearance10.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance10.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnMedicinePurchaseBook.Appearance = appearance10;
+            this.btnMedicinePurchaseBook.ImageSize = new System.Drawing.Size(32, 32);
+            this.btnMedicinePurchaseBook.Location = new System.Drawing.Point(280, 128);
+            this.btnMedicinePurchaseBook.Name = "btnMedicinePurchaseBook";
+            this.btnMedicinePurchaseBook.Size = new System.Drawing.Size(34, 32);
+            this.btnMedicinePurchaseBook.StyleSetName = "ImageButtonBorderless";
+            this.btnMedicinePurchaseBook.TabIndex = 17;
+            this.btnMedicinePurchaseBook.Click += new System.EventHandler(this.btnMedicinePurchaseBook_Click);
+            // 
+            // lnkMedicinePurchaseBook
+            // 
+            appearance11.Cursor = System.Windows.Forms.Cursors.Hand;
+            appearance11.FontData.BoldAsString = "False";
+            appearance11.FontData.ItalicAsString = "False";
+            appearance11.FontData.Name = "Microsoft Sans Serif";
+            appearance11.FontData.SizeInPoints = 8.25F;
+            appearance11.FontData.StrikeoutAsString = "False";
+            appearance11.FontData.UnderlineAsString = "False";
+            this.lnkMedicinePurchaseBook.Appearance = appearance11;
+            this.lnkMedicinePurchaseBook.Location = new System.Drawing.Point(56, 128);
+            this.lnkMedicinePurchaseBook.Name = "lnkMedicinePurchaseBook";
+            this.lnkMedicinePurchaseBook.Size = new System.Drawing.Size(224, 32);
+            this.lnkMedicinePurchaseBook.TabIndex = 16;
+            this.lnkMedicinePurchaseBook.TabStop = true;
+            this.lnkMedicinePurchaseBook.Value = resources.GetString("lnkMedicinePurchaseBook.Value");
+            this.lnkMedicinePurchaseBook.Click += new System.EventHandler(this.btnMedicinePurchaseBook_Click);
+            this.lnkMedicinePurchaseBook.MouseEnter += new System.EventHandler(this.lnkMedicinePurchaseBook_MouseEnter);
+            this.lnkMedicinePurchaseBook.MouseLeave += new System.EventHandler(this.lnkMedicinePurchaseBook_MouseLeave);
+            // 
+            // lnkHoldingRegister
+            // 
+            appearance12.Cursor = System.Windows.Forms.Cursors.Hand;
+            appearance12.FontData.BoldAsString = "False";
+            appearance12.FontData.ItalicAsString = "False";
+            appearance12.FontData.Name = "Microsoft Sans Serif";
+            appearance12.FontData.SizeInPoints = 8.25F;
+            appearance12.FontData.StrikeoutAsString = "False";
+            appearance12.FontData.UnderlineAsString = "False";
+            this.lnkHoldingRegister.Appearance = appearance12;
+            this.lnkHoldingRegister.Location = new System.Drawing.Point(56, 64);
+            this.lnkHoldingRegister.Name = "lnkHoldingRegister";
+            this.lnkHoldingRegister.Size = new System.Drawing.Size(224, 32);
+            this.lnkHoldingRegister.TabIndex = 14;
+            this.lnkHoldingRegister.TabStop = true;
+            this.lnkHoldingRegister.Value = resources.GetString("lnkHoldingRegister.Value");
+            this.lnkHoldingRegister.Click += new System.EventHandler(this.btnHoldingRegister_Click);
+            this.lnkHoldingRegister.MouseEnter += new System.EventHandler(this.lnkHoldingRegister_MouseEnter);
+            this.lnkHoldingRegister.MouseLeave += new System.EventHandler(this.lnkHoldingRegister_MouseLeave);
+            // 
+            // btnHoldingRegister
+            // 
+            this.btnHoldingRegister.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            appearance13.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance13.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnHoldingRegister.Appearance = appearance13;
+            this.btnHoldingRegister.ImageSize = new System.Drawing.Size(32, 32);
+            this.btnHoldingRegister.Location = new System.Drawing.Point(280, 64);
+            this.btnHoldingRegister.Name = "btnHoldingRegister";
+            this.btnHoldingRegister.Size = new System.Drawing.Size(34, 32);
+            this.btnHoldingRegister.StyleSetName = "ImageButtonBorderless";
+            this.btnHoldingRegister.TabIndex = 15;
+            this.btnHoldingRegister.Click += new System.EventHandler(this.btnHoldingRegister_Click);
+            // 
+            // btnMedicineBook
+            // 
+            this.btnMedicineBook.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            appearance14.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance14.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnMedicineBook.Appearance = appearance14;
+            this.btnMedicineBook.ImageSize = new System.Drawing.Size(32, 32);
+            this.btnMedicineBook.Location = new System.Drawing.Point(280, 96);
+            this.btnMedicineBook.Name = "btnMedicineBook";
+            this.btnMedicineBook.Size = new System.Drawing.Size(34, 32);
+            this.btnMedicineBook.StyleSetName = "ImageButtonBorderless";
+            this.btnMedicineBook.TabIndex = 9;
+            this.btnMedicineBook.Click += new System.EventHandler(this.btnMedicineBook_Click);
+            // 
+            // lnkMedicineBook
+            // 
+            appearance15.Cursor = System.Windows.Forms.Cursors.Hand;
+            appearance15.FontData.BoldAsString = "False";
+            appearance15.FontData.ItalicAsString = "False";
+            appearance15.FontData.Name = "Microsoft Sans Serif";
+            appearance15.FontData.SizeInPoints = 8.25F;
+            appearance15.FontData.StrikeoutAsString = "False";
+            appearance15.FontData.UnderlineAsString = "False";
+            this.lnkMedicineBook.Appearance = appearance15;
+            this.lnkMedicineBook.Location = new System.Drawing.Point(56, 96);
+            this.lnkMedicineBook.Name = "lnkMedicineBook";
+            this.lnkMedicineBook.Size = new System.Drawing.Size(224, 32);
+            this.lnkMedicineBook.TabIndex = 8;
+            this.lnkMedicineBook.TabStop = true;
+            this.lnkMedicineBook.Value = resources.GetString("lnkMedicineBook.Value");
+            this.lnkMedicineBook.Click += new System.EventHandler(this.btnMedicineBook_Click);
+            this.lnkMedicineBook.MouseEnter += new System.EventHandler(this.lnkMedicineBook_MouseEnter);
+            this.lnkMedicineBook.MouseLeave += new System.EventHandler(this.lnkMedicineBook_MouseLeave);
+            // 
+            // btnMovementBook
+            // 
+            this.btnMovementBook.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            appearance17.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance17.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnMovementBook.Appearance = appearance17;
+            this.btnMovementBook.ImageSize = new System.Drawing.Size(32, 32);
+            this.btnMovementBook.Location = new System.Drawing.Point(280, 32);
+            this.btnMovementBook.Name = "btnMovementBook";
+            this.btnMovementBook.Size = new System.Drawing.Size(34, 32);
+            this.btnMovementBook.StyleSetName = "ImageButtonBorderless";
+            this.btnMovementBook.TabIndex = 6;
+            this.btnMovementBook.Click += new System.EventHandler(this.btnMovementBook_Click);
+            // 
+            // TradingStandards
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Name = "TradingStandards";
+            this.Size = new System.Drawing.Size(336, 174);
+            this.pnlContent.ClientArea.ResumeLayout(false);
+            this.pnlContent.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ToolTipManager;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkMovementBook;
+        private DevTool.Controls.ImageButton btnMovementBook;
+        private DevTool.Controls.ImageButton btnMedicineBook;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkMedicineBook;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkHoldingRegister;
+        private DevTool.Controls.ImageButton btnHoldingRegister;
+        private DevTool.Controls.ImageButton btnMedicinePurchaseBook;
+        private Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel lnkMedicinePurchaseBook;
+    }
+}
