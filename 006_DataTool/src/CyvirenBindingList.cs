@@ -499,6 +499,8 @@ namespace DataTool
             try
             {
                 this.ClearItems();
+                // Add lists each item in unfilteredItems again, so the sorted ones leave it first.
+                unfilteredItems.RemoveAll(item => Array.IndexOf(temp, item) >= 0);
 
                 foreach (T t in temp)
                 {

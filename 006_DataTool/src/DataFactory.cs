@@ -42,6 +42,14 @@ namespace DataTool
             return builder.ToString();
         }
 
+        /// <summary>
+        /// Brackets a table, field or constraint name.
+        /// </summary>
+        public static string Escape(string name)
+        {
+            return "[" + name + "]";
+        }
+
         public static string CreateDistinctCount(string subquery)
         {
             return "SELECT COUNT(*) FROM (" + subquery + ")";

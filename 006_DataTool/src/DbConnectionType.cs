@@ -9,6 +9,15 @@ namespace DataTool
         public const int OleDb = 2;
         public const int SQLite = 3;
 
+        /// <summary>
+        /// Key kinds, read through GetLastIdentity.
+        /// </summary>
+        public static class TYPE
+        {
+            // An Access AutoNumber key is read back with @@IDENTITY.
+            public const int Autonumber = OleDb;
+        }
+
 	    public static string GetLastIdentity( int connectionType )
 		{
 			switch ( connectionType )

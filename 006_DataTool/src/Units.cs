@@ -74,6 +74,18 @@ namespace DataTool
 		public const int Bale = 1001;
 
 		/// <summary>
+		/// Liquid quantities: the unit kind (GetType) of capacity units.
+		/// </summary>
+		public const int Water = Types.Capacity;
+
+		/// <summary>
+		/// Weight results for the NVZ tools; KgPerHectare converts like Kilogram, the area being
+		/// applied by the caller.
+		/// </summary>
+		public const int Pounds = 106;
+		public const int KgPerHectare = 107;
+
+		/// <summary>
 		/// Units a value in this unit may be shown or converted in; the list always includes the
 		/// unit itself, so IsCompatible(u, u) holds for every known code.
 		/// </summary>
@@ -173,6 +185,10 @@ namespace DataTool
 					return 50000;
 				case Tonne:
 					return 1000000;
+				case Pounds:
+					return 453.59237;
+				case KgPerHectare:
+					return 1000;
 				case Units.Acre:
 					// One acre is about 0.4047 hectares.
 					return 0.4047;
@@ -217,6 +233,10 @@ namespace DataTool
 					return 50000;
 				case Tonne:
 					return 1000000;
+				case Pounds:
+					return new decimal( 45359237, 0, 0, false, 5 );
+				case KgPerHectare:
+					return 1000;
 				case Units.Acre:
 					return new decimal( 4047, 0, 0, false, 4 );
 				case Units.General:
@@ -258,6 +278,10 @@ namespace DataTool
 					return 50000;
 				case Tonne:
 					return 1000000;
+				case Pounds:
+					return 453.59237f;
+				case KgPerHectare:
+					return 1000;
 				case Units.Acre:
 					return 0.4047f;
 				case Units.General:

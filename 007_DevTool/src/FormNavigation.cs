@@ -7,6 +7,11 @@ using DataTool;
 namespace DevTool
 {
     /// <summary>
+    /// Raised by the history navigator, the tiles and the sub forms with the screen to move to.
+    /// </summary>
+    public delegate void FormNavigatorEventHandler(object sender, FormNavigationItem e);
+
+    /// <summary>
     /// Back and forward screen history. Each direction is a separate stack that holds at most 30
     /// items by default and drops the oldest first.
     /// </summary>

@@ -22,6 +22,14 @@ namespace DevTool
             editor      = null;
             prompt      = null;
         }
+        /// <summary>
+        /// A message with no severity given is an error.
+        /// </summary>
+        public ValidationItem(string message)
+            : this(message, DevTool.Severity.Error)
+        {
+        }
+
         public ValidationItem(string message, int severity)
         {
             this.message    = message;
@@ -78,6 +86,23 @@ namespace DevTool
             return string.Concat("<error><span style=\"font-weight:bold; text-decoration:underline;\">Validation " + DevTool.Severity.ToString(severity) + "!<br/></span><span style=\"font-weight:normal; text-decoration:none;\">" + System.Web.HttpUtility.HtmlEncode(message) + "</span><br/></error>");
         }
 
+    
+        /// <summary>
+        /// Older name of the Severity values, kept for the callers that still use it.
+        /// </summary>
+        public static class ITEM_SERIOUSNESS
+        {
+            public const int ERROR = DevTool.Severity.Error;
+            public const int WARNING = DevTool.Severity.Warning;
+        }
+
+        /// <summary>
+        /// Older name of the Severity values: a medium importance is a warning.
+        /// </summary>
+        public static class Importance
+        {
+            public const int Medium = DevTool.Severity.Warning;
+        }
     }
 
 }

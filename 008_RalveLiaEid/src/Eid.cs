@@ -22,6 +22,11 @@ namespace RalveLia.Eid
         bool IsFileType { get; }
 
         /// <summary>
+        /// Autodetect the com port of the attached reader or return null if it can’t get it.
+        /// </summary>
+        string FindComPort();
+
+        /// <summary>
         /// Connects to the device and downloads the tags currently stored within it.
         /// </summary>
         ReadResults Read();

@@ -12,6 +12,7 @@ using RalveLia.Data.Nvz;
 using RalveLia.Data.Nvz.FarmLimit;
 
 using DataTool;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data
 {
@@ -286,7 +287,7 @@ namespace RalveLia.Data
             Nvz.FarmLimit.ImportFactory.DbRelationshipSetup();
             Nvz.FarmLimit.LivestockFactory.DbRelationshipSetup();
 
-            Nvz.ManureStorage.CalculationFactory.DbTableSetup();
+            Nvz.ManureStorage.CalculationFactory.DbRelationshipSetup();
             Nvz.ManureStorage.LivestockFactory.DbRelationshipSetup();
             Nvz.ManureStorage.RevisionFactory.DbRelationshipSetup();
             Nvz.ManureStorage.VesselFactory.DbRelationshipSetup();
@@ -451,23 +452,23 @@ namespace RalveLia.Data
 
             // The ids are cast to long for the settings. They are only set in memory until
             // Settings.Save below.
-            Settings.Cattle.Farm = (long)farm.LocationId;
-            Settings.Cattle.Mart = (long)mart.LocationId;
-            Settings.Cattle.Haulier = (long)haulier.ContactId;
-            Settings.Cattle.DeathDestination = (long)dead.LocationId;
-            Settings.Cattle.DeathHaulier = (long)halier2.ContactId;
+            Settings.Cattle.Farm = (int)farm.LocationId;
+            Settings.Cattle.Mart = (int)mart.LocationId;
+            Settings.Cattle.Haulier = (int)haulier.ContactId;
+            Settings.Cattle.DeathDestination = (int)dead.LocationId;
+            Settings.Cattle.DeathHaulier = (int)halier2.ContactId;
 
-            Settings.Sheep.Mart = (long)mart.LocationId;
-            Settings.Sheep.Haulier = (long)haulier.ContactId;
-            Settings.Sheep.DeathDestination = (long)dead.LocationId;
-            Settings.Sheep.DeathHaulier = (long)halier2.ContactId;
+            Settings.Sheep.Mart = (int)mart.LocationId;
+            Settings.Sheep.Haulier = (int)haulier.ContactId;
+            Settings.Sheep.DeathDestination = (int)dead.LocationId;
+            Settings.Sheep.DeathHaulier = (int)halier2.ContactId;
 
-            Settings.Medical.Vet = (long)vet.ContactId;
+            Settings.Medical.Vet = (int)vet.ContactId;
 
             // All the defaults above are written in this one call. If any earlier step throws,
             // none of these settings are saved, even though records already saved by Update
             // remain.
-            Settings.Save();
+            Settings.Settings.Save();
         }
     }
 }

@@ -23,6 +23,15 @@ namespace DevTool.Controls
 	/// </remarks>
 	public class HoldingEditor : UltraTextEditor
 	{
+		/// <summary>
+		/// The raw editor text, read and written with no formatting.
+		/// </summary>
+		private string textValue
+		{
+			get { return base.Text ; }
+			set { base.Text = value ; }
+		}
+
 		private System.EventHandler ValidationErrorEvent = null ;
 		private System.EventHandler FormattedChangedEvent = null ;
 

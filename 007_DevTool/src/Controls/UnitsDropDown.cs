@@ -19,7 +19,7 @@ namespace DevTool.Controls
             this.Text   = "kg";
             popup       = new UltraPopupControlContainer();
             items       = new UnitsDropDownList();
-            unit        = DataTool.Units.KILOGRAM;
+            unit        = DataTool.Units.Kilogram;
 
             // The list is fixed to the popup here; assigning Items later does not change what the
             // popup shows.
@@ -53,7 +53,7 @@ namespace DevTool.Controls
             set { base.Text = value; }
         }
 
-        [DefaultValue(DataTool.Units.KILOGRAM)]
+        [DefaultValue(DataTool.Units.Kilogram)]
         public int Unit
         {
             get { return unit; }

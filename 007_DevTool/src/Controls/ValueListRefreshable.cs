@@ -7,7 +7,7 @@ namespace DevTool.Controls
 	/// <summary>
 	/// Summary description for ValueListRefreshable.
 	/// </summary>
-	public class ValueListRefreshable : ValueList
+	public class ValueListRefreshable : Infragistics.Win.ValueList
 	{
         /// <summary>
         /// Raised on demand by RefreshList so that bound controls can rebuild.

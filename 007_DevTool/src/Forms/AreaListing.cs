@@ -70,7 +70,7 @@ namespace DevTool.Forms
             #endregion
         }
 
-        public class Areas : DataTool.PhsBindingList<Area>
+        public class Areas : DataTool.CyvirenBindingList<Area>
         {
             /// <summary>
             /// First throws InvalidOperationException when no area has this id; when ids repeat,

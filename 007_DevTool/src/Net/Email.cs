@@ -34,7 +34,8 @@ namespace DevTool.Net
             message.Body = messageBody;
             using (SmtpClient smtp = new SmtpClient())
             {
-                smtp.Host = "fabrikam.example";
+                smtp.Host = Properties.Settings.Default.SmtpHost;
+                smtp.Port = Properties.Settings.Default.SmtpPort;
                 smtp.Send(message);
             }
         }

@@ -16,10 +16,11 @@ namespace DevTool.Net
         {
             try
             {
-                // A successful DNS lookup of a public host counts as being connected; a lookup
+                // A successful DNS lookup of the host named by the InternetCheckHost setting
+                // counts as being connected; a lookup
                 // answered from the local cache or by a local resolver can report true without a
                 // working route.
-                Dns.GetHostEntry("www.google.com");
+                Dns.GetHostEntry(Properties.Settings.Default.InternetCheckHost);
                 return true;
             }
             catch

@@ -144,7 +144,7 @@ namespace DevTool.Products {
         /// <summary>
         /// The form is built before the manager exists, and the grid is only bound later, on Load.
         /// </summary>
-        public Breakdown(PhsBindingList<Candidate> candidates) {
+        public Breakdown(CyvirenBindingList<Candidate> candidates) {
             InitializeComponent();
             manager = new Manager(candidates);
         }

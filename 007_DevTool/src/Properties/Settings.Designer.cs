@@ -15,12 +15,39 @@ namespace DevTool.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://logging.example/Logging.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/Logging.asmx")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         public string DevTool_NetTool_Logging_Logging {
             get {
                 return ((string)(this["DevTool_NetTool_Logging_Logging"]));
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string SmtpHost {
+            get {
+                return ((string)(this["SmtpHost"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("25")]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public int SmtpPort {
+            get {
+                return ((int)(this["SmtpPort"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string InternetCheckHost {
+            get {
+                return ((string)(this["InternetCheckHost"]));
             }
         }
     }

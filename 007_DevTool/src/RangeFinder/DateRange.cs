@@ -238,6 +238,17 @@ namespace DevTool.RangeFinder
             this.dtpTo.Value = to;
         }
 
+        /// <summary>
+        /// Same as the from/to constructor, with the caption shown in the title bar and the
+        /// window title.
+        /// </summary>
+        public DateRange(string caption, DateTime from, DateTime to)
+            : this(from, to)
+        {
+            this.Text = caption;
+            this.TitleBar.Value = "<span style=\"font-family:Arial; font-weight:normal; font-size:14pt;\">" + System.Web.HttpUtility.HtmlEncode(caption) + "</span>";
+        }
+
         public DateTime From
         {
             get { return this.dtpFrom.Value; }

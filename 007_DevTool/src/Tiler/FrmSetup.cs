@@ -9,6 +9,7 @@ using DevTool.Controls.Extensions;
 using System.Drawing;
 using DevTool.Images;
 using DevTool.Images.Size24x24;
+using Size24x24 = DevTool.Images.Size24x24;
 
 namespace DevTool.Tiler
 {

@@ -100,7 +100,7 @@ namespace DevTool.Tiler {
         }
 
         private void btnPrintNotes_Click(object sender, EventArgs e) {
-            Print print = new Tiler.Print();
+            Print print = new DevTool.Print();
             print.PrintText(txtNotes.Text);
         }
 

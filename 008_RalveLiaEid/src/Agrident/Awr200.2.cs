@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Runtime.InteropServices;
-using DataTool.CsvTool;
 using RalveLia.Data.Settings;
 using RalveLia.Data.Eid;
+using RalveLia.Data.Enums;
 namespace RalveLia.Eid.Agrident
 {
 	/// <summary>
@@ -341,7 +341,7 @@ namespace RalveLia.Eid.Agrident
 				{
 					return new ReadResults(new Exception("Communication error AWR" + status));
 				}
-				return new ReadResults(ReadResults.Status.OK);
+				return new ReadResults(ResultState.Erased);
 			}
 			catch (Exception ex)
 			{
@@ -375,7 +375,7 @@ namespace RalveLia.Eid.Agrident
 					// Country code comes from column 1 and the number from column 0 unchanged; a
 					// line without a second column throws.
 					tag.EarTag = DataTool.Eartag.Parser.EidCountryCode(System.Convert.ToInt32(split[1])) + split[0];
-					tag.Reader = Data.Eid.Constants.Reader.Agridentawr200;
+					tag.Reader = (int)EidReaders.AgridentAwr200;
 					tag.Group = groupSequence.ToString();
 					tags.Add(tag);
 				}
@@ -425,7 +425,11 @@ namespace RalveLia.Eid.Agrident
 
 		private void Close()
 		{
-			Communicator.getInstance().AWRCloseDevice(handle);
+			// handle stays 0 when AWRInitDevice never ran (no AWR.dll), and there is nothing to close.
+			if (handle != 0)
+			{
+				Communicator.getInstance().AWRCloseDevice(handle);
+			}
 		}
 
 		public void Dispose()

@@ -8,7 +8,6 @@ using RalveLia.Data.Enums;
 using RalveLia.Data.Settings;
 using RalveLia.Data.Logs;
 using RalveLia.Data.VirtualDir;
-using RalveLia.Data.Files;
 using Settings = RalveLia.Data.Settings;
 using Common = RalveLia.Data.Common;
 
@@ -29,7 +28,8 @@ namespace RalveLia.Eid.RealTrace
 		public event StringEventHandler ReportProgress;
 		private int baudRate = 9600;
 		
-        int pollDelay = RalveLia.Data.Settings.Eid.ShearwellSdl400.PollDelay;
+        int pollDelay = RalveLia.Data.Settings.Eid.RealTraceRt100.PollDelay;
+		int initialDelay = RalveLia.Data.Settings.Eid.RealTraceRt100.InitialDelay;
 
 		private CommStudio.Connections.SerialConnection sport;
 		private System.Text.StringBuilder output;
@@ -52,22 +52,41 @@ namespace RalveLia.Eid.RealTrace
 				{
 					this.Open();
 
-					int linesRead = -1;
-					
+					// The first data may take as long as initialDelay, giving the user time to
+					// start sending; after that a gap of pollDelay with nothing new ends the
+					// download.
+					sport.ReadTimeOut = initialDelay;
+
+					if (ReportProgress != null)
+						ReportProgress(this, new StringEventArgs("Send data now…"));
+
 					while (true)
 					{
-                        // A final byte of 1 or 13 ends the transfer.
-                        if (DataTool.Value.ConvertToByte(output[output.Length - 1]) == 1 || DataTool.Value.ConvertToByte(output[output.Length - 1]) == 13)
+						try
+						{
+							output.Append(sport.Read(256));
+						}
+						catch (TimeoutException)
+						{
+							// Nothing at all means the reader never sent.
+							if (output.Length == 0)
+							{
+								return new ReadResults(ResultState.Timeout);
+							}
+
+							break;
+						}
+
+						if (ReportProgress != null)
+							ReportProgress(this, new StringEventArgs("Downloading tags…"));
+
+						sport.ReadTimeOut = pollDelay;
+
+                        // A final byte of 1 ends the transfer.
+                        if (DataTool.Value.ConvertToByte(output[output.Length - 1]) == 1)
                         {
                             break;
                         }
-                        
-						if (linesRead == output.Length)
-						{
-                            return new ReadResults(ResultState.Timeout);
-						}
-						
-						System.Threading.Thread.Sleep(200);
 					}
 				}
 				finally
@@ -126,7 +145,7 @@ namespace RalveLia.Eid.RealTrace
                         t.RawTag = indiTag;
                         // After conversion, bits 2–11 hold the country code and bits 12–49 hold
                         // the national number, padded to 12 digits.
-                        t.EarTag = Common.CountryCode.Parse(DataTool.Parse.AsInteger(actualraw.Substring(2, 10), 2)) + DataTool.Parse.AsInteger(actualraw.Substring(12, 38), 2).ToString().PadLeft(12, '0');
+                        t.EarTag = Common.CountryCode.Parse((int)DataTool.Parse.AsInteger(actualraw.Substring(2, 10), 2)) + DataTool.Parse.AsInteger(actualraw.Substring(12, 38), 2).ToString().PadLeft(12, '0');
                         t.Reader = (int)EidReaders.RealTraceSu4401;
                         // Only the text before the first U+FFFD replacement character is kept as
                         // the group.

@@ -14,8 +14,6 @@ using DataTool;
 using DataTool.Eartag;
 using DataTool.CustomHandlers;
 using RalveLia.Data.Eid;
-using RalveLia.Data.Files;
-using RalveLia.Data.VirtualDir;
 
 namespace RalveLia.Eid.Shearwell
 {

@@ -60,6 +60,7 @@ namespace RalveLia.Eid.Tagie
                             return new ReadResults(ResultState.Timeout);
                         }
 
+                        linesRead = output.Length;
                         Thread.Sleep(pollDelay);
                     }
                 }

@@ -11,7 +11,7 @@ using DataTool;
 
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
-using RalveLia.Settings;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Business
 {
@@ -436,7 +436,7 @@ namespace RalveLia.Data.Business
                     lDbCommand.ExecuteNonQuery();
                 }
 
-                Database.Add(typeof(Database).ToString(), lDbCommand);
+                Logs.Database.Add(typeof(Database).ToString(), lDbCommand);
 			}
 		}
 

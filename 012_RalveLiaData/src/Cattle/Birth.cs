@@ -3,12 +3,11 @@ using System.ComponentModel;
 using System.Data.Common;
 
 using DataTool;
-using DataTool.BrowserTable;
 using DataTool.EntityList;
-using DataTool.SqlAnalyser;
 
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Data.Cattle
@@ -78,7 +77,7 @@ namespace RalveLia.Data.Cattle
 				// Record all data as reference for possible rejigging later
 				AcceptChanges();
 
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 
 			} //	Using cmd
 		} //	DbInsert
@@ -106,7 +105,7 @@ namespace RalveLia.Data.Cattle
 				// Record all data as reference for possible rejigging later
 				AcceptChanges();
 
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 			} //	Using cmd
 		} //	DbUpdate
 

@@ -3,6 +3,7 @@ using System;
 using DataTool;
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

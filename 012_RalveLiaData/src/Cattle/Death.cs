@@ -6,6 +6,7 @@ using DataTool;
 using DataTool.EntityList;
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

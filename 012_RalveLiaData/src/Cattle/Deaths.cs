@@ -4,6 +4,7 @@ using DataTool;
 using RalveLia.Data.Cattle.Interfaces;
 using RalveLia.Data.Db;
 using RalveLia.Data.Land;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

@@ -8,6 +8,7 @@ using DataTool.EntityList;
 
 using RalveLia.Data.Cattle.Interfaces;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {
@@ -159,6 +160,15 @@ namespace RalveLia.Data.Cattle
                dirty = true;
             }
          }
+      }
+
+      /// <summary>
+      /// Direction of a transport, as stored in CattleTransport.MovementDirection.
+      /// </summary>
+      public enum MovementDirectionType
+      {
+         Arrival = 0,
+         Departure = 1
       }
 
       #region Associated Classes

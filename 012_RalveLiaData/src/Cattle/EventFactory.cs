@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Linq;
 
 using DataTool;
-using DataTool.Logging;
 
 using RalveLia.Data.Db.Farm;
 

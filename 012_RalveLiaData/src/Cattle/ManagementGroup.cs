@@ -149,7 +149,7 @@ namespace RalveLia.Data.Cattle
 				RalveLia.Data.Logs.Database.Add(this.GetType().ToString(), cmd);
 
 				// Retrieve the last created identity value
-				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(RalveLia.Data.Db.Farm.Connection.DatabaseType);
+				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(2);
 				// The identity query takes no parameters, so the insert's parameters are dropped
 				// first.
 				cmd.Parameters.Clear();

@@ -10,6 +10,7 @@ using DataTool;
 #endregion
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

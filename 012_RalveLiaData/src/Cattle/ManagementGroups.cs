@@ -6,10 +6,8 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using DataTool;
 using DataTool.EntityList;
-using DataTool.EventTypedList;
 using System.Xml.Serialization;
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.Db.Farm.Migration;
 using RalveLia.Data.Cattle;
 
 namespace RalveLia.Data.Cattle

@@ -65,7 +65,7 @@ namespace RalveLia.Data.Cattle
                 Parameters(cmd);
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
         protected override void DbUpdate()
@@ -80,7 +80,7 @@ namespace RalveLia.Data.Cattle
                 cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = this.eventId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
         /// <summary>

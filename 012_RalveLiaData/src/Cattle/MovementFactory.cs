@@ -4,6 +4,7 @@ using System.Data.Common;
 
 using DataTool;
 using RalveLia.Data.Db.Farm;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

@@ -18,8 +18,8 @@ namespace RalveLia.Data.Cattle {
 		protected string saleReference;
 
 		public Purchase() : base() {
-			eventType = (int)RalveLia.Data.Cattle.EventModes.Purchase;
-			movementDirection = (int)RalveLia.Data.Cattle.MovementDirections.IN;
+			eventType = (int)Enums.EventType.Purchase;
+			movementDirection = (int)MovementDirectionType.Arrival;
 			price = new decimal(0);
 			previousOwner = -1;
 			saleReference = string.Empty;

@@ -3,6 +3,7 @@ using System.Data.Common;
 using System.Data.OleDb;
 using DataTool;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

@@ -7,6 +7,7 @@ using DataTool.EntityList;
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
 using RalveLia.Data.Cattle.Interfaces;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

@@ -4,6 +4,7 @@ using System.Data;
 using DataTool;
 using RalveLia.Data.Cattle.Interfaces;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

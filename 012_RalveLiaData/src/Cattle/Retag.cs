@@ -9,13 +9,10 @@ using System.ComponentModel;
 using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Cattle.Interfaces;
-using RalveLia.Data.Combinations;
-using RalveLia.Data.Db.Data;
 using RalveLia.Data.Nvz;
 
 using DataTool;
 using DataTool.EntityList;
-using DataTool.SequenceTools;
 
 namespace RalveLia.Data.Cattle
 {
@@ -33,7 +30,7 @@ namespace RalveLia.Data.Cattle
         {
             // Fixes the event type before any save, so the base event row is written with the
             // Retag code.
-            eventType = EventType.Retag;
+            eventType = Enums.EventType.Retag;
 
             oldTag = String.Empty;
             newTag = String.Empty;

@@ -8,6 +8,7 @@ using DataTool.EntityList;
 
 using RalveLia.Data.Cattle.Interfaces;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Data.Cattle

@@ -7,6 +7,7 @@ using System.Linq;
 using DataTool;
 using DataTool.EntityList;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Cattle
 {

@@ -8,9 +8,9 @@ using System.ComponentModel;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
-using RalveLia.Data.EvtProcss;
 using DataTool;
 using DataTool.EntityList;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 
@@ -635,13 +635,13 @@ namespace RalveLia.Data.Cattle
         private static void DbBullEartag()
         {
             // parse existing values for eartags
-            Eartag.StyleDataPair pair;
+            DataTool.Eartag.StyleDataPair pair;
             foreach (Service instance in Services.LoadAll())
             {
                 // Longer text cannot fit the 20 character BullEartag column, so it is skipped.
                 if (instance.Bull.Length > 20)
                     continue;
-                pair = Eartag.Parser.FromText(instance.Bull);
+                pair = DataTool.Eartag.Parser.FromText(instance.Bull);
                 // Style 99 means the parser found no tag, so the row is left at its default.
                 if (pair.TagStyle != 99)
                 {

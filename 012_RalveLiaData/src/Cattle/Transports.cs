@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using DataTool;
+using DataTool.EntityList;
 using System.Data;
 
 using RalveLia.Data.Db.Farm;

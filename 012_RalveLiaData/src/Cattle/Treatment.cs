@@ -6,7 +6,6 @@ using System.Linq;
 
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.Farm.Events;
 using RalveLia.Data.Logs;
 
 using DataTool;

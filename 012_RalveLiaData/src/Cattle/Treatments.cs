@@ -63,7 +63,7 @@ namespace RalveLia.Data.Cattle {
         }
         public static DateTime LastMeatWithdrawal(int animalId) {
             DataTool.DbParameterList parameters = new DataTool.DbParameterList();
-            parameters.Add("@BlankDate", DbType.DateTime, RalveLia.Data.Cattle.Constants.BLANK_DATE);
+            parameters.Add("@BlankDate", DbType.DateTime, RalveLia.Data.Constants.BLANK_DATE);
             parameters.Add("@AnimalId", DbType.Int32, animalId);
             
             // Takes the latest meat withdrawal end across the animal's treatments. Each treatment
@@ -75,13 +75,13 @@ namespace RalveLia.Data.Cattle {
             // With no matching treatment, MAX yields NULL, so the blank date is returned instead
             // of a cast failure.
             if (result == null || result == DBNull.Value) {
-                return RalveLia.Data.Cattle.Constants.BLANK_DATE;
+                return RalveLia.Data.Constants.BLANK_DATE;
             }
             return (DateTime)result;
         }
         public static DateTime LastDairyWithdrawal(int animalId) {
             DataTool.DbParameterList parameters = new DataTool.DbParameterList();
-            parameters.Add("@BlankDate", DbType.DateTime, RalveLia.Data.Cattle.Constants.BLANK_DATE);
+            parameters.Add("@BlankDate", DbType.DateTime, RalveLia.Data.Constants.BLANK_DATE);
             parameters.Add("@AnimalId", DbType.Int32, animalId);
             
             // Same as the meat query, using DairyWithdrawal: the end date, or the event date when
@@ -89,7 +89,7 @@ namespace RalveLia.Data.Cattle {
             const string query = @"SELECT MAX(DATEADD('d',[CattleTreatment].[DairyWithdrawal], IIF([CattleTreatment].[EndTreatmentDate] = @BlankDate, [CattleEvent].[EventDate], [CattleTreatment].[EndTreatmentDate]))) FROM [CattleTreatment] INNER JOIN [CattleEvent] ON [CattleTreatment].[fkEventId] = [CattleEvent].[EventId] WHERE [CattleEvent].[fkAnimalId] = @AnimalId AND [CattleTreatment].[DairyWithdrawal] <> -1";
             var result = ExecuteScalar(parameters, query);
             if (result == null || result == DBNull.Value) {
-                return RalveLia.Data.Cattle.Constants.BLANK_DATE;
+                return RalveLia.Data.Constants.BLANK_DATE;
             }
             return (DateTime)result;
         }
@@ -97,7 +97,7 @@ namespace RalveLia.Data.Cattle {
             DataTool.DbParameterList parameters = new DataTool.DbParameterList();
             parameters.Add("@AnimalId", DbType.Int32, animalId);
             parameters.Add("@IsDairy", DbType.Boolean, true);
-            parameters.Add("@BlankDate", DbType.DateTime, RalveLia.Data.Cattle.Constants.BLANK_DATE);
+            parameters.Add("@BlankDate", DbType.DateTime, RalveLia.Data.Constants.BLANK_DATE);
             
             // Counts dairy treatments that have a check date set but no result entered yet. Unlike
             // the due list, it ignores whether the check date has passed.
@@ -192,7 +192,7 @@ namespace RalveLia.Data.Cattle {
             using (DbCommand cmd = connection.CreateCommand()) {
                 cmd.CommandText = @"" + select + @" FROM " + DataTool.DataFactory.GetFromTableString(tables) + @" " + where + @"";
                 cmd.AddParameter("@AnimalId",DbType.Int32).Value = animalId;
-                cmd.AddParameter("@OperationType", DbType.Int32).Value = (int)RalveLia.Data.Stock.ProductUsage_OperationModes.UsedOnAnimal;
+                cmd.AddParameter("@OperationType", DbType.Int32).Value = (int)RalveLia.Data.Stock.Enums.UsageOperation.CattleTreatment;
                 using (DbDataReader reader = cmd.ExecuteReader()) {
                     while (reader.Read()) {
                         // The used quantity is converted into the purchase unit before dividing.

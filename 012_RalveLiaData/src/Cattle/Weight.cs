@@ -33,7 +33,7 @@ namespace RalveLia.Data.Cattle
 
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
 
@@ -50,7 +50,7 @@ namespace RalveLia.Data.Cattle
                 cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = eventId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
 

@@ -6,7 +6,6 @@ using System.Data.Common;
 using RalveLia.Data.Db.Farm;
 
 using DataTool;
-using DataTool.Logging;
 
 
 namespace RalveLia.Data.Cattle

@@ -5,6 +5,7 @@ using RalveLia.Data.Logs;
 using System;
 using System.Data;
 using System.Data.Common;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Contacts {
     /// <summary>

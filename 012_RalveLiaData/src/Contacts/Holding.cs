@@ -1,3 +1,4 @@
+using HoldingUserFormatType = RalveLia.Data.Contacts.Enums.HoldingUserFormat;
 using System;
 using System.Collections.Generic;
 using System.Text;

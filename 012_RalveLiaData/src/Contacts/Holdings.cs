@@ -342,7 +342,7 @@ namespace RalveLia.Data.Contacts
 
                                 // Each executed statement is passed to Database.Add under the
                                 // Holding type name.
-                                Database.Add(typeof(Holding).ToString(), cmd);
+                                Logs.Database.Add(typeof(Holding).ToString(), cmd);
                             }
                         }
                     }

@@ -8,6 +8,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
 using DataTool;
 using DataTool.EntityList;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Contacts
 {
@@ -438,7 +439,7 @@ namespace RalveLia.Data.Contacts
                 cmd.CommandText = LocationFactory.INSERT_STATEMENT;
                 Parameters(cmd);
                 cmd.ExecuteNonQuery();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
 
                 // The identity query must run on the same connection as the insert, and it takes
                 // no parameters.
@@ -447,7 +448,7 @@ namespace RalveLia.Data.Contacts
                 // The key is set on the field, so reading it back does not mark the item dirty.
                 locationId = (int)cmd.ExecuteScalar();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd, this.locationId);
+                Logs.Database.Add(GetType().ToString(), cmd, this.locationId);
             }
         }
 
@@ -464,7 +465,7 @@ namespace RalveLia.Data.Contacts
                 cmd.AddParameter("@Identifier", DbType.Int32).Value = locationId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
 
@@ -480,7 +481,7 @@ namespace RalveLia.Data.Contacts
                 cmd.AddParameter("@Identifier", DbType.Int32).Value = locationId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
 

@@ -812,7 +812,7 @@ namespace RalveLia.Data.Contacts
                 Logs.Database.Add(GetType().ToString(), cmd);
 
                 //set id
-                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionTypes.SqlServerCE);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(Db.Farm.Connection.DbConnectionType);
                 cmd.Parameters.Clear();
                 // The id goes to the field rather than ContactId, so the item is not marked dirty
                 // again before AcceptChanges.

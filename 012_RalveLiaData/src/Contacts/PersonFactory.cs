@@ -768,6 +768,14 @@ namespace RalveLia.Data.WebServices.Cts {
 			return new CtsApplications(Load(props, query));
 		}
 		
+		public static CtsApplications LoadReceiptNumber(string receiptNumber){
+			var props = new DbParameterList() {
+				{"@ReceiptNumber", DbType.String, receiptNumber}
+			};
+			string query = DataFactory.CreateQuery(CtsApplicationFactory.SELECT_ALL, CtsApplicationFactory.WHERE_RECEIPT_NUMBER);
+			return new CtsApplications(Load(props, query));
+		}
+		
 		public static CtsApplications LoadAppTypeActive(int applicationType){
 			var props = new DbParameterList() {
 				{"@ApplicationType", DbType.Int32, applicationType}

@@ -412,94 +412,94 @@ namespace RalveLia.Data.Land
         /// </summary>
         public Field Field
         {
-            get { return field; }
-            set { field = value; }
+            get { return this.field; }
+            set { this.field = value; }
         }
 
         
         
         public int FieldId
         {
-            get { return field.FieldId; }
-            set { field.FieldId = value; }
+            get { return this.field.FieldId; }
+            set { this.field.FieldId = value; }
         }
 
         public string FieldName
         {
-            get { return field.FieldName; }
-            set { field.FieldName = value; }
+            get { return this.field.FieldName; }
+            set { this.field.FieldName = value; }
         }
 
         public string FieldNotes
         {
-            get { return field.FieldNotes; }
-            set { field.FieldNotes = value; }
+            get { return this.field.FieldNotes; }
+            set { this.field.FieldNotes = value; }
         }
 
         public int Holding
         {
-            get { return field.Holding; }
-            set { field.Holding = value; }
+            get { return this.field.Holding; }
+            set { this.field.Holding = value; }
         }
 
         public string OsGridReference
         {
-            get { return field.OsGridReference; }
-            set { field.OsGridReference = value; }
+            get { return this.field.OsGridReference; }
+            set { this.field.OsGridReference = value; }
         }
 
         public string NgFieldNumber
         {
-            get { return field.NgFieldNumber; }
-            set { field.NgFieldNumber = value; }
+            get { return this.field.NgFieldNumber; }
+            set { this.field.NgFieldNumber = value; }
         }
 
         public int NvZone
         {
-            get { return field.NvZone; }
-            set { field.NvZone = value; }
+            get { return this.field.NvZone; }
+            set { this.field.NvZone = value; }
         }
 
         public int SoilType
         {
-            get { return field.SoilType; }
-            set { field.SoilType = value; }
+            get { return this.field.SoilType; }
+            set { this.field.SoilType = value; }
         }
 
         public int SoilCategory
         {
-            get { return field.SoilCategory; }
-            set { field.SoilCategory = value; }
+            get { return this.field.SoilCategory; }
+            set { this.field.SoilCategory = value; }
         }
 
         public decimal TotalArea
         {
-            get { return field.TotalArea; }
-            set { field.TotalArea = value; }
+            get { return this.field.TotalArea; }
+            set { this.field.TotalArea = value; }
         }
 
         public decimal CroppableArea
         {
-            get { return field.CroppableArea; }
-            set { field.CroppableArea = value; }
+            get { return this.field.CroppableArea; }
+            set { this.field.CroppableArea = value; }
         }
 
         public decimal SpreadableArea
         {
-            get { return field.SpreadableArea; }
-            set { field.SpreadableArea = value; }
+            get { return this.field.SpreadableArea; }
+            set { this.field.SpreadableArea = value; }
         }
 
         public decimal SprayableArea
         {
-            get { return field.SprayableArea; }
-            set { field.SprayableArea = value; }
+            get { return this.field.SprayableArea; }
+            set { this.field.SprayableArea = value; }
         }
 
         public int Watercourse
         {
-            get { return field.Watercourse; }
-            set { field.Watercourse = value; }
+            get { return this.field.Watercourse; }
+            set { this.field.Watercourse = value; }
         }
 
         #endregion

@@ -18,7 +18,7 @@ namespace RalveLia.Data.Land {
     public class Cultivation : Operation, IBatchableListItem {
 
         public Cultivation() {
-            this.operationType = (int)EOperationType.CULTIVATION;
+            this.operationType = (int)Enums.OperationType.Cultivation;
         }
 
         #region Persistence

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using DataTool;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land {
 	/// <summary>

@@ -223,7 +223,7 @@ namespace RalveLia.Data.Land
                 // the same order as FieldHistoryFactory.MODIFY_FIELDS.
                 Parameters(cmd);
                 cmd.ExecuteNonQuery();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
 
                 cmd.CommandText = DbConnectionType.GetLastIdentity(2);
                 // The insert parameters are cleared so they are not sent with the identity query.
@@ -232,7 +232,7 @@ namespace RalveLia.Data.Land
                 // not flagged dirty again before AcceptChanges.
                 fieldHistoryId = (int)cmd.ExecuteScalar();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd, fieldHistoryId);
+                Logs.Database.Add(GetType().ToString(), cmd, fieldHistoryId);
             }
         }
         protected override void DbUpdate()
@@ -246,7 +246,7 @@ namespace RalveLia.Data.Land
                 cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = this.FieldHistoryId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
         protected override void DbDelete()
@@ -257,7 +257,7 @@ namespace RalveLia.Data.Land
                 cmd.AddParameter("@EventId", System.Data.DbType.Int32).Value = fieldHistoryId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
         /// <summary>

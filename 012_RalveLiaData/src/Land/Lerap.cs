@@ -2,7 +2,6 @@ using System.Data.Common;
 
 using DataTool;
 using DataTool.EntityList;
-using DataTool.EnumHelper;
 
 using RalveLia.Data.Db;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RalveLia.Data.Db.Land.Utilisations;
 
 namespace RalveLia.Data.Land
 {

@@ -4,7 +4,6 @@ using DataTool;
 using DbType = System.Data.DbType;
 
 using RalveLia.Data.Db;
-using RalveLia.Data.Dom;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Logs;
 
@@ -384,8 +383,8 @@ namespace RalveLia.Data.Land
         /// </summary>
         public Field Field
         {
-            get { return field; }
-            set { field = value; }
+            get { return this.field; }
+            set { this.field = value; }
         }
         public int FieldId
         {
@@ -491,16 +490,16 @@ namespace RalveLia.Data.Land
                 cmd.CommandText = SoilAnalysisFactory.INSERT_STATEMENT;
                 Parameters(cmd);
                 cmd.ExecuteNonQuery();
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
 
                 // The insert parameters are cleared because the identity query takes none.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(StatementType.Insert);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
                 cmd.Parameters.Clear();
                 soilAnalysisId = Convert.ToInt32(cmd.ExecuteScalar());
                 // AcceptChanges comes after the new key is stored, so the item is clean with its
                 // real id.
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), cmd, soilAnalysisId);
+                Logs.Database.Add(this.GetType().ToString(), cmd, soilAnalysisId);
             }
         }
         /// <summary>
@@ -518,7 +517,7 @@ namespace RalveLia.Data.Land
 
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
         /// <summary>
@@ -533,7 +532,7 @@ namespace RalveLia.Data.Land
                 DataTool.DbParamaterExtension.AddParameter(cmd, ("@" + "Identifier"), DbType.Int32).Value = soilAnalysisId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
         #endregion

@@ -6,7 +6,6 @@ using System.Data.Common;
 
 using DataTool;
 using RalveLia;
-using RalveLia.Data.Dom;
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
 

@@ -2,7 +2,6 @@ using System;
 using DataTool;
 
 using RalveLia.Data.Db;
-using RalveLia.Data.Db.Migrations;
 
 namespace RalveLia.Data.Land
 {

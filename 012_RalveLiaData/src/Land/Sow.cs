@@ -7,10 +7,8 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using DataTool;
 using DataTool.EntityList;
-using DataTool.EventTypedList;
 using System.Xml.Serialization;
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.Db.Farm.Migration;
 
 namespace RalveLia.Data.Land
 {
@@ -22,7 +20,7 @@ namespace RalveLia.Data.Land
 		public Sow()
 			: base()
 		{
-			operationType = OperationType.SOW;
+			operationType = Enums.OperationType.Sow;
 		}
         #region Database Code
 

@@ -62,11 +62,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field;
+        return this.field;
       }
       set
       {
-        field = value;
+        this.field = value;
       }
     }
 
@@ -93,7 +93,7 @@ namespace RalveLia.Data.Land
       }
       set
       {
-        field.FieldId = value;
+        this.field.FieldId = value;
       }
     }
 
@@ -101,11 +101,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.FieldName;
+        return this.field.FieldName;
       }
       set
       {
-        field.FieldName = value;
+        this.field.FieldName = value;
       }
     }
 
@@ -113,11 +113,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.FieldNotes;
+        return this.field.FieldNotes;
       }
       set
       {
-        field.FieldNotes = value;
+        this.field.FieldNotes = value;
       }
     }
 
@@ -125,11 +125,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.Holding;
+        return this.field.Holding;
       }
       set
       {
-        field.Holding = value;
+        this.field.Holding = value;
       }
     }
 
@@ -137,11 +137,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.OsGridReference;
+        return this.field.OsGridReference;
       }
       set
       {
-        field.OsGridReference = value;
+        this.field.OsGridReference = value;
       }
     }
 
@@ -149,11 +149,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.NgFieldNumber;
+        return this.field.NgFieldNumber;
       }
       set
       {
-        field.NgFieldNumber = value;
+        this.field.NgFieldNumber = value;
       }
     }
 
@@ -161,11 +161,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.NvZone;
+        return this.field.NvZone;
       }
       set
       {
-        field.NvZone = value;
+        this.field.NvZone = value;
       }
     }
 
@@ -173,11 +173,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.SoilType;
+        return this.field.SoilType;
       }
       set
       {
-        field.SoilType = value;
+        this.field.SoilType = value;
       }
     }
 
@@ -185,11 +185,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.SoilCategory;
+        return this.field.SoilCategory;
       }
       set
       {
-        field.SoilCategory = value;
+        this.field.SoilCategory = value;
       }
     }
 
@@ -197,11 +197,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.TotalArea;
+        return this.field.TotalArea;
       }
       set
       {
-        field.TotalArea = value;
+        this.field.TotalArea = value;
       }
     }
 
@@ -209,11 +209,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.CroppableArea;
+        return this.field.CroppableArea;
       }
       set
       {
-        field.CroppableArea = value;
+        this.field.CroppableArea = value;
       }
     }
 
@@ -221,11 +221,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.SpreadableArea;
+        return this.field.SpreadableArea;
       }
       set
       {
-        field.SpreadableArea = value;
+        this.field.SpreadableArea = value;
       }
     }
 
@@ -233,11 +233,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.SprayableArea;
+        return this.field.SprayableArea;
       }
       set
       {
-        field.SprayableArea = value;
+        this.field.SprayableArea = value;
       }
     }
 
@@ -245,11 +245,11 @@ namespace RalveLia.Data.Land
     {
       get
       {
-        return field.Watercourse;
+        return this.field.Watercourse;
       }
       set
       {
-        field.Watercourse = value;
+        this.field.Watercourse = value;
       }
     }
 

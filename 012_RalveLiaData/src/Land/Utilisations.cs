@@ -7,6 +7,7 @@ using RalveLia.Data;
 using RalveLia.Data.Db;
 
 using RalveLia.Data.Land;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land
 {

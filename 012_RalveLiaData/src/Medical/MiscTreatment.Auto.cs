@@ -81,7 +81,7 @@ namespace RalveLia.Data.Medical
 				// The identity query runs on the same connection straight after the insert, so it
 				// returns the key just generated. Its parameters are cleared first because the
 				// identity query takes none.
-				cmd.CommandText = DbConnectionType.GetLastIdentity( Connection.ConnectionType );
+				cmd.CommandText = DbConnectionType.GetLastIdentity( Connection.DbConnectionType );
 				cmd.Parameters.Clear();
 				// Takes the new key from the database, replacing the -1 that marks an unsaved
 				// record.

@@ -5,16 +5,11 @@ using System.Data.OleDb;
 using System.Data.Common;
 
 
-using RalveLia.Data.Animals;
 using RalveLia.Data.Common.Enums;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Db.Data;
 using RalveLia.Data.Db.Farm;
 
 using DataTool;
-using DataTool.DataWrapper;
-using DataTool.Contacts;
-using DataTool.SequenceTools;
 using DataTool.EntityList;
 
 namespace RalveLia.Data.Medical

@@ -8,7 +8,6 @@ namespace RalveLia.Data.Medical
     using System.Data.Common;
     using RalveLia.Data.Cattle;
     using RalveLia.Data.Db.Farm;
-    using DataTool.ListAdapters;
     using RalveLia.Data.Stock;
   
 
@@ -181,7 +180,7 @@ namespace RalveLia.Data.Medical
                         // Now the optional items
                         " LEFT JOIN [StockProductUsage] ON " + 
                           "([CattleTreatment].[fkEventId] = [StockProductUsage].[fkOperationId]" + 
-                             " AND [StockProductUsage].[OperationType] = " + (int)ProductUsage.OperationTypes.Treatment + "))" +
+                             " AND [StockProductUsage].[OperationType] = " + Stock.Enums.UsageOperation.CattleTreatment + "))" +
                         // Fill in the stock and product information
                         " LEFT JOIN [StockProduct] ON [StockProductUsage].[fkProductId] = [StockProduct].[ProductId] " + 
                     Cattle.TreatmentFactory.WHERE_BETWEEN;

@@ -4,6 +4,7 @@ using DataTool;
 using DataTool.EntityList;
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Nvz
 {
@@ -66,7 +67,7 @@ namespace RalveLia.Data.Nvz
                 AcceptChanges();
 
                 // The year is logged as the auto ID because it is the key of the inserted row.
-                Database.Add(GetType().ToString(), cmd, checklistYear);
+                Logs.Database.Add(GetType().ToString(), cmd, checklistYear);
             }
         }
 
@@ -82,7 +83,7 @@ namespace RalveLia.Data.Nvz
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
 
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
 
@@ -96,7 +97,7 @@ namespace RalveLia.Data.Nvz
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
 
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
 

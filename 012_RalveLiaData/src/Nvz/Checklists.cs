@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using DataTool;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Nvz
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using DataTool.DateTool;
+using static DataTool.DateTool;
 using Newtonsoft.Json;
 
 namespace RalveLia.Data.SettingsProvider
@@ -13,7 +13,7 @@ namespace RalveLia.Data.SettingsProvider
     /// attribute that matches the value set in the constructor, so a saved file only lists what the
     /// user changed.
     /// </summary>
-    public class Cattle
+    public partial class Cattle
     {
         private int farm;
         private int mart;
@@ -972,7 +972,7 @@ namespace RalveLia.Data.SettingsProvider
         /// Groups the per-report settings. All three child objects are created in the constructor,
         /// so none of them is null on a new instance.
         /// </summary>
-        public class ReportsSettings
+        public partial class ReportsSettings
         {
             private MovementBookSettings movementBook;
             private AuctionCertificateSettings auctionCertificate;
@@ -1007,7 +1007,7 @@ namespace RalveLia.Data.SettingsProvider
             /// Chooses which event types appear in the movement book. Stillborn, culled and
             /// died-without-tag events start out excluded, and everything else starts out included.
             /// </summary>
-            public class MovementBookSettings
+            public partial class MovementBookSettings
             {
                 private bool includeBirths;
                 private bool includePurchases;
@@ -1108,7 +1108,7 @@ namespace RalveLia.Data.SettingsProvider
             /// <summary>
             /// Auction certificate defaults: certificate 0 with generic status use switched off.
             /// </summary>
-            public class AuctionCertificateSettings
+            public partial class AuctionCertificateSettings
             {
                 private int defaultCertificate;
                 private bool genericUseStatus;
@@ -1138,7 +1138,7 @@ namespace RalveLia.Data.SettingsProvider
             /// Chooses which cost and income lines appear in profit analysis. AI and PD costs start
             /// out excluded, and all other lines start out included.
             /// </summary>
-            public class ProfitAnalysisSettings
+            public partial class ProfitAnalysisSettings
             {
                 private bool includePurchase;
                 private bool includeMedical;

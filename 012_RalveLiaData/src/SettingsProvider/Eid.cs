@@ -1,9 +1,6 @@
 using DataTool.EntityList;
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.License;
 using RalveLia.Data.Logs;
-using RalveLia.Data.Update;
-using RalveLia.Setup;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Data.Common;
@@ -25,6 +22,8 @@ namespace RalveLia.Data.SettingsProvider
         private ShearwellSdl400Settings shearwellSdl400;
         private RealTraceRt100Settings realTraceRt100;
         private AgridentAwr200Settings agridentAwr200;        
+        private AgridentHandheldSettings agridentHandheld;
+        private RealtraceSu4401Settings realtraceSu4401;
 
         public class LiveTrackWandReaderSettings
         {
@@ -197,6 +196,49 @@ namespace RalveLia.Data.SettingsProvider
             }
         }
 
+        public class AgridentHandheldSettings
+        {
+            private string lastComPort;
+            private int pollDelay;
+
+            public AgridentHandheldSettings()
+            {
+                lastComPort = string.Empty;
+                pollDelay = 10000;
+            }
+
+            [DefaultValue("")]
+            public string LastComPort
+            {
+                get { return lastComPort; }
+                set { lastComPort = value; }
+            }
+
+            [DefaultValue(10000)]
+            public int PollDelay
+            {
+                get { return pollDelay; }
+                set { pollDelay = value; }
+            }
+        }
+
+        public class RealtraceSu4401Settings
+        {
+            private string lastComPort;
+
+            public RealtraceSu4401Settings()
+            {
+                lastComPort = string.Empty;
+            }
+
+            [DefaultValue("")]
+            public string LastComPort
+            {
+                get { return lastComPort; }
+                set { lastComPort = value; }
+            }
+        }
+
         public Eid()
         {
             // Reader 4 and a timeout of 30 are the starting values. They match the DefaultValue
@@ -208,6 +250,8 @@ namespace RalveLia.Data.SettingsProvider
             shearwellSdl400 = new ShearwellSdl400Settings();
             realTraceRt100 = new RealTraceRt100Settings();
             agridentAwr200 = new AgridentAwr200Settings();
+            agridentHandheld = new AgridentHandheldSettings();
+            realtraceSu4401 = new RealtraceSu4401Settings();
         }
 
         [DefaultValue(4)]
@@ -294,6 +338,18 @@ namespace RalveLia.Data.SettingsProvider
             {
                 this.agridentAwr200 = value;
             }
+        }
+
+        public AgridentHandheldSettings AgridentHandheld
+        {
+            get { return this.agridentHandheld; }
+            set { this.agridentHandheld = value; }
+        }
+
+        public RealtraceSu4401Settings RealtraceSu4401
+        {
+            get { return this.realtraceSu4401; }
+            set { this.realtraceSu4401 = value; }
         }
 
         public void Save()

@@ -3,7 +3,6 @@ using System.IO;
 using System.ComponentModel;
 
 using RalveLia.Data.Logs;
-using RalveLia.Settings;
 
 using Newtonsoft.Json;
 

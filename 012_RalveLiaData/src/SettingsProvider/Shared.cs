@@ -3,7 +3,7 @@ using System.IO;
 using System.ComponentModel;
 using Newtonsoft.Json;
 
-using DataTool.DateTool;
+using static DataTool.DateTool;
 using DataTool.EntityList;
 
 namespace RalveLia.Data.SettingsProvider

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.ComponentModel;
 using Newtonsoft.Json;
-using DataTool.DateTool;
+using static DataTool.DateTool;
 using DataTool.EntityList;
 using RalveLia.Data.Sheep;
 

@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using System.IO;
 using RalveLia.Data.Db;
-using RalveLia.Data.Recordings;
 using RalveLia.Data;
 using System.ComponentModel;
 

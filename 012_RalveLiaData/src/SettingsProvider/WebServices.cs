@@ -3,7 +3,7 @@ namespace RalveLia.Data.SettingsProvider
     using System;
     using System.IO;
     using System.ComponentModel;
-    using DataTool.DateTool;
+    using static DataTool.DateTool;
     using Newtonsoft.Json;
     using RalveLia.Data;
 

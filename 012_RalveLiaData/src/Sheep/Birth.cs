@@ -1,10 +1,8 @@
 using System;
-using RalveLia.Data.Db.Farm.Connection;
 using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Logs;
 using System.Data.Common;
 using System.Data;
-using RalveLia.Data.Db.Farm.Collections;
 using DataTool;
 using DataTool.EntityList;
 
@@ -64,7 +62,7 @@ namespace RalveLia.Data.Sheep
 
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
 
@@ -83,7 +81,7 @@ namespace RalveLia.Data.Sheep
 
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
         protected override void DbDelete()

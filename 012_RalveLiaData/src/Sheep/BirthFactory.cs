@@ -1,7 +1,6 @@
 using DataTool;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using RalveLia.Data.Db.Farm.Connection;
 using EventFactory = RalveLia.Data.Sheep.EventFactory;
 using FlockFactory = RalveLia.Data.Sheep.FlockFactory;
 using RalveLia.Data.Db.Farm;

@@ -1,7 +1,6 @@
 using System;
 using RalveLia.Data.Db.Farm;
 using TransportFactory = RalveLia.Data.Sheep.TransportFactory;
-using RalveLia.Data.Db.Farm.Connection;
 using System.Data.Common;
 using DataTool;
 using DataTool.EntityList;

@@ -18,8 +18,8 @@ namespace RalveLia.Data.Sheep
         {
             // The event type and an on-holding direction are fixed, so every death is recorded as
             // a movement onto the holding.
-            eventType = (int)RalveLia.Data.EventNames.Death;
-            movementDirection = (int)RalveLia.Data.MovementDirection.OnHolding;
+            eventType = Enums.EventType.Death;
+            movementDirection = Enums.MovementType.Internal;
             deathReason = String.Empty;
         }
         #endregion

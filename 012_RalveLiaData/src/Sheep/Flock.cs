@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using DataTool;
 using DataTool.EntityList;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {
@@ -146,7 +147,7 @@ namespace RalveLia.Data.Sheep
 
                 // The new identity is read on the same command and connection as the insert. The
                 // parameters are cleared because this query takes none.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(DatabaseType.SqlServer);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
                 cmd.Parameters.Clear();
                 // This assigns the field rather than FlockId so the setter does not mark the item
                 // dirty. The cast throws InvalidCastException unless the scalar is an Int32.

@@ -11,6 +11,7 @@ using DataTool.EntityList;
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
 using RalveLia.Data.Contacts;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {
@@ -181,16 +182,16 @@ namespace RalveLia.Data.Sheep
             cmd.CommandText = InventoryFactory.INSERT_STATEMENT;
             Parameters(cmd);
             cmd.ExecuteNonQuery();
-            Database.Add(this.GetType().ToString(), cmd);
+            Logs.Database.Add(this.GetType().ToString(), cmd);
 
-            cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionTypes.OleDb);
+            cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
             // The insert parameters are cleared because the identity query takes none.
             cmd.Parameters.Clear();
             // Assigned to the field rather than the property so the item is not marked dirty again
             // before AcceptChanges.
             inventoryId = (Int32)cmd.ExecuteScalar();
             this.AcceptChanges();
-            Database.Add(this.GetType().ToString(), cmd, inventoryId);
+            Logs.Database.Add(this.GetType().ToString(), cmd, inventoryId);
          }
       }
 
@@ -209,7 +210,7 @@ namespace RalveLia.Data.Sheep
             cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = inventoryId;
             cmd.ExecuteNonQuery();
             this.AcceptChanges();
-            Database.Add(this.GetType().ToString(), cmd);
+            Logs.Database.Add(this.GetType().ToString(), cmd);
          }
       }
 
@@ -225,7 +226,7 @@ namespace RalveLia.Data.Sheep
             cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = inventoryId;
             cmd.ExecuteNonQuery();
             this.AcceptChanges();
-            Database.Add(this.GetType().ToString(), cmd);
+            Logs.Database.Add(this.GetType().ToString(), cmd);
          }
       }
 

@@ -6,6 +6,7 @@ using DataTool;
 using DataTool.EntityList;
 using System.Data.Common;
 using RalveLia.Data.Db.Farm;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {
@@ -19,10 +20,10 @@ namespace RalveLia.Data.Sheep
 		#region Constructors
 		public Missing() : base()
 		{
-			this.eventType = EventType.Missing;
+			this.eventType = Enums.EventType.Missing;
 			// Missing sheep always count as leaving the holding, so AssociateLocation returns
 			// MovedFrom for these records.
-			this.movementDirection = TransportationDirection.Out;
+			this.movementDirection = Enums.MovementType.Off;
 		}
 		#endregion
 

@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using DataTool;
 using RalveLia.Data.Db.Farm;
 using System.Data.Common;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {

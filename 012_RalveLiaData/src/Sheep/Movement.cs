@@ -12,6 +12,7 @@ using DataTool.EntityList;
 #endregion
 
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 #endregion
 

@@ -32,7 +32,7 @@ namespace RalveLia.Data.Sheep
 		public Purchase() : base()
         {
 			base.eventType = Enums.EventType.Purchase;
-			base.movementDirection = Enums.MovementDirection.In;
+			base.movementDirection = Enums.MovementType.On;
 
             // Defaults are empty strings rather than null so the string parameters and reader
             // casts always see a value.

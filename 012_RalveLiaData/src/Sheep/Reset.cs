@@ -1,4 +1,5 @@
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 namespace RalveLia.Data.Sheep
 {
     public static class Reset

@@ -3,13 +3,11 @@ using System.Data.Common;
 using System.Collections.Generic;
 using DataTool;
 using DataTool.EntityList;
-using DataTool.Reporting.DataComponents;
 
 using RalveLia.Data.Db;
-using RalveLia.Data.Services;
 using RalveLia.Data.Logs;
-using RalveLia.Data.Sheep.LoadType;
 using RalveLia.Data.Sheep.Enums;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {
@@ -77,7 +75,7 @@ namespace RalveLia.Data.Sheep
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             } // Dispose of the database command
         }
 
@@ -98,7 +96,7 @@ namespace RalveLia.Data.Sheep
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }   // Dispose of the database command
         }
 

@@ -79,7 +79,7 @@ namespace RalveLia.Data.Sheep
                 List<DataFactorySelectArgs> select = new List<DataFactorySelectArgs>();
                 select.Add(new DataFactorySelectArgs(TABLE_NAME, SELECT_FIELDS));
                 select.Add(new DataFactorySelectArgs(EventFactory.TABLE_NAME, EventFactory.SELECT_FIELDS));
-                select.Add(new DataFactorySelectArgs(FlockFactory.TABLE_NAME, "FlockName"));
+                select.Add(new DataFactorySelectArgs(FlockFactory.TABLE_NAME, new string[] { "FlockName" }));
 
                 List<DataFactoryJoinArgs> from = new List<DataFactoryJoinArgs>();
                 from.Add(new DataFactoryJoinArgs(TABLE_NAME));

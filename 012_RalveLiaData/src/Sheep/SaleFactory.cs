@@ -86,7 +86,7 @@ namespace RalveLia.Data.Sheep
                 // carries all three layers of data.
                 select.Add(new DataFactorySelectArgs(TransportFactory.TABLE_NAME, TransportFactory.SELECT_FIELDS));
                 select.Add(new DataFactorySelectArgs(EventFactory.TABLE_NAME, EventFactory.SELECT_FIELDS));
-                select.Add(new DataFactorySelectArgs(FlockFactory.TABLE_NAME, "FlockName"));
+                select.Add(new DataFactorySelectArgs(FlockFactory.TABLE_NAME, new string[] { "FlockName" }));
 
                 List<DataFactoryJoinArgs> from = new List<DataFactoryJoinArgs>();
                 from.Add(new DataFactoryJoinArgs(TABLE_NAME));

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using DataTool;
 using DataTool.EntityList;
-using RalveLia.Utilities;
 using RalveLia.Data.Logs;
 using RalveLia.Data.Db.Farm;
 
@@ -56,7 +55,7 @@ namespace RalveLia.Data.Sheep
                 command.ExecuteNonQuery();
                 AcceptChanges();
                 // The command is logged only after the statement has run without throwing.
-                Database.Add(this.GetType().ToString(), command);
+                Logs.Database.Add(this.GetType().ToString(), command);
             }
         }
         /// <summary>
@@ -75,7 +74,7 @@ namespace RalveLia.Data.Sheep
                 command.AddParameter("@Identifier", DbType.Int32).Value = eventId;
                 command.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), command);
+                Logs.Database.Add(this.GetType().ToString(), command);
             }
         }
         /// <summary>

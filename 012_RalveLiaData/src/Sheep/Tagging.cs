@@ -20,7 +20,7 @@ namespace RalveLia.Data.Sheep
 		public Tagging()
 			: base()
 		{
-			this.eventType = EventType.Tagging;
+			this.eventType = Enums.EventType.Tagging;
 			this.birthYear = 0;
 			this.genotype = String.Empty;
 			this.qtyEidTagged = 0;
@@ -139,7 +139,7 @@ namespace RalveLia.Data.Sheep
 				cmd.ExecuteNonQuery();
 				this.AcceptChanges();
 
-				Database.Add(this.GetType().ToString(), cmd);
+				Logs.Database.Add(this.GetType().ToString(), cmd);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace RalveLia.Data.Sheep
 				cmd.ExecuteNonQuery();
 				this.AcceptChanges();
 				
-				Database.Add(this.GetType().ToString(), cmd);
+				Logs.Database.Add(this.GetType().ToString(), cmd);
 			}
 		}
 

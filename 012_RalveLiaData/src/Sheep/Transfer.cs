@@ -25,7 +25,7 @@ namespace RalveLia.Data.Sheep
 
         public Transfer()
         {
-            this.eventType = (byte)Core.TypeOfEvent.Transfer;
+            this.eventType = Enums.EventType.Transfer;
 
             // -1 means no original flock has been recorded yet.
             this.originalFlock = -1;

@@ -7,6 +7,7 @@ using DataTool.EntityList;
 using System.Data.Common;
 using System.Data;
 using RalveLia.Data.Db.Farm;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep
 {
@@ -90,9 +91,9 @@ namespace RalveLia.Data.Sheep
             {
                 switch(this.MovementDirection)
                 {
-                    case TransportationDirection.In:
+                    case Enums.MovementType.On:
                         return this.MovedTo;
-                    case TransportationDirection.Out:
+                    case Enums.MovementType.Off:
                         return this.MovedFrom;
                     default:
                         return -1;

@@ -6,7 +6,6 @@ using DataTool;
 using DataTool.EntityList;
 
 using RalveLia.Data.Logs;
-using RalveLia.Data.Assurance;
 using RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Sheep

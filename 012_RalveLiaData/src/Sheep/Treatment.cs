@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using DataTool;
 using DataTool.EntityList;
-using Enums = RalveLia.Data.SettingsProvider.Enums;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db.Farm;
 using log4net;
@@ -47,7 +46,7 @@ namespace RalveLia.Data.Sheep
         {
             // Marks the base event record as a treatment, so the shared event row it writes is
             // tagged with this kind.
-            eventType = (int)Enums.Sheep.EventType.Treatment;
+            eventType = (int)Enums.EventType.Treatment;
             // The blank date stands for "no end date"; the withdrawal dates and the database
             // queries test for this exact value, so it must stay the same constant.
             endTreatmentDate = Constants.BLANK_DATE;

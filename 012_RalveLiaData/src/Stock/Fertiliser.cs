@@ -325,7 +325,7 @@ namespace RalveLia.Data.Stock
                 Parameters(command);                
                 command.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), command);
+                Logs.Database.Add(this.GetType().ToString(), command);
             }
         }
 
@@ -342,7 +342,7 @@ namespace RalveLia.Data.Stock
                 command.AddParameter("@Identifier", DbType.Int32).Value = productId;
                 command.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), command);
+                Logs.Database.Add(this.GetType().ToString(), command);
             }
         }
 

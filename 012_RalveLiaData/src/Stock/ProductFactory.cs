@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data.Common;
 
-using RalveLia.Data.Db.Data;
 using RalveLia.Data.Db.Farm;
 
 using DataTool;

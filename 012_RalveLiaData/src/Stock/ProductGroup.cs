@@ -1,12 +1,9 @@
 using System.Data.OleDb;
 
 
-using RalveLia.Data.Db.Data;
 using RalveLia.Data.Db.Farm;
 
 using DataTool;
-using DataTool.Contacts;
-using DataTool.SequenceTools;
 using DataTool.EntityList;
 
 namespace RalveLia.Data.Stock

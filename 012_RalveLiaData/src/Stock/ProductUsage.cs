@@ -1,3 +1,4 @@
+using Farm = RalveLia.Data.Db.Farm;
 namespace RalveLia.Data.Stock
 {
     using DataTool;
@@ -241,7 +242,7 @@ namespace RalveLia.Data.Stock
                 // After the insert, the same command is reused to read the key generated for the
                 // new row, so it must run on the same connection. Its parameters are cleared first
                 // so the insert values are not sent again.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(EntityAttributes.AttributeType.Integer);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(Farm.Connection.DbConnectionType);
                 cmd.Parameters.Clear();
                 // The key is written to the field directly, because the property setter would mark
                 // the item dirty again.

@@ -103,7 +103,7 @@ namespace RalveLia.Data.Stock
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
 
@@ -124,7 +124,7 @@ namespace RalveLia.Data.Stock
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
 

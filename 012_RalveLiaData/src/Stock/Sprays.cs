@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using DataTool;
-using DataTool.SortingSearching;
 using RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Stock

@@ -137,7 +137,7 @@ namespace RalveLia.Data.Stock
                 Parameters(cmd);
 
                 cmd.ExecuteNonQuery();
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
 
                 // The new identity is read back on the same command, and so on the same
                 // connection, straight after the insert. The parameters are cleared first because
@@ -148,7 +148,7 @@ namespace RalveLia.Data.Stock
                 // again. AcceptChanges then marks the item as saved.
                 wasteManagementId = (int)cmd.ExecuteScalar();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), cmd, wasteManagementId);
+                Logs.Database.Add(this.GetType().ToString(), cmd, wasteManagementId);
             }
         }
 
@@ -164,7 +164,7 @@ namespace RalveLia.Data.Stock
                 cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = wasteManagementId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
 
@@ -176,7 +176,7 @@ namespace RalveLia.Data.Stock
                 cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = wasteManagementId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
 

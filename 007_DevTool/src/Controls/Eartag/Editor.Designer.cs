@@ -51,7 +51,7 @@ namespace DevTool.Controls.Eartag
       this.lblFreeTextCountryCode = new Infragistics.Win.Misc.UltraLabel();
       this.ToolTipManager = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
       this.tagMode = new DevTool.Controls.Eartag.Mode();
-      this.picFind = new DevTool.Controls.Eartag.FindButton();
+      this.picFind = new DevTool.Controls.FindButton();
       this.popMode = new Infragistics.Win.Misc.UltraPopupControlContainer(this.components);
       this.pnlBritish.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.txtBritishCheckDigit)).BeginInit();

@@ -460,7 +460,7 @@ namespace DevTool.Controls.Eartag
 
       // Check for passes whole control and failures
       if (this.blankWarning && txtBritishHerd.TextLength + txtBritishCheckDigit.TextLength + txtBritishTag.TextLength == 0)
-        validation.Add(new ValidationItem("Please enter " + this.eartagName.DecapitalizeFirstLetter(), ValidationError.ErrorType.Empty));
+        validation.Add(new ValidationItem("Please enter " + this.eartagName.DecapitalizeFirstLetter(), Severity.Error));
 
       // With BlankWarning set, the Empty item added above is returned here. When AllowBlank is
       // off, a blank tag gets the Empty item and the incomplete message below as well.
@@ -496,7 +496,7 @@ namespace DevTool.Controls.Eartag
 
       // Check for passes whole control and failures
       if (this.blankWarning && txtNiHerd.TextLength + txtNiTag.TextLength + txtNiCheckDigit.TextLength == 0)
-        validation.Add(new ValidationItem("Please enter " + this.eartagName.DecapitalizeFirstLetter(), ValidationError.ErrorType.Empty));
+        validation.Add(new ValidationItem("Please enter " + this.eartagName.DecapitalizeFirstLetter(), Severity.Error));
 
       if (this.allowBlank && txtNiHerd.TextLength + txtNiTag.TextLength + txtNiCheckDigit.TextLength == 0)
         return validation;
@@ -533,7 +533,7 @@ namespace DevTool.Controls.Eartag
 
       // Check for passes whole control and failures
       if (this.blankWarning && txtEireRegion.TextLength + txtEireHerd.TextLength + txtEireTag.TextLength + txtEireCheckDigit.TextLength == 0)
-        validation.Add(new ValidationItem("Please enter " + this.eartagName.DecapitalizeFirstLetter(), ValidationError.ErrorType.Empty));
+        validation.Add(new ValidationItem("Please enter " + this.eartagName.DecapitalizeFirstLetter(), Severity.Error));
 
       if (this.allowBlank && txtEireRegion.TextLength + txtEireHerd.TextLength + txtEireTag.TextLength + txtEireCheckDigit.TextLength == 0)
         return validation;
@@ -572,7 +572,7 @@ namespace DevTool.Controls.Eartag
 
       // Check for passes whole control and failures
       if (this.blankWarning && txtFreeText.TextLength == 0)
-        validation.Add(new ValidationItem("Please enter " + this.eartagName.DecapitalizeFirstLetter(), ValidationError.ErrorType.Empty));
+        validation.Add(new ValidationItem("Please enter " + this.eartagName.DecapitalizeFirstLetter(), Severity.Error));
 
       if (this.allowBlank && txtFreeText.TextLength == 0)
         return validation;

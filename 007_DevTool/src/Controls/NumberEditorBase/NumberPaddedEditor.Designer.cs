@@ -47,7 +47,7 @@ namespace DevTool.Controls.NumberEditorBase
             this.pnlPadding = new System.Windows.Forms.Panel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
-            this.numValue = new DevTool.Controls.NumberEditorBase.NumberEditor();
+            this.numValue = new DevTool.Controls.NumberEditor();
             this.pnlPadding.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numValue)).BeginInit();
             this.SuspendLayout();

@@ -62,7 +62,7 @@ namespace DevTool.Controls.NumberEditorBase
             this.lblCalculator = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ToolTipManager = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
-            this.swtToggle = new DevTool.Controls.NumberEditorBase.SwitchLabel();
+            this.swtToggle = new DevTool.Controls.SwitchLabel();
             this.numValue = new DevTool.Controls.NumberEditor();
             this.pnlToggle = new System.Windows.Forms.Panel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();

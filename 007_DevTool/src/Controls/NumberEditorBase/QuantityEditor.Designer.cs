@@ -28,10 +28,10 @@ namespace DevTool.Controls.NumberEditorBase {
             this.lblCalcDivider = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlToggle = new System.Windows.Forms.Panel();
-            this.ddUnit = new DevTool.Controls.NumberEditorBase.UnitsDropDown();
+            this.ddUnit = new DevTool.Controls.UnitsDropDown();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
-            this.numValue = new DevTool.Controls.NumberEditorBase.NumberEditor();
+            this.numValue = new DevTool.Controls.NumberEditor();
             this.pnlToggle.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numValue)).BeginInit();
             this.SuspendLayout();
@@ -98,7 +98,7 @@ namespace DevTool.Controls.NumberEditorBase {
             this.ddUnit.Size = new System.Drawing.Size(33, 24);
             this.ddUnit.StyleSetName = "NumberEditor";
             this.ddUnit.TabIndex = 7;
-            this.ddUnit.UnitChanged += new DevTool.Controls.NumberEditorBase.UnitChangedHandler(this.ddUnit_UnitChanged);
+            this.ddUnit.UnitChanged += new DevTool.Controls.UnitChangedHandler(this.ddUnit_UnitChanged);
             this.ddUnit.MouseEnter += new System.EventHandler(this.QuantityEditor_MouseEnter);
             this.ddUnit.MouseLeave += new System.EventHandler(this.QuantityEditor_MouseLeave);
             // 

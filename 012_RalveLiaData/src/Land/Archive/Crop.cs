@@ -5,8 +5,8 @@ using System.Data.Common;
 using DataTool;
 using DataTool.EntityList;
 using RalveLia.Data.Db;
-using RalveLia.Data.Enums;
 using RalveLia.Data.Logs;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Archive
 {
@@ -21,7 +21,7 @@ namespace RalveLia.Data.Land.Archive
         public Crop()
         {
             // Marks the base operation as a crop archive entry.
-            operationType = OperationType.CropArchive;
+            operationType = Enums.OperationType.Crop;
             cropName = string.Empty;
         }
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using DataTool;
 using RalveLia.Data.Db;
-using RalveLia.Data.Enums;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Archive
 {

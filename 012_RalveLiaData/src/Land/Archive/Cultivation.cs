@@ -6,6 +6,7 @@ using DataTool.EntityList;
 
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 namespace RalveLia.Data.Land.Archive
@@ -66,7 +67,7 @@ namespace RalveLia.Data.Land.Archive
 
 				cmd.ExecuteNonQuery();
 
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 
 				// Reads the identity from the last insert on this connection and overwrites
 				// operationId with it; the command must stay on the same connection for this to
@@ -80,7 +81,7 @@ namespace RalveLia.Data.Land.Archive
 				// Record all data as reference for possible rejigging later
 				AcceptChanges();
 
-				Database.Add(GetType().ToString(), cmd, operationId);
+				Logs.Database.Add(GetType().ToString(), cmd, operationId);
 			} //	Using cmd
 		} //	DbInsert
 
@@ -104,7 +105,7 @@ namespace RalveLia.Data.Land.Archive
 				// Record all data as reference for possible rejigging later
 				AcceptChanges();
 
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 			} //	Using cmd
 		} //	DbUpdate
 

@@ -7,6 +7,7 @@ using System.ComponentModel;
 using DataTool;
 using DataTool.EntityList;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Archive
 {
@@ -14,7 +15,7 @@ namespace RalveLia.Data.Land.Archive
     /// <summary>
     /// class with enclosed data accessor methods, for archived harvest operations
     /// </summary>
-    public class Harvest : RalveLia.Data.Land.Operation, IBatchableListItem
+    public class Harvest : Operation, IBatchableListItem
     {
         #region Events
         #endregion

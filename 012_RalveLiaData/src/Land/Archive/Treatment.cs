@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Archive {
     /// <summary>

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using DataTool;
 using System.Data.Common;
-using RalveLia.Data.Interfaces;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance {
 	/// <summary>

@@ -41,9 +41,9 @@ namespace RalveLia.Data.Nvz.FarmLimit
             this.description = string.Empty;
             this.qty = 0;
             // New records default to kilograms and to nitrogen coming into the farm.
-            this.qtyUnit = Enums.Nitrogen.QtyUnit.Kilograms;
+            this.qtyUnit = DataTool.Units.Kilogram;
             this.nitrogen = 0;
-            this.direction = Enums.Nitrogen.Sns.Direction.In;
+            this.direction = Enums.ImportDirection.Import;
             // The blank date is the placeholder for no date; it is still written to the DATE
             // column as it is.
             this.importDate = Constants.BLANK_DATE;
@@ -410,9 +410,9 @@ namespace RalveLia.Data.Nvz.FarmLimit
         }
 
         /// <summary>The total imported.</summary>
-        public decimal TotalImported { get { return (from item in this where item.Direction == Enums.Nitrogen.Sns.Direction.In select item.Qty).Sum(); } }
+        public decimal TotalImported { get { return (from item in this where item.Direction == Enums.ImportDirection.Import select item.Qty).Sum(); } }
 
         /// <summary>The total exported.</summary>
-        public decimal TotalExported { get { return (from item in this where item.Direction == Enums.Nitrogen.Sns.Direction.Out select item.Qty).Sum(); } }
+        public decimal TotalExported { get { return (from item in this where item.Direction == Enums.ImportDirection.Export select item.Qty).Sum(); } }
     }
 }

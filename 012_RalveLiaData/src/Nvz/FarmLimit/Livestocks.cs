@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataTool;
-using RalveLia.Utility;
-using RalveLia.Document;
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.Nvz.Legislation;
-using RalveLia.Data.Nvz.Land;
 
 namespace RalveLia.Data.Nvz.FarmLimit
 {

@@ -8,6 +8,7 @@ using DataTool.EntityList;
 
 using RalveLia.Data;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

@@ -6,6 +6,7 @@ using System.Data.OleDb;
 using DataTool;
 using RalveLia.Data;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

@@ -7,7 +7,6 @@ using System.ComponentModel;
 
 using DataTool;
 using DataTool.EntityList;
-using DataTool.Validate;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

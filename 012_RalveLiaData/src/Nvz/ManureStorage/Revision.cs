@@ -6,9 +6,7 @@ using DataTool.EntityList;
 using System.Xml.Serialization;
 using DataTool;
 using System.Data;
-using RalveLia.Data.Db.Farm.Connection;
 using RalveLia.Data.Logs;
-using RalveLia.Data.Db.Farm.Collections;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {
@@ -106,11 +104,11 @@ namespace RalveLia.Data.Nvz.ManureStorage
 				Parameters(cmd);
 				
 				cmd.ExecuteNonQuery();
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 			
 				// Reads the AUTOINCREMENT id on the same command and connection directly after the
 				// insert. The parameters are cleared because the identity query takes none.
-				cmd.CommandText = DbConnectionType.GetLastIdentity(Db.Farm.Connection.Tables.NvzManureStorageRevision);
+				cmd.CommandText = DbConnectionType.GetLastIdentity(2);
 				cmd.Parameters.Clear();
 			
 				// Convert is used because the scalar's runtime type depends on the provider.
@@ -118,7 +116,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
 				
 				AcceptChanges();
 				// Logged a second time, now with the new id.
-				Database.Add(GetType().ToString(), cmd, revisionId);
+				Logs.Database.Add(GetType().ToString(), cmd, revisionId);
 			}
 		}
 		
@@ -134,7 +132,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
 
 				cmd.ExecuteNonQuery();
 				AcceptChanges();
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 			}
 		}
 		
@@ -147,7 +145,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
 				
 				cmd.ExecuteNonQuery();
 				AcceptChanges();
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 			}
 		}
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.Common;
 using DataTool;
 using System.Data.OleDb;
-using RalveLia.Data.Db.Farm.Connection;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

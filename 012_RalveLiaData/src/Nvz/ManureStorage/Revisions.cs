@@ -8,10 +8,7 @@ using DbParameters = DataTool.DbParameterList;
 
 using DataTool;
 using DataTool.EntityList;
-using RalveLia.Data.Db.Farm.Collections;
-using DataTool.Collections;
 
-using RalveLia.Data.Db.Farm.Connection;
 
 namespace RalveLia.Data.Nvz.ManureStorage
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using DataTool.Availability;
 using DataTool;
-using RalveLia.Utilities;
 
 namespace RalveLia.Data.Stock.Enums
 {

@@ -6,7 +6,6 @@ using DataTool;
 using DataTool.EntityList;
 
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.License;
 using RalveLia.Data.Cattle;
 
 namespace RalveLia.Data.WebServices.Cts
@@ -190,6 +189,21 @@ namespace RalveLia.Data.WebServices.Cts
                 return "WHERE [WsCattleCts].[TransactionId] = @TransactionId";
 
             }
+        }
+
+        public static string WHERE_RECEIPT_NUMBER
+        {
+            get { return "WHERE [WsCattleCts].[ReceiptNumber] = @ReceiptNumber"; }
+        }
+
+        public static CtsApplications LoadReceiptNumber(string receiptNumber)
+        {
+            return CtsApplications.LoadReceiptNumber(receiptNumber);
+        }
+
+        public static CtsApplications LoadTransaction(string transactionId)
+        {
+            return CtsApplications.LoadTransaction(transactionId);
         }
 
         public static string WHERE_TRANSACTION_ROW

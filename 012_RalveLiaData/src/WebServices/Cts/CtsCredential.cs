@@ -3,11 +3,11 @@ using System.ComponentModel;
 using System.Data.Common;
 
 using DataTool;
-using DataTool.BrowserTable;
 using DataTool.EntityList;
 
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
+using Farm = RalveLia.Data.Db.Farm;
 
 
 
@@ -155,7 +155,7 @@ namespace RalveLia.Data.WebServices.Cts
 
 				cmd.ExecuteNonQuery();
 
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 
 				// Must run on the same command and connection straight after the insert to get
 				// this row's identity.
@@ -167,7 +167,7 @@ namespace RalveLia.Data.WebServices.Cts
 				// Record all data as reference for possible rejigging later
 				AcceptChanges();
 
-				Database.Add(GetType().ToString(), cmd, credentialId);
+				Logs.Database.Add(GetType().ToString(), cmd, credentialId);
 			} //	Using cmd
 		} //	DbInsert
 
@@ -191,7 +191,7 @@ namespace RalveLia.Data.WebServices.Cts
 				// Record all data as reference for possible rejigging later
 				AcceptChanges();
 
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 			} //	Using cmd
 		} //	DbUpdate
 
@@ -211,7 +211,7 @@ namespace RalveLia.Data.WebServices.Cts
 				// Record all data as reference for possible rejigging later
 				AcceptChanges();
 
-				Database.Add(GetType().ToString(), cmd);
+				Logs.Database.Add(GetType().ToString(), cmd);
 			} //	Using cmd
 		} //	DbDelete
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DataTool;
 using RalveLia.Data.Db.Farm;
-using RalveLia.Utilities;
 
 namespace RalveLia.Data.WebServices.Cts
 {

@@ -13,6 +13,15 @@ namespace RalveLia.Data.WebServices.Cts
     /// </summary>
     public class CtsError
     {
+        /// <summary>
+        /// The Severity codes under the names the panels use.
+        /// </summary>
+        public static class CtsSeverity
+        {
+            public const int Warning = WebServices.Enums.Severity.WARNING;
+            public const int Error = WebServices.Enums.Severity.ERROR;
+        }
+
         #region VARIABLES
         
         private string number;

@@ -183,7 +183,7 @@ namespace RalveLia.Data.WebServices.Cts
                 this.Parameters(cmd);
                 cmd.ExecuteNonQuery();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
 
                 // The same command is reused to read back the new identity. The parameters must be
                 // cleared first so that the identity query does not carry the insert values.
@@ -194,7 +194,7 @@ namespace RalveLia.Data.WebServices.Cts
                 this.AcceptChanges();
 
                 // Logged a second time together with the new id.
-                Database.Add(this.GetType().ToString(), cmd, this.receiptId);
+                Logs.Database.Add(this.GetType().ToString(), cmd, this.receiptId);
             }
         }
 
@@ -210,7 +210,7 @@ namespace RalveLia.Data.WebServices.Cts
                 cmd.ExecuteNonQuery();
                 this.AcceptChanges();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
 
@@ -223,7 +223,7 @@ namespace RalveLia.Data.WebServices.Cts
                 cmd.ExecuteNonQuery();
                 this.AcceptChanges();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }
         }
 

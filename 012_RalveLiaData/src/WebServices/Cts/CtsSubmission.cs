@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Xml.XPath;
 using System.Xml;
 
-using RalveLia.Data.Db.Adp;
 
 namespace RalveLia.Data.WebServices.Cts
 {
@@ -83,6 +83,31 @@ namespace RalveLia.Data.WebServices.Cts
                     return ParseMovement(filename);
                 default:
                     return null;
+            }
+        }
+
+        /// <summary>
+        /// Application types that Read parses.
+        /// </summary>
+        public static class SubmissionType
+        {
+            public const int CattleMovement = Enums.CtsApplicationType.Movement;
+        }
+
+        /// <summary>
+        /// As Read, for a submission held as text rather than in a file.
+        /// </summary>
+        public static CtsSubmission ReadText(int applicationType, string text)
+        {
+            string filename = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(filename, text);
+                return Read(applicationType, filename);
+            }
+            finally
+            {
+                File.Delete(filename);
             }
         }
 

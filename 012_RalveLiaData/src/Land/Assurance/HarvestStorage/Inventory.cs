@@ -6,6 +6,7 @@ using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
 using DataTool;
 using DataTool.EntityList;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance.HarvestStorage
 {
@@ -188,7 +189,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 cmd.CommandText = InventoryFactory.INSERT_STATEMENT;
                 Parameters(cmd);
                 cmd.ExecuteNonQuery();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
                 // The identity query takes no parameters, so the insert parameters are cleared
                 // before it runs.
                 cmd.CommandText = DbConnectionType.GetLastIdentity(2);
@@ -199,7 +200,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 AcceptChanges();
                 // This second log entry is written after the key is known, so it can carry the new
                 // id.
-                Database.Add(GetType().ToString(), cmd, inventoryId);
+                Logs.Database.Add(GetType().ToString(), cmd, inventoryId);
             }
         }
 
@@ -218,7 +219,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 cmd.AddParameter("@Identifier", DbType.Int32).Value = inventoryId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
 
@@ -234,7 +235,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 cmd.AddParameter("@Identifier", DbType.Int32).Value = inventoryId;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
-                Database.Add(GetType().ToString(), cmd);
+                Logs.Database.Add(GetType().ToString(), cmd);
             }
         }
 

@@ -6,6 +6,7 @@ using System.Data.OleDb;
 using DataTool;
 using RalveLia.Data.Db;
 using RalveLia.Data.Logs;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance.HarvestStorage
 {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.Common;
 using DataTool;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance.HarvestStorage
 {

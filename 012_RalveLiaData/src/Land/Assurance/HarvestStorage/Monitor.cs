@@ -4,12 +4,11 @@ using System.Collections.Generic;
 using System.Linq;
 using DataTool;
 using DataTool.EntityList;
-using DataTool.Reporting.DataComponents;
 
 using RalveLia.Data.Db;
-using RalveLia.Data.Services;
 using RalveLia.Data.Logs;
 using RalveLia.Data.Contacts;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance.HarvestStorage
 {
@@ -218,7 +217,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 Parameters(cmd);
                 cmd.ExecuteNonQuery();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
 
                 // The new identity is read on the same command and connection right after the
                 // insert, so it belongs to the row just written.
@@ -231,7 +230,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 AcceptChanges();
 
                 // Logged a second time, now with the generated key attached.
-                Database.Add(this.GetType().ToString(), cmd, monitorId);
+                Logs.Database.Add(this.GetType().ToString(), cmd, monitorId);
             } // Dispose of the database command
         }
 
@@ -251,7 +250,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }   // Dispose of the database command
         }
 
@@ -268,7 +267,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
 
-                Database.Add(this.GetType().ToString(), cmd);
+                Logs.Database.Add(this.GetType().ToString(), cmd);
             }   // Dispose of the database command
         }
 

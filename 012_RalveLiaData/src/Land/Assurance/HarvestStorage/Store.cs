@@ -3,7 +3,7 @@ using System.Data;
 using DataTool;
 using System.Data.Common;
 using RalveLia.Data.Db;
-using RalveLia.Data.Interfaces;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance.HarvestStorage {
 	/// <summary>

@@ -2,6 +2,7 @@ using System.Data.OleDb;
 using System.Linq;
 using DataTool;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance.HarvestStorage {
 	public class StoreFactory : DataFactory {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using DataTool;
 using System.Data;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance.HarvestStorage {
 	/// <summary>

@@ -2,6 +2,7 @@ using DataTool;
 using RalveLia.Data.Db.Farm;
 using System.Data.OleDb;
 using System.Linq;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Land.Assurance.HarvestStorage {
     public class TreatmentFactory : DataFactory {

@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Collections.Generic;
 using DataTool;
 using DataTool.EntityList;
-using DataTool.SortingSearching;
 using log4net;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

@@ -76,6 +76,14 @@ namespace RalveLia.Data.Db.Farm
             set { dbConnectionType = value; }
         }
 
+        /// <summary>
+        /// The calling thread's connection, for callers that take a connection factory.
+        /// </summary>
+        public static DbConnection GetConnection()
+        {
+            return DbConnection;
+        }
+
         public static DbDataAdapter GetAdapter()
         {
             return new System.Data.OleDb.OleDbDataAdapter();

@@ -1,0 +1,14 @@
+#!/usr/bin/env bash
+# Builds the solution and runs its tests under Mono and Xvfb; prints 'N passed, N failed'.
+set -uo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+log=$(mktemp)
+dotnet build RalveLia.sln 2>&1 | grep -E "error|Warn|Error|->" ; [ "${PIPESTATUS[0]}" -eq 0 ] || { echo "build failed"; exit 1; }
+xvfb-run -a dotnet test RalveLia.sln --no-build 2>&1 | tee "$log"
+rc=${PIPESTATUS[0]}
+passed=$(grep -oE 'Passed: +[0-9]+' "$log" | grep -oE '[0-9]+' | awk '{s+=$1} END {print s+0}')
+failed=$(grep -oE 'Failed: +[0-9]+' "$log" | grep -oE '[0-9]+' | awk '{s+=$1} END {print s+0}')
+echo "tests: $passed passed, $failed failed"
+rm -f "$log"
+[ "$rc" -eq 0 ] && [ "$passed" -gt 0 ] && [ "$failed" -eq 0 ]
