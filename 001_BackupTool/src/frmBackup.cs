@@ -14,6 +14,7 @@ using IOPath = System.IO.Path;
 using Ionic.Zip;
 using Infragistics.Win.Misc;
 using DevTool.Controls;
+using Images = DevTool.Images;
 
 namespace BackupTool
 {

@@ -110,7 +110,7 @@ namespace BackupTool
 			((UltraControlBase)(object)lblHeader).StyleSetName = "DialogHeader";
 			((System.Windows.Forms.Control)(object)lblHeader).TabIndex = 108;
 			lblHeader.TabStop = true;
-			lblHeader.Value = (object)"<span style=\"font-family:Arial;\"><span style=\"font-weight:normal; font-size:14pt;\">Software Backup Tool</span><br/><span style=\"font-size:9pt;\">Unknown Software</span></span>";
+			lblHeader.Value = "<span style=\"font-family:Arial;\"><span style=\"font-weight:normal; font-size:14pt;\">Software Backup Tool</span><br/><span style=\"font-size:9pt;\">Unknown Software</span></span>";
 			picBackup.BorderShadowColor = Color.Empty;
 			((System.Windows.Forms.Control)(object)picBackup).Dock = DockStyle.Left;
 			((System.Windows.Forms.Control)(object)picBackup).Location = new Point(0, 0);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Linq;
@@ -132,6 +133,51 @@ namespace RalveLia.Data.Cattle
 		public static string WHERE_SINCE_TYPE
 		{
 			get { return "WHERE [CattleEvent].[EventType] = @EventType AND [CattleEvent].[EventDate] >= @Since"; }
+		}
+
+		#endregion
+
+		#region Loaders
+
+		/// <summary>
+		/// Every event of the animal, newest first.
+		/// </summary>
+		public static List<Event> LoadAnimal(int animalId)
+		{
+			return AnimalEvents.LoadAnimal(animalId);
+		}
+
+		/// <summary>
+		/// The animal's weighings (events with a weight), newest first.
+		/// </summary>
+		public static List<Event> LoadAnimalWeights(int animalId)
+		{
+			return WeightEvents.LoadAnimal(animalId).Cast<Event>().ToList();
+		}
+
+		/// <summary>
+		/// The animal's weighing dated nearest the date (the earlier one on a tie); null when the
+		/// animal has none.
+		/// </summary>
+		public static Event LoadAnimalWeightNearest(int animalId, DateTime date)
+		{
+			return LoadAnimalWeights(animalId)
+				.OrderBy(item => Math.Abs((item.EventDate - date).Ticks))
+				.ThenBy(item => item.EventDate)
+				.FirstOrDefault();
+		}
+
+		/// <summary>
+		/// Reads events through the shared connection.
+		/// </summary>
+		private class AnimalEvents : DataList<Event>
+		{
+			internal static List<Event> LoadAnimal(int animalId)
+			{
+				DbParameterList parameters = new DbParameterList();
+				parameters.Add("@fkAnimalId", DbType.Int32, animalId);
+				return new List<Event>(Load(parameters, CreateQuery(SELECT_ALL, WHERE_ANIMAL, ORDER_EVENTDATE_DESC, "")));
+			}
 		}
 
 		#endregion

@@ -74,6 +74,19 @@ namespace RalveLia.Data.Cattle
         }
 
         /// <summary>
+        /// Sales whose event date lies from..to, both ends inclusive.
+        /// </summary>
+        public static Sales LoadBetween(DateTime from, DateTime to)
+        {
+            DbParameterList Params = new DbParameterList();
+            Params.Add("@From", DbType.Date, from);
+            Params.Add("@To", DbType.Date, to);
+
+            string sql = DataFactory.CreateQuery(SaleFactory.SELECT_ALL, "WHERE [CattleEvent].[EventDate] >= @From AND [CattleEvent].[EventDate] <= @To", SaleFactory.ORDER_SALEDATE_DESC, "");
+            return new Sales(Sales.Load(Params, sql));
+        }
+
+        /// <summary>
         /// No filter and no order, so every sale comes back in whatever order the database returns.
         /// </summary>
         public static Sales LoadAll()

@@ -1,0 +1,20 @@
+using System.Drawing;
+
+namespace DrawingTool
+{
+	/// <summary>
+	/// Colour helpers
+	/// </summary>
+	public static class Colour
+	{
+		/// <summary>
+		/// The opposite colour of the given one, alpha kept, e.g. for text drawn on a colour swatch
+		/// </summary>
+		/// <param name="colour">The colour</param>
+		/// <returns>The inverted colour</returns>
+		public static Color Invert(Color colour)
+		{
+			return Color.FromArgb(colour.A, 255 - colour.R, 255 - colour.G, 255 - colour.B);
+		}
+	}
+}
