@@ -135,7 +135,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                     UltraGridCell cell = row.Cells[columns[c].Key];
                     object value = cell.Value;
                     // a cell whose column maps values to text (value list, data filter, format) is written as shown
-                    if (columns[c].ValueList != null || columns[c].EditorIfSet?.DataFilter != null) value = cell.Text;
+                    if (columns[c].ResolvedValueList != null || columns[c].EditorIfSet?.DataFilter != null) value = cell.Text;
                     sheet.SetValue(r, c, value is DBNull ? null : value);
                 }
                 r++;

@@ -122,16 +122,30 @@ namespace Infragistics.Win
             display = null;
             if (DataFilter == null) return false;
             var args = new EditorDataFilterConvertArgs(ConversionDirection.EditorToDisplay, value);
-            object result = DataFilter.Convert(args);
+            object result;
+            try { result = DataFilter.Convert(args); }
+            catch (Exception) { return false; } // a filter that can't take this value: the value shows as it is
             if (!args.Handled) return false;
             display = result;
             return true;
         }
 
-        internal object FromDisplay(string text)
+        /// <summary>The value for typed text, through the data filter; false when the filter finds the text invalid.</summary>
+        internal bool TryFromDisplay(string text, out object value)
         {
-            return DataFilter == null ? text : DataFilter.Convert(new EditorDataFilterConvertArgs(ConversionDirection.DisplayToEditor, text));
+            value = text;
+            if (DataFilter == null) return false;
+            var args = new EditorDataFilterConvertArgs(ConversionDirection.DisplayToEditor, text);
+            try { value = DataFilter.Convert(args); }
+            catch (Exception) { return false; }
+            return args.IsValid;
         }
+    }
+
+    /// <summary>A control or component that can edit grid cells: the column uses its editor (shared by every column given it).</summary>
+    public interface IProvidesEmbeddableEditor
+    {
+        EmbeddableEditorBase Editor { get; }
     }
 
     public interface IValueList

@@ -100,6 +100,21 @@ namespace Infragistics.Win.Misc
 
         protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); }
 
+        /// <summary>No focus rectangle when ShowFocusRect is off or the draw filter takes over drawing the focus.</summary>
+        protected override bool ShowFocusCues
+        {
+            get
+            {
+                if (!ShowFocusRect) return false;
+                if (DrawFilter != null)
+                {
+                    var drawParams = new UIElementDrawParams(null, null, null);
+                    if ((DrawFilter.GetPhasesToFilter(ref drawParams) & DrawPhase.BeforeDrawFocus) != 0 && DrawFilter.DrawElement(DrawPhase.BeforeDrawFocus, ref drawParams)) return false;
+                }
+                return base.ShowFocusCues;
+            }
+        }
+
         protected override void OnMouseDown(MouseEventArgs mevent)
         {
             base.OnMouseDown(mevent);

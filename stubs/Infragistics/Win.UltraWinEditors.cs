@@ -47,8 +47,10 @@ namespace Infragistics.Win.UltraWinEditors
         }
     }
 
-    public class UltraTextEditor : TextBox, TextEditorControlBase, ISupportInitialize
+    public class UltraTextEditor : TextBox, TextEditorControlBase, IProvidesEmbeddableEditor, ISupportInitialize
     {
+        readonly EmbeddableEditorBase editor = new EmbeddableEditorBase();
+        public EmbeddableEditorBase Editor { get { return editor; } }
         AppearanceBase appearance;
         UIElementBorderStyle borderStyle;
 
@@ -102,8 +104,10 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { ApplyAppearance(); }
     }
 
-    public class UltraCheckEditor : CheckBox, UltraToggleEditorBase, ISupportInitialize
+    public class UltraCheckEditor : CheckBox, UltraToggleEditorBase, IProvidesEmbeddableEditor, ISupportInitialize
     {
+        readonly EmbeddableEditorBase editor = new EmbeddableEditorBase();
+        public EmbeddableEditorBase Editor { get { return editor; } }
         AppearanceBase appearance;
         UIElementBorderStyle borderStyle;
 
@@ -145,8 +149,10 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A drop-down whose items are value-list items: shows DisplayText, gives DataValue as Value.</summary>
-    public class UltraComboEditor : ComboBox, TextEditorControlBase, ISupportInitialize
+    public class UltraComboEditor : ComboBox, TextEditorControlBase, IProvidesEmbeddableEditor, ISupportInitialize
     {
+        readonly EmbeddableEditorBase editor = new EmbeddableEditorBase();
+        public EmbeddableEditorBase Editor { get { return editor; } }
         readonly ValueListItemsCollection items = new ValueListItemsCollection();
         AppearanceBase appearance;
         UIElementBorderStyle borderStyle;
@@ -171,6 +177,14 @@ namespace Infragistics.Win.UltraWinEditors
         public UIElementBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; FlatStyle = value == UIElementBorderStyle.None ? FlatStyle.Flat : FlatStyle.Standard; } }
 
         public new ValueListItemsCollection Items { get { return items; } }
+        internal IValueList ItemsList { get { return new ItemsValueList(items); } }
+
+        sealed class ItemsValueList : IValueList
+        {
+            readonly ValueListItemsCollection items;
+            internal ItemsValueList(ValueListItemsCollection items) { this.items = items; }
+            public string GetText(object dataValue, ref int index) { index = items.IndexOfValue(dataValue); return index < 0 ? null : items[index].DisplayText; }
+        }
 
         public new DropDownStyle DropDownStyle
         {
@@ -382,8 +396,10 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraNumericEditor : NumericUpDown { }
 
     /// <summary>Names controls that edit and show a grid column's cells.</summary>
-    public class UltraControlContainerEditor : Component
+    public class UltraControlContainerEditor : Component, IProvidesEmbeddableEditor
     {
+        readonly EmbeddableEditorBase editor = new EmbeddableEditorBase();
+        public EmbeddableEditorBase Editor { get { return editor; } }
         public UltraControlContainerEditor() { }
         public UltraControlContainerEditor(IContainer container) { container?.Add(this); }
         public Control EditingControl { get; set; }

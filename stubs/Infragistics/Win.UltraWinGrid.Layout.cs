@@ -231,8 +231,15 @@ namespace Infragistics.Win.UltraWinGrid
         public Component EditorComponent { get { return editorComponent; } set { editorComponent = value; Changed(); } }
         public AppearanceBase CellAppearance { get { return cellAppearance ?? (cellAppearance = new Appearance()); } set { cellAppearance = value; Changed(); } }
         internal AppearanceBase CellAppearanceIfSet { get { return cellAppearance; } }
-        public EmbeddableEditorBase Editor { get { return editor ?? (editor = new EmbeddableEditorBase()); } set { editor = value; } }
-        internal EmbeddableEditorBase EditorIfSet { get { return editor; } }
+        /// <summary>The editor of the EditorComponent (shared with every column given that component), else the column's own.</summary>
+        public EmbeddableEditorBase Editor { get { return (editorComponent as IProvidesEmbeddableEditor)?.Editor ?? editor ?? (editor = new EmbeddableEditorBase()); } set { editor = value; } }
+        internal EmbeddableEditorBase EditorIfSet { get { return (editorComponent as IProvidesEmbeddableEditor)?.Editor ?? editor; } }
+
+        /// <summary>The value list that maps the cells' values to text: the column's, or the items of a drop-down editor.</summary>
+        internal IValueList ResolvedValueList
+        {
+            get { return valueList ?? (editorComponent as Infragistics.Win.UltraWinEditors.UltraComboEditor)?.ItemsList; }
+        }
         public int Index { get { return band.Columns.IndexOf(this); } }
 
         string formula;

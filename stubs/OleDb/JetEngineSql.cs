@@ -315,7 +315,20 @@ namespace System.Data.OleDb
                 i++;
             }
             CloseLimits(sql, limits, 0);
-            return sql.ToString();
+            return UnqualifySetList(sql.ToString());
+        }
+
+        /// <summary>
+        /// Jet takes UPDATE [T] SET [T].[A] = x; SQLite names the assigned columns bare.
+        /// </summary>
+        private static string UnqualifySetList(string sql)
+        {
+            Match update = Regex.Match(sql, @"^\s*UPDATE\s.*?\sSET\s", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!update.Success) return sql;
+            Match where = Regex.Match(sql.Substring(update.Length), @"\sWHERE\s", RegexOptions.IgnoreCase);
+            int end = where.Success ? update.Length + where.Index : sql.Length;
+            string list = Regex.Replace(sql.Substring(update.Length, end - update.Length), @"(^|,)(\s*)(?:\[[^\]]+\]|\w+)\.(\[[^\]]+\]|\w+)(\s*=)", "$1$2$3$4");
+            return sql.Substring(0, update.Length) + list + sql.Substring(end);
         }
 
         private static void CloseLimits(StringBuilder sql, List<KeyValuePair<int, string>> limits, int depth)

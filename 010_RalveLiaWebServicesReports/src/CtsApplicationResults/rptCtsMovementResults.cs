@@ -11,7 +11,7 @@ namespace RalveLia.WebServices.Reports.CtsApplicationResults {
 
   using RalveLia.Data;
   using RalveLia.Data.Cattle;
-  using RalveLia.Data.Globals;
+  using static RalveLia.Data.Globals;
   using RalveLia.Data.WebServices.Cts;
   using RalveLia.Data.Settings;
   using EventType = RalveLia.Data.Cattle.Enums.EventType;
@@ -657,9 +657,9 @@ namespace RalveLia.WebServices.Reports.CtsApplicationResults {
           // from.
           switch (cattleApplication.Event.EventType) {
             case EventType.Death:
-            case EventType.MoveOffPIS:
-            case EventType.MoveOffSlaughter:
-            case EventType.MoveOffNonSlaught:
+            case EventType.Sale:
+            case EventType.MovementOff:
+            case EventType.MovementOffOwned:
               Fields["MovementLocation"].Value = Locations.FindLocationName(cattleApplication.Event.MovedTo);
               break;
             default:
@@ -701,9 +701,9 @@ namespace RalveLia.WebServices.Reports.CtsApplicationResults {
         // Maps the event to the short type text "off", "death" or "on", and picks the destination
         // or origin to match.
         switch (application.Event_EventType) {
-          case EventType.MoveOffNonSlaught:
-          case EventType.MoveOffPIS:
-          case EventType.MoveOffSlaughter:
+          case EventType.MovementOffOwned:
+          case EventType.Sale:
+          case EventType.MovementOff:
             Fields["MovementLocation"].Value = Locations.FindLocationName(application.Event.MovedTo);
             Fields["MovementType"].Value = "off";
             break;
@@ -749,9 +749,9 @@ namespace RalveLia.WebServices.Reports.CtsApplicationResults {
           Fields["MTag"].Value = cattleApplication.Animal.ManagementTag;
           switch (cattleApplication.Event_EventType) {
             case EventType.Death:
-            case EventType.MoveOffPIS:
-            case EventType.MoveOffSlaughter:
-            case EventType.MoveOffNonSlaught:
+            case EventType.Sale:
+            case EventType.MovementOff:
+            case EventType.MovementOffOwned:
               Fields["MovementLocation"].Value = Locations.FindLocationName(cattleApplication.Event.MovedTo);
               break;
             default:
@@ -794,9 +794,9 @@ namespace RalveLia.WebServices.Reports.CtsApplicationResults {
         Fields["MovementType"].Value = EventType.ToString(application.Event_EventType);
         Fields["MovementDate"].Value = application.Event.MovementDate.ToShortDateString();
         switch (application.Event_EventType) {
-          case EventType.MoveOffNonSlaught:
-          case EventType.MoveOffPIS:
-          case EventType.MoveOffSlaughter:
+          case EventType.MovementOffOwned:
+          case EventType.Sale:
+          case EventType.MovementOff:
             Fields["MovementLocation"].Value = Locations.FindLocationName(application.Event.MovedTo);
             Fields["MovementType"].Value = "off";
             break;

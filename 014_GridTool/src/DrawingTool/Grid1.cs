@@ -57,9 +57,10 @@ namespace DrawingTool
 			}
 			else if (DataSource == null)
 			{
-				DataGridViewRow row = base.Rows[source];
-				base.Rows.RemoveAt(source);
-				base.Rows.Insert(target, row);
+				DataGridViewRowCollection rows = ((DataGridView)this).Rows;
+				DataGridViewRow row = rows[source];
+				rows.RemoveAt(source);
+				rows.Insert(target, row);
 			}
 		}
 	}
