@@ -23,7 +23,7 @@ namespace BackupTool
             try
             {
                 // BackupTool assumes OLEDB 4.0 (jro40.dll)
-                object JJE = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+                object JJE = Activator.CreateInstance(JetEngineType());
                 object[] vParms = new object[2];
                 string AccessConnectionStr
                     = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Password='';User ID=Admin;" + "Data Source='" + DbPath + "'";
@@ -41,7 +41,8 @@ namespace BackupTool
                 File.Delete(temp);
 
                 // clean up
-                Marshal.ReleaseComObject(JJE);
+                if (Marshal.IsComObject(JJE))
+                    Marshal.ReleaseComObject(JJE);
                 JJE = null;
 
                 return true;
@@ -50,6 +51,22 @@ namespace BackupTool
             catch (Exception)
             {
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// The COM class registered as JRO.JetEngine; where COM activation is not had (Mono), the
+        /// JRO.JetEngine class of the System.Data.OleDb stand-in.
+        /// </summary>
+        private static Type JetEngineType()
+        {
+            try
+            {
+                return Type.GetTypeFromProgID("JRO.JetEngine") ?? Type.GetType("JRO.JetEngine, System.Data.OleDb");
+            }
+            catch (NotImplementedException)
+            {
+                return Type.GetType("JRO.JetEngine, System.Data.OleDb");
             }
         }
 

@@ -4,6 +4,7 @@ using System.Linq;
 using DevTool.Controls.MenuStrip;
 using DevTool;
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
 using RalveLia.Common.Code;
 using RalveLia.Data.Business.Cattle;
 using RalveLia.Data.Business.Medical;

@@ -10,8 +10,9 @@ using RalveLia.WebServices.Cts.Bcms.ProductionService;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.WebServices.Cts;
 using RalveLia.Data.WebServices;
-using RalveLia.Data.Constants.Movement;
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
+using Cattle = RalveLia.Data.Cattle;
 
 #endregion
 
@@ -247,7 +248,7 @@ namespace RalveLia.WebServices.Cts
 
             // A reply that is not Base64 is taken to be plain error text. It is saved as-is so it
             // can be inspected.
-            if ( ! receiptData.IsBase64String() )
+            if ( ! DataTool.IO.IsBase64String(receiptData) )
             {
                 File.WriteAllText(receiptFile, receiptData);
                 return this.SetValidationError("Invalid receipt: " + receiptData);

@@ -93,7 +93,7 @@ namespace RalveLia.WebServices.Cts {
             // base64, so any other text is treated as the service's error message.
             string result = service.TransferData(Data.WebServices.Cts.CtsCredentials.GetSoftwareUsername, Data.WebServices.Cts.CtsCredentials.GetSoftwarePassword, "DEFRA-CTWS", System.Convert.ToBase64String(System.IO.File.ReadAllBytes(applicationFile)), "Get_Cattle_On_Holding-V1-0");
             // write out the result file.
-            if (result.IsBase64String()) {
+            if (DataTool.IO.IsBase64String(result)) {
                 System.IO.File.WriteAllBytes(receiptFile, System.Convert.FromBase64String(result));
                 return true;
             }

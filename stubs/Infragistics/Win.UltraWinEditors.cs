@@ -342,7 +342,7 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A set of radio buttons, one per value-list item.</summary>
-    public class UltraOptionSet : Panel, UltraWinEditorBase
+    public class UltraOptionSet : Panel, UltraWinEditorBase, ISupportInitialize
     {
         readonly ValueListItemsCollection items = new ValueListItemsCollection();
         AppearanceBase appearance;
@@ -374,6 +374,8 @@ namespace Infragistics.Win.UltraWinEditors
         public ValueListItem CheckedItem { get { return checkedIndex >= 0 && checkedIndex < items.Count ? items[checkedIndex] : null; } }
         public object Value { get { return CheckedItem?.DataValue; } set { CheckedIndex = items.IndexOfValue(value); } }
         public event EventHandler ValueChanged;
+        public void BeginInit() { }
+        public void EndInit() { }
 
         void Build()
         {

@@ -182,7 +182,13 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column { get { return column; } }
         public string Caption { get { return caption; } set { caption = value; column.Changed(); } }
         public string ToolTipText { get { return toolTipText; } set { toolTipText = value; column.Changed(); } }
-        public int VisiblePosition { get { return visiblePosition; } set { visiblePosition = value; column.Changed(); } }
+        /// <summary>The column's place among the grid's shown columns; a value set moves it there once.</summary>
+        public int VisiblePosition
+        {
+            get { int shown = column.Grid?.DisplayPosition(column) ?? int.MaxValue; return shown != int.MaxValue ? shown : visiblePosition; }
+            set { visiblePosition = value; column.Changed(); }
+        }
+        internal int TakeVisiblePosition() { int position = visiblePosition; visiblePosition = -1; return position; }
         public AppearanceBase Appearance { get; set; }
     }
 

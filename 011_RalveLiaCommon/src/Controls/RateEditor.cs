@@ -207,7 +207,7 @@ namespace RalveLia.Common.Controls
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            lblToggle.Appearance.BackColor = Skins.Runtime.GetResourceBackColor("C1Background");
+            lblToggle.Appearance.BackColor = DevTool.Skins.Runtime.GetResourceBackColor("C1Background");
         }
 
         #endregion

@@ -9,13 +9,10 @@ using DevTool.Controls.ValidationOutput;
 
 using DevTool;
 
-using Breeders  = RalveLia.Data.Elements.Breeders;
 
 using RalveLia.Common.Forms;
 using RalveLia.Data.WebServices.Cts;
-using RalveLia.Data.Settings.CallForTags;
 using RalveLia.Common.Errors;
-using RalveLia.Common.Identities;
 
 namespace RalveLia.Common.Ctws
 {

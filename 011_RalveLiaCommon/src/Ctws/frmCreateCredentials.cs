@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using RalveLia.Data;
+using DevTool;
 using RalveLia.Common.Forms;
 using Infragistics.Win.UltraWinEditors;
 using RalveLia.Common.Errors;

@@ -1,11 +1,7 @@
 using DevTool;
 using RalveLia.Data.Contacts;
 using DataTool;
-using RalveLia.Data.Animals;
-using RalveLia.Data.StockManagement;
 using System.Windows.Forms;
-using RalveLia.Data.Cph;
-using RalveLia.Data.Batches;
 using Ionic.Zip;
 using BackupTool;
 using DevTool.Controls;

@@ -20,7 +20,7 @@ using DevTool;
 using DataRow = System.Data.DataRow;
 using DialogResult = System.Windows.Forms.DialogResult;
 using Control = System.Windows.Forms.Control;
-using ControlBaseManager = DevTool.ControlBaseManager;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace RalveLia.Common.Forms
 {
@@ -117,8 +117,8 @@ namespace RalveLia.Common.Forms
         if( iErrorAppearance == null )
           {
           iErrorAppearance = new Appearance();
-          iErrorAppearance.BackColor = Skins.Runtime.GetResourceBackColor( "R1Background" );
-          iErrorAppearance.Image = Images.Size16x16.Manager.Info;
+          iErrorAppearance.BackColor = DevTool.Skins.Runtime.GetResourceBackColor( "R1Background" );
+          iErrorAppearance.Image = DevTool.Images.Size16x16.Manager.Info;
           iErrorAppearance.ImageHAlign = HAlign.Center;
           iErrorAppearance.Cursor = Cursors.Help;
           }
@@ -133,8 +133,8 @@ namespace RalveLia.Common.Forms
         if( iWarnAppearance == null )
           {
           iWarnAppearance = new Appearance();
-          iWarnAppearance.BackColor = Skins.Runtime.GetResourceBackColor( "Y2Background" );
-          iWarnAppearance.Image = Images.Size16x16.Manager.Info;
+          iWarnAppearance.BackColor = DevTool.Skins.Runtime.GetResourceBackColor( "Y2Background" );
+          iWarnAppearance.Image = DevTool.Images.Size16x16.Manager.Info;
           iWarnAppearance.ImageHAlign = HAlign.Center;
           iWarnAppearance.Cursor = Cursors.Help;
           }

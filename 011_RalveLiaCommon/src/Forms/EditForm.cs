@@ -8,6 +8,7 @@ using Infragistics.Win.Misc;
 using DevTool;
 using DataTool;
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Common.Forms
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DataTool;
 using DevTool;
 using DevTool.Controls.DrawFilters;
-using RalveLia.Data.Settings;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;

@@ -461,7 +461,7 @@ namespace RalveLia.Common.Forms {
             {
 				if (this.sptForm.Panel2Collapsed) { return false; }
 				if (this.batch == null) { return false; }
-                if (this.batch.State != DataHelper.ItemState.Read && this.bSource.Count > 0) { return true; }
+                if (this.batch.State != ItemState.UNCHANGED && this.bSource.Count > 0) { return true; }
                 return false;
             }
         }
@@ -606,7 +606,7 @@ namespace RalveLia.Common.Forms {
 			if (this.batch == null) { return DialogResult.Cancel; }
 			// A batch that has never been stored goes through Save As, so it gets a name and type
 			// before it is written.
-			if (this.batch.State == DataHelper.ItemState.New) { return this.SaveAsBatch(confirmMessage); }
+			if (this.batch.State == ItemState.CREATED) { return this.SaveAsBatch(confirmMessage); }
 
 			this.Cursor = Cursors.WaitCursor;
 			this.StatusMessage("Saving Batch...");
@@ -973,12 +973,12 @@ namespace RalveLia.Common.Forms {
             // Value lists on columns of both grids are disposed when the form is disposed.
             foreach (var col in gridMain.Columns) {
                 if (col.ValueList!=null) {
-                    (col.ValueList as ValueList).Dispose();
+                    (col.ValueList as Infragistics.Win.ValueList).Dispose();
                 }
             }
             foreach (var col in gridBatch.Columns) {
                 if (col.ValueList != null) {
-                    (col.ValueList as ValueList).Dispose();
+                    (col.ValueList as Infragistics.Win.ValueList).Dispose();
                 }
             }
         }

@@ -10,6 +10,7 @@ using DevTool.Wizard;
 using DevTool.Controls;
 
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
 using RalveLia.Common.Help;
 
 namespace RalveLia.Common.Forms

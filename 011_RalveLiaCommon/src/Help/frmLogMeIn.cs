@@ -19,7 +19,6 @@ using System.Diagnostics;
 using RalveLia.Common.Forms;
 using System.Net;
 using DataTool.Cryptology;
-using DataTool.Cryptology.Cipher;
 using System.Security.Cryptography;
 using RalveLia.Data.Settings;
 

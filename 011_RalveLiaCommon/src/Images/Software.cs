@@ -1,7 +1,6 @@
 using System.Drawing;
 
 using RalveLia.Data.Settings;
-using RalveLia.Data.Settings.Software;
 
 using PH = RalveLia.Common.Images.Size256x256.Manager;
 

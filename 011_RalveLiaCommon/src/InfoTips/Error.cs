@@ -1,5 +1,4 @@
 using System;
-using RalveLia.Data.Logging;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;

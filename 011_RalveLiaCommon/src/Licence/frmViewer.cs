@@ -4,6 +4,7 @@ using System.IO;
 using Infragistics.Win.FormattedLinkLabel;
 
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
 using RalveLia.Common.Forms;
 
 namespace RalveLia.Common.Licence

@@ -3,11 +3,9 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DevTool;
-using RalveLia.Forms;
 using RalveLia.Data.Settings;
 using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
-using RalveLia.Data.Functions;
 using System.Diagnostics;
 using RalveLia.Common.Forms;
 

@@ -1,4 +1,5 @@
 using DevTool;
+using ValidationDisplayMode = DevTool.Ext.ValidationType;
 
 namespace RalveLia.Common.Warnings
 {

@@ -1,8 +1,5 @@
 using DataTool;
 using DevTool;
-using RalveLia.Data.Animals;
-using RalveLia.Data.Cph;
-using RalveLia.Data.StockManagement;
 using RalveLia.Data.Contacts;
 using System.Windows.Forms;
 

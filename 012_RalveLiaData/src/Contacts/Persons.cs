@@ -295,6 +295,8 @@ namespace RalveLia.Data.Contacts
 						// with a static TABLE_NAME property. Type.GetType with a name that is not
 						// assembly-qualified looks only in the calling assembly and mscorlib.
 						Type factory = Type.GetType(type.ToString() + "Factory");
+						// A view such as Medical.Treatment has no table of its own to rewrite.
+						if (factory == null) continue;
 						PropertyInfo tableName = factory.GetProperty("TABLE_NAME", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 
 						Type baseType = type.BaseType;

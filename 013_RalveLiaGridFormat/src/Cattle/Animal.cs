@@ -14,6 +14,7 @@ using RalveLia.Data.Common.Enums;
 using RalveLia.Common.ValueLists;
 
 using ValueList = DevTool.Controls.ValueList;
+using Eartag = DataTool.Eartag;
 
 namespace RalveLia.GridFormat.Cattle
 {

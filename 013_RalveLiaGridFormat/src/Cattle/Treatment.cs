@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Common.ValueLists;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 
 using ValueList = DevTool.Controls.ValueList;
 

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 
 using RalveLia.Data.Land;
 using RalveLia.Data.Land.Enums;
-using RalveLia.Data.Globals;
 
 using ValueList = DevTool.Controls.ValueList;
 

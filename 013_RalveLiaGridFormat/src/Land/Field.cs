@@ -9,6 +9,7 @@ using RalveLia.Common.ValueLists;
 using RalveLia.Data.Land.Enums;
 
 using ValueList = DevTool.Controls.ValueList;
+using SoilType = RalveLia.Data.Land.Archive.Enums.SoilType;
 
 namespace RalveLia.GridFormat.Land
 {

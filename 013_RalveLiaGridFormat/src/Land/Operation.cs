@@ -1,7 +1,6 @@
 using DevTool.Controls;
 using DevTool.Controls.Extensions;
 using RalveLia.Common.ValueLists;
-using RalveLia.Data.Globals;
 using RalveLia.Data.Land;
 using RalveLia.Data.Land.Enums;
 using DataTool;

@@ -4,9 +4,8 @@ using DevTool.Controls.Extensions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
-using RalveLia.Data.Sheep;
 using RalveLia.Data.Sheep.Enums;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Common.ValueLists;
 
 using ValueList = DevTool.Controls.ValueList;

@@ -1,0 +1,194 @@
+using System;
+using System.IO;
+using System.Linq;
+using RalveLia.Data;
+using RalveLia.Data.Contacts;
+using Xunit;
+using Cattle = RalveLia.Data.Cattle;
+using Land = RalveLia.Data.Land;
+using Settings = RalveLia.Data.Settings;
+using Sheep = RalveLia.Data.Sheep;
+
+namespace RalveLia.Tests
+{
+    /// <summary>
+    /// A farm database built by the program's own Database.Create and Build, in a data directory
+    /// of its own; the tests that use Globals run one after another in the "Farm" collection.
+    /// </summary>
+    public sealed class FarmFixture : IDisposable
+    {
+        public readonly string Directory;
+        public readonly string UserId = Guid.NewGuid().ToString();
+
+        public FarmFixture()
+        {
+            Directory = Path.Combine(Path.GetTempPath(), "ralvelia-farm-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(Directory);
+            Settings.Application.DataDirectory = Directory;
+            Database.Create(UserId);
+            Globals.UserId = UserId;
+            Database.Build();
+        }
+
+        public void Dispose()
+        {
+            try { System.IO.Directory.Delete(Directory, true); } catch (IOException) { }
+        }
+    }
+
+    [CollectionDefinition("Farm")]
+    public class FarmCollection : ICollectionFixture<FarmFixture> { }
+
+    [Collection("Farm")]
+    public class FarmDataTests
+    {
+        private readonly FarmFixture farm;
+
+        public FarmDataTests(FarmFixture farm)
+        {
+            this.farm = farm;
+            Globals.UserId = farm.UserId;
+        }
+
+        [Fact]
+        public void NewBusinessHasItsOwnDatabaseAndSettings()
+        {
+            string other = Guid.NewGuid().ToString();
+            Settings.Cattle.GestationPeriod = 290;
+            Settings.Settings.Save();
+            new Holding { HoldingNumber = "123456789", HoldingName = "Hill Farm" }.Update();
+
+            Database.Create(other);
+            Globals.UserId = other;
+            Database.Build();
+            Assert.Contains(other + ".mdb", RalveLia.Data.Db.Farm.Connection.DbConnectionStr);
+            Assert.Empty(Globals.Holdings);
+            Assert.NotEqual(290, Settings.Cattle.GestationPeriod);
+
+            Globals.UserId = farm.UserId;
+            Assert.Equal(290, Settings.Cattle.GestationPeriod);
+            Assert.Contains(Globals.Holdings, h => h.HoldingName == "Hill Farm");
+        }
+
+        [Fact]
+        public void AddOnStaysLockedWithoutItsCode()
+        {
+            int before = Settings.Shared.Plugins;
+            PlugIn plugin = new PlugIn();
+            Assert.False(plugin.Validation("ABCDEF"));
+            plugin.Activate("ABCDEF");
+            Assert.Equal(before, Settings.Shared.Plugins);
+        }
+
+        [Fact]
+        public void ContactsAreSavedUpdatedMergedAndDeleted()
+        {
+            Person vet = new Person { ContactName = "Ann Vet", IsVet = true };
+            vet.Update();
+            vet.ContactName = "Ann Vet MRCVS";
+            vet.Update();
+            Assert.Equal("Ann Vet MRCVS", Persons.Load(vet.ContactId).ContactName);
+
+            Person duplicate = new Person { ContactName = "Dup" };
+            duplicate.Update();
+            RalveLia.Data.Stock.Feed feed = new RalveLia.Data.Stock.Feed { ProductName = "Nuts", Supplier = duplicate.ContactId, PurchaseQty = 100, Qty = 100, Price = 12.5m, PurchaseDate = new DateTime(2022, 1, 1), Expiry = new DateTime(2023, 1, 1) };
+            feed.Update();
+            Persons.Merge(vet.ContactId, new[] { duplicate.ContactId });
+            Assert.Equal(vet.ContactId, RalveLia.Data.Stock.Feeds.Load(feed.ProductId).Supplier);
+
+            Complaint complaint = new Complaint { ComplaintDate = new DateTime(2020, 5, 1), Complainant = "Neighbour", NatureOfComplaint = "Noise", ActionTaken = "None" };
+            complaint.Update();
+            complaint.Delete();
+            complaint.Update();
+            Assert.Empty(Complaints.LoadAll());
+        }
+
+        [Fact]
+        public void CattleRecordsKeepTheirValuesAndGoWithTheAnimal()
+        {
+            Cattle.Animal animal = new Cattle.Animal { Eartag = "UK123456700012", EartagStyle = 10, DateOfBirth = new DateTime(2023, 3, 15), CattleStatus = Cattle.Enums.CattleStatus.Cow, Breed = "AA" };
+            animal.Update();
+            Cattle.Animal loaded = Cattle.Animals.Load(animal.AnimalId);
+            Assert.Equal("123456", loaded.HerdNumber);
+            Assert.Equal("F", loaded.Sex);
+
+            foreach (var (day, kg) in new[] { (1, 300m), (11, 310m), (31, 350m) })
+            {
+                new Cattle.Weight { Animal = loaded, EventDate = new DateTime(2024, 1, day), Weight = kg }.Update();
+            }
+            Assert.Equal(1.6667m, Math.Round(loaded.DailyLiveWeightGain, 4));
+            Assert.Equal(2m, loaded.RecentDailyLiveWeightGain);
+
+            loaded.Delete();
+            loaded.Update();
+            Assert.Null(Cattle.Animals.Load(animal.AnimalId));
+            Assert.DoesNotContain(Cattle.Weights.LoadAll(), w => w.AnimalId == animal.AnimalId);
+        }
+
+        [Fact]
+        public void SheepOnFarmFollowsPurchasesAndSales()
+        {
+            Sheep.Flock flock = new Sheep.Flock { FlockName = "Main flock", DateCreated = new DateTime(2024, 1, 1) };
+            flock.Update();
+            Sheep.SheepType ewes = new Sheep.SheepType { TypeName = "Ewes" };
+            ewes.Update();
+            int before = Sheep.Events.OnFarmAt(new DateTime(2024, 3, 2));
+            new Sheep.Purchase { FlockId = flock.FlockId, SheepTypeId = ewes.TypeId, EventDate = new DateTime(2024, 2, 1), QtyChange = 450, Price = 60 }.Update();
+            new Sheep.Sale { FlockId = flock.FlockId, SheepTypeId = ewes.TypeId, EventDate = new DateTime(2024, 3, 1), QtyChange = -50 }.Update();
+
+            Assert.Equal(before + 450, Sheep.Events.OnFarmAt(new DateTime(2024, 2, 15)));
+            Assert.Equal(before + 400, Sheep.Events.OnFarmAt(new DateTime(2024, 3, 2)));
+        }
+
+        [Fact]
+        public void FieldsAndCropsAreSavedAndLoaded()
+        {
+            Land.Field field = new Land.Field { FieldName = "Top field", TotalArea = 12.5m, CroppableArea = 12m, SoilCategory = 1 };
+            field.Update();
+            Land.Crop crop = new Land.Crop { Field = Land.Fields.Load(field.FieldId), CropType = Land.CropTypes.WheatAutumnId, CroppingYear = 2024, CropArea = 12m, ExpectedYield = 9.5m };
+            crop.Update();
+            Land.Crop loaded = Land.Crops.LoadAll().Single(c => c.CropId == crop.CropId);
+            Assert.Equal("Top field", loaded.FieldName);
+            Assert.Equal(9.5m, loaded.ExpectedYield);
+        }
+
+        [Fact]
+        public void NitrogenLimitFollowsTheCropRules()
+        {
+            Land.Crop wheat = new Land.Crop { Field = new Land.Field { SoilCategory = 1 }, CropType = Land.CropTypes.WheatAutumnId, ExpectedYield = 9.5m, MillingWheat = true, PaperSludge = true };
+            Land.Crop plainWheat = new Land.Crop { CropType = Land.CropTypes.WheatAutumnId, ExpectedYield = 8m };
+            Land.Crop grass = new Land.Crop { CropType = Land.CropTypes.GrassId, GrassCuts = 3 };
+            Assert.Equal(380m, RalveLia.Data.Nvz.Tools.NMaxLimit.NMax(wheat));
+            Assert.Equal(220m, RalveLia.Data.Nvz.Tools.NMaxLimit.NMax(plainWheat));
+            Assert.Equal(260m, RalveLia.Data.Nvz.Tools.NMaxLimit.NMax(grass));
+
+            RalveLia.Data.Nvz.Tools.NMaxLimit limit = new RalveLia.Data.Nvz.Tools.NMaxLimit();
+            limit.AddCrop(wheat);
+            limit.AddCrop(plainWheat);
+            Assert.Equal(300m, limit.CropLimit(Land.CropTypes.WheatAutumnId, 2024));
+            Assert.Equal(-1m, limit.CropLimit(12345, 2024));
+        }
+
+        [Fact]
+        public void CtsCredentialPasswordIsStoredEncrypted()
+        {
+            var credential = new RalveLia.Data.WebServices.Cts.CtsCredential { HoldingNumber = "123456789", Username = "user1", Password = "secret", SubLocation = "00" };
+            credential.Update();
+            Assert.Equal("secret", RalveLia.Data.WebServices.Cts.CtsCredentials.Load(credential.CredentialId).Password);
+            using (var conn = new System.Data.OleDb.OleDbConnection(RalveLia.Data.Db.Farm.Connection.DbConnectionStr))
+            {
+                conn.Open();
+                var cmd = conn.CreateCommand();
+                cmd.CommandText = "SELECT * FROM [WsCattleCtsCredential]";
+                using (var reader = cmd.ExecuteReader())
+                {
+                    Assert.True(reader.Read());
+                    for (int i = 0; i < reader.FieldCount; i++)
+                    {
+                        Assert.NotEqual("secret", reader[i] as string);
+                    }
+                }
+            }
+        }
+    }
+}
