@@ -7,12 +7,11 @@ using System.Windows.Forms;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using RalveLia.Data.Db.Farm;
-using PhsFramework;
-using PhsFramework.Data;
-using PhsFramework.Dialogs.InputValue;
-using PhsFramework.Dialogs.RangeFinder;
-using PhsFramework.Print;
-using PhsFramework.Print.Reports;
+using DevTool;
+using DataTool;
+using DevTool.RangeFinder;
+using PrintTool;
+using PrintTool.Reports;
 
 using RalveLia.Cattle.Charts.CalvingCycleCharts;
 using RalveLia.Cattle.Reports.CalvingMonths;
@@ -773,7 +772,7 @@ namespace RalveLia.Cattle.Reports
             // unchecked. A missing result file shows an error and no report.
             if (!File.Exists(resultFilename))
             {
-                PhsFramework.PhsMessageDialog.Show("CTS Passport Receipt","Error producing report: The results file is missing",MessageBoxButtons.OK,MessageBoxIcon.Error);
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Passport Receipt","Error producing report: The results file is missing",MessageBoxButtons.OK,MessageBoxIcon.Error);
                 return;
             }
             Preview.PreviewReport(() => new CtsApplicationResults.rptCtsPassportResults(senderFilename, resultFilename, receiptNumber).RunReport());
@@ -790,7 +789,7 @@ namespace RalveLia.Cattle.Reports
             // error message.
             if (!File.Exists(resultFilename))
             {
-                PhsFramework.PhsMessageDialog.Show("CTS Movement Receipt", "Error producing report: The results file is missing", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Movement Receipt", "Error producing report: The results file is missing", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(senderFilename, resultFilename, receiptNumber, false).RunReport());
@@ -806,7 +805,7 @@ namespace RalveLia.Cattle.Reports
             // Same rule as the passport receipt, with true selecting the death layout.
             if (!File.Exists(resultFilename))
             {
-                PhsFramework.PhsMessageDialog.Show("CTS Death Receipt", "Error producing report: The results file is missing", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Death Receipt", "Error producing report: The results file is missing", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(senderFilename, resultFilename, receiptNumber, true).RunReport());

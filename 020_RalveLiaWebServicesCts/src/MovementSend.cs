@@ -12,7 +12,6 @@ using RalveLia.Data.WebServices.Cts;
 using RalveLia.Data.WebServices;
 using RalveLia.Data;
 using Settings = RalveLia.Data.Settings;
-using Cattle = RalveLia.Data.Cattle;
 
 #endregion
 
@@ -172,7 +171,7 @@ namespace RalveLia.WebServices.Cts
 
                     // The movement date comes from the stored transport for the event, not from
                     // the application.
-                    DateTime MovementDate = RalveLia.Data.Cattle.Transports.Load(((Cattle.Event)item.Event).EventId).MovementDate;
+                    DateTime MovementDate = RalveLia.Data.Cattle.Transports.Load(((RalveLia.Data.Cattle.Event)item.Event).EventId).MovementDate;
 
                     row.Append(@"<Mov RowNum=""" + RowNum.ToString() + @""" ");
                     row.Append(@"Etg=""" + item.Animal.Eartag + @""" ");
@@ -185,7 +184,7 @@ namespace RalveLia.WebServices.Cts
                     }
 
                     // Any event type not listed here writes a row with no MType.
-                    switch (((Cattle.Event)item.Event).EventType)
+                    switch (((RalveLia.Data.Cattle.Event)item.Event).EventType)
                     {
                         case 110:
                         case 112:

@@ -131,7 +131,7 @@ namespace Infragistics.Win.AppStyling.Runtime
     }
 
     /// <summary>Lets the library's styles reach plain Windows Forms controls; this stand-in leaves them as they are.</summary>
-    public class InboxControlStyler : Component
+    public class InboxControlStyler : Component, ISupportInitialize
     {
         readonly Dictionary<Control, InboxControlStyleSettings> settings = new Dictionary<Control, InboxControlStyleSettings>();
         public InboxControlStyler() { }
@@ -139,5 +139,7 @@ namespace Infragistics.Win.AppStyling.Runtime
         public ApplyAppStyling ApplyAppStyling { get; set; }
         public void SetStyleSettings(Control control, InboxControlStyleSettings value) { settings[control] = value; }
         public InboxControlStyleSettings GetStyleSettings(Control control) { InboxControlStyleSettings s; settings.TryGetValue(control, out s); return s; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

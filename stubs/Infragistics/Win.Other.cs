@@ -79,6 +79,11 @@ namespace Infragistics.Win.FormattedLinkLabel
 
         static string Plain(string markup) { return System.Net.WebUtility.HtmlDecode(Regex.Replace(markup, "<[^>]+>", string.Empty)); }
 
+        // Mono's LinkLabel has no link pieces while its text is empty, and its mouse handlers then throw.
+        protected override void OnMouseMove(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseMove(e); }
+        protected override void OnMouseDown(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseUp(e); }
+
         protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
         {
             base.OnLinkClicked(e);

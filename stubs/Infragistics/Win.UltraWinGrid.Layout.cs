@@ -185,7 +185,21 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The column's place among the grid's shown columns; a value set moves it there once.</summary>
         public int VisiblePosition
         {
-            get { int shown = column.Grid?.DisplayPosition(column) ?? int.MaxValue; return shown != int.MaxValue ? shown : visiblePosition; }
+            get
+            {
+                UltraGrid grid = column.Grid;
+                if (grid == null) return visiblePosition;
+                int shown = grid.DisplayPosition(column);
+                if (shown != int.MaxValue) return shown;
+                // a column the view has no cells for (a child band's) comes after the view's columns
+                int position = grid.ColumnCount;
+                foreach (UltraGridColumn other in column.Band.Columns)
+                {
+                    if (other == column) break;
+                    if (grid.DisplayPosition(other) == int.MaxValue) position++;
+                }
+                return position;
+            }
             set { visiblePosition = value; column.Changed(); }
         }
         internal int TakeVisiblePosition() { int position = visiblePosition; visiblePosition = -1; return position; }
@@ -258,6 +272,9 @@ namespace Infragistics.Win.UltraWinGrid
             set { sortIndicator = value; Grid?.SortColumn(this, value); }
         }
     }
+
+    /// <summary>The data type of a column that holds a child list (a child band).</summary>
+    public sealed class ChapteredColumnType { }
 
     public class RowLayoutColumnInfo { public UltraGridGroup ParentGroup { get; set; } }
     public class RowLayoutGroupInfo { public UltraGridGroup ParentGroup { get; set; } public Size PreferredLabelSize { get; set; } }

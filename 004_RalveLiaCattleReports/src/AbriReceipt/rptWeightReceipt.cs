@@ -5,7 +5,7 @@ using GrapeCity.ActiveReports;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Message = PhsFramework.Data.Logs.Message;
+using Message = RalveLia.Cattle.Reports.Message;
 
 namespace RalveLia.Cattle.Reports.AbriReceipt
 {

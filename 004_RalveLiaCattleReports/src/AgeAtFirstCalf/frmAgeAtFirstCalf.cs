@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
-using ValraLin.Controls;
-using ValraLin.Controls.Editors;
-using ValraLin.Forms;
+using DevTool.Controls;
+using DevTool.Controls;
+using DevTool.Forms;
 
 #endregion
 
@@ -91,12 +91,12 @@ namespace RalveLia.Cattle.Reports.AgeAtFirstCalf
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
             this.ultraFormattedLinkLabel1 = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
-            this.dialogSectionHeader2 = new ValraLin.Controls.DialogSectionHeader();
+            this.dialogSectionHeader2 = new DevTool.Controls.DialogSectionHeader();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpTo = new ValraLin.Controls.Editors.DateEditor();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new ValraLin.Controls.Editors.DateEditor();
-            this.dialogSectionHeader1 = new ValraLin.Controls.DialogSectionHeader();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
@@ -239,7 +239,7 @@ namespace RalveLia.Cattle.Reports.AgeAtFirstCalf
             this.Name = "frmAgeAtFirstCalf";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = ValraLin.Data.Enums.Theme.MetroBlue;
+            this.Theme = RalveLia.Cattle.Reports.Theme.MetroBlue;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

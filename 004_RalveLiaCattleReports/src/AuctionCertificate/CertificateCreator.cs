@@ -1,7 +1,7 @@
 namespace RalveLia.Cattle.Reports.AuctionCertificate
 {
     using RalveLia.Data.Cattle;
-    using PhsFramework.Print.Reports;
+    using PrintTool.Reports;
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
@@ -127,7 +127,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintAberdeenAndNorthern(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 // Category 1 selects cast cows and bulls, and 2 selects prime. Any other value,
                 // including 0, falls back to store cattle.
@@ -150,23 +150,23 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
             switch (RalveLia.Data.Settings.CattleReports.AuctionCertificate.AbpFormat)
             {
                 case 1:
-                    PhsFramework.Print.Preview.PreviewReport(() => new Abp.rptAbp(sales).RunReport());
+                    PrintTool.Preview.PreviewReport(() => new Abp.rptAbp(sales).RunReport());
                     break;
                 case 3:
-                    PhsFramework.Print.Preview.PreviewReport(() => new Abp.rptAberdeenAngus(sales).RunReport());
+                    PrintTool.Preview.PreviewReport(() => new Abp.rptAberdeenAngus(sales).RunReport());
                     break;
                 case 2:
-                    PhsFramework.Print.Preview.PreviewReport(() => new Abp.rptWestCountry(sales).RunReport());
+                    PrintTool.Preview.PreviewReport(() => new Abp.rptWestCountry(sales).RunReport());
                     break;
                 default:
-                    PhsFramework.Print.Preview.PreviewReport(() => new Abp.rptStandard(sales).RunReport());
+                    PrintTool.Preview.PreviewReport(() => new Abp.rptStandard(sales).RunReport());
                     break;
             }
         }
 
         private static void PrintZalvitroMart(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new ZalvitroMart.rptZalvitroMart(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new ZalvitroMart.rptZalvitroMart(sales).RunReport());
         }
 
         private static void PrintZalroTra(List<Sale> sales)
@@ -175,13 +175,13 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
             // falls through to the British Beef certificate at the end.
             if (RalveLia.Data.Settings.CattleReports.AuctionCertificate.ZalteriaCategory == 1)
             {
-                PhsFramework.Print.Preview.PreviewReport(() => new ZalroTra.rptAberdeenAngus(sales).RunReport());
+                PrintTool.Preview.PreviewReport(() => new ZalroTra.rptAberdeenAngus(sales).RunReport());
                 return;
             }
 
             if (RalveLia.Data.Settings.CattleReports.AuctionCertificate.ZalteriaCategory == 2)
             {
-                PhsFramework.Print.Preview.PreviewReport(() => new ZalroTra.rptNative(sales).RunReport());
+                PrintTool.Preview.PreviewReport(() => new ZalroTra.rptNative(sales).RunReport());
                 return;
             }
 
@@ -191,7 +191,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
                 // are appended to its document. The preview therefore shows the declaration
                 // followed by the animal list. Run must complete before AddRange, so that the host
                 // document already holds its own pages.
-                PhsFramework.Print.Preview.PreviewReport((() =>
+                PrintTool.Preview.PreviewReport((() =>
                 {
                     ZalroTra.rptWagyuUtmFci report = new ZalroTra.rptWagyuUtmFci(sales);
                     report.Run();
@@ -204,7 +204,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
             if (RalveLia.Data.Settings.CattleReports.AuctionCertificate.ZalteriaCategory == 4)
             {
-                PhsFramework.Print.Preview.PreviewReport((() =>
+                PrintTool.Preview.PreviewReport((() =>
                 {
                     ZalroTra.rptWagyuOtmFci report = new ZalroTra.rptWagyuOtmFci(sales);
                     report.Run();
@@ -215,7 +215,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
                 return;
             }
 
-            PhsFramework.Print.Preview.PreviewReport(() => new ZalroTra.rptBritishBeef(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new ZalroTra.rptBritishBeef(sales).RunReport());
         }
 
         private static void PrintMirotia(List<Sale> sales)
@@ -224,23 +224,23 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
             // form.
             if (RalveLia.Data.Settings.CattleReports.AuctionCertificate.MirotiaFormat == 1)
             {
-                PhsFramework.Print.Preview.PreviewReport(() => new Mirotia.rptAberdeenAngus(sales).RunReport());
+                PrintTool.Preview.PreviewReport(() => new Mirotia.rptAberdeenAngus(sales).RunReport());
                 return;
             }
 
-            PhsFramework.Print.Preview.PreviewReport(() => new Mirotia.rptStandard(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new Mirotia.rptStandard(sales).RunReport());
         }
 
         private static void PrintFoodChainInformation()
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new FoodChainInformation.rptFciModel().RunReport());
+            PrintTool.Preview.PreviewReport(() => new FoodChainInformation.rptFciModel().RunReport());
         }
         private static void PrintCynelor(List<Sale> sales)
         {
             // Each multi-part layout runs its main report inside the preview callback. It then
             // appends the other reports' pages to that report's document and returns it, so the
             // preview shows one combined document.
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 Cynelor.rptCynelor report = new Cynelor.rptCynelor(sales);
                 report.Run();
@@ -254,7 +254,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintAltatoLivestock(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 AltatoLivestock.rptStoreCattle report = new AltatoLivestock.rptStoreCattle(sales);
                 report.Run();
@@ -268,7 +268,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintGeneric(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new Generic.rptGeneric(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new Generic.rptGeneric(sales).RunReport());
         }
 
         private static void PrintValmeVan(List<Sale> sales)
@@ -276,11 +276,11 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
             // Format 0 is the only value that selects the Saturday layout.
             if (RalveLia.Data.Settings.CattleReports.AuctionCertificate.ValmeVanFormat == 0)
             {
-                PhsFramework.Print.Preview.PreviewReport(() => new ValmeVan.rptSaturdayCleanStore(sales).RunReport());
+                PrintTool.Preview.PreviewReport(() => new ValmeVan.rptSaturdayCleanStore(sales).RunReport());
                 return;
             }
 
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 // The Monday cull front sheet takes no sales. The animals appear only in the list
                 // report appended after it, and the optional FCI pages come last. Format 0 selects
@@ -302,7 +302,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintFenbeVo(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 GrapeCity.ActiveReports.SectionReport report;
                 // Only format 1 selects the store report; every other value, including 0, prints
@@ -326,17 +326,17 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintHexhamMart(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new HexhamMart.rptHexhamMart(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new HexhamMart.rptHexhamMart(sales).RunReport());
         }
 
         private static void PrintHopes(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new Hopes.rptHopes(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new Hopes.rptHopes(sales).RunReport());
         }
 
         private static void PrintRallaVio(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 RallaVio.rptPaisleyFront report = new RallaVio.rptPaisleyFront(sales);
                 report.Run();
@@ -357,12 +357,12 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintJohnSwanWooler(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new JohnSwan.rptWooler(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new JohnSwan.rptWooler(sales).RunReport());
         }
 
         private static void PrintLanlaria(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 Lanlaria.rptCattle report = new Lanlaria.rptCattle(sales);
                 report.Run();
@@ -380,7 +380,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintSollaLor(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 // Unlike the Paisley layout, the Lanark front report is handed only the first 18
                 // sales. Sales 19 onward go to the continuation report. With 30 sales, the front
@@ -404,21 +404,21 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
             // certificate.
             if (RalveLia.Data.Settings.CattleReports.AuctionCertificate.LindenCategory == 1)
             {
-                PhsFramework.Print.Preview.PreviewReport(() => new Linden.rptAberdeenAngus(sales).RunReport());
+                PrintTool.Preview.PreviewReport(() => new Linden.rptAberdeenAngus(sales).RunReport());
                 return;
             }
 
-            PhsFramework.Print.Preview.PreviewReport(() => new Linden.rptStoreCattle(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new Linden.rptStoreCattle(sales).RunReport());
         }
 
         private static void PrintMeltonMowbrayMarket(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new MeltonMowbrayMarket.rptMeltonMowbrayMarket(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new MeltonMowbrayMarket.rptMeltonMowbrayMarket(sales).RunReport());
         }
 
         private static void PrintGarmelor(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new Garmelor.rptGarmelor(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new Garmelor.rptGarmelor(sales).RunReport());
         }
 
         private static void PrintNorthEastLivestockSales(List<Sale> sales)
@@ -427,15 +427,15 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
             // sheet.
             if (RalveLia.Data.Settings.CattleReports.AuctionCertificate.NorthEastLivestockFormat == 1)
             {
-                PhsFramework.Print.Preview.PreviewReport(() => new NorthEastLivestock.rptAcklingtonMartFat(sales).RunReport());
+                PrintTool.Preview.PreviewReport(() => new NorthEastLivestock.rptAcklingtonMartFat(sales).RunReport());
                 return;
             }
-            PhsFramework.Print.Preview.PreviewReport(() => new NorthEastLivestock.rptAcklingtonMartStore(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new NorthEastLivestock.rptAcklingtonMartStore(sales).RunReport());
         }
 
         private static void PrintOrkneyAuctionMart(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 GrapeCity.ActiveReports.SectionReport report = new OrkneyAuctionMart.rptAnimals(sales);
                 report.Run();
@@ -450,12 +450,12 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintTordatorTelford(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new Tordator.rptTordator(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new Tordator.rptTordator(sales).RunReport());
         }
 
         private static void PrintAlmerelFarmers(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 GrapeCity.ActiveReports.SectionReport report = new AlmerelFarmers.rptAnimals(sales);
                 report.Run();
@@ -472,7 +472,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintScotbeef(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 Scotbeef.rptScotbeef report = new Scotbeef.rptScotbeef(sales);
                 report.Run();
@@ -485,12 +485,12 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintGarredorMart(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new GarredorMart.rptGarredorMart(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new GarredorMart.rptGarredorMart(sales).RunReport());
         }
 
         private static void PrintSoilAssociation(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() =>
+            PrintTool.Preview.PreviewReport(() =>
             {
                 SoilAssociation.rptSoilAssociation report = new SoilAssociation.rptSoilAssociation(sales);
                 report.Run();
@@ -509,12 +509,12 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintSouthernCounties(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new SouthernCounties.rptStoreCattle(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new SouthernCounties.rptStoreCattle(sales).RunReport());
         }
 
         private static void PrintZalmetecAuctionMart(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => 
+            PrintTool.Preview.PreviewReport(() => 
             {
                 GrapeCity.ActiveReports.SectionReport report;
                 // As with FenbeVo, only format 1 selects store. The appended FCI
@@ -540,12 +540,12 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
 
         private static void PrintQuavemexBrothers(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new QuavemexBrothers.rptQuavemexBrothers(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new QuavemexBrothers.rptQuavemexBrothers(sales).RunReport());
         }
 
         private static void PrintAlremexBros(List<Sale> sales)
         {
-            PhsFramework.Print.Preview.PreviewReport(() => new AlremexBros.rptAlremexBros(sales).RunReport());
+            PrintTool.Preview.PreviewReport(() => new AlremexBros.rptAlremexBros(sales).RunReport());
         }
     }
 }

@@ -4,12 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using PhsFramework;
-using PhsFramework.Controls;
-using PhsFramework.Controls.DropDowns;
-using PhsFramework.Data.Enums;
-using PhsFramework.Forms;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool.Controls;
+using DevTool.Controls.DropDowns;
+using DevTool.Forms;
+using DevTool;
 using RalveLia.Data.Settings;
 using CertificateFormat = RalveLia.Data.Cattle.Enums.AuctionCertificate;
 
@@ -159,8 +158,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
     {
       this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
       this.pnlCompany = new Infragistics.Win.Misc.UltraPanel();
-      this.ddFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
-      this.dialogSectionHeader1 = new PhsFramework.Controls.DialogSectionHeader();
+      this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
+      this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
       this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
       this.pnlButtons.ClientArea.SuspendLayout();
       this.pnlButtons.SuspendLayout();

@@ -90,7 +90,7 @@ namespace RalveLia.Cattle.Reports.BodyConditionCard
             public string Eartag { get; set; } = string.Empty;
             public string MTag { get; set; } = string.Empty;
             public string Name { get; set; } = string.Empty;
-            public DateTime Date { get; set; } = PhsFramework.Data.Constants.BLANK_DATE;
+            public DateTime Date { get; set; } = DataTool.Constants.BLANK_DATE;
             public int Event { get; set; } = -1;
             public decimal Score { get; set; }
             public decimal? ScoreChange { get; set; }

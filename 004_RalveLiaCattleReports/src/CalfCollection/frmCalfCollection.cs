@@ -6,15 +6,15 @@ using System.Linq;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums.Reports;
 using Infragistics.Win.Misc;
-using PhsFramework.Controls;
-using PhsFramework.Controls.DropDowns;
-using PhsFramework.Controls.Editors;
-using PhsFramework.Controls.NumberEditors;
-using PhsFramework.Forms;
-using PhsFramework.Validation;
-using ValidationItem = PhsFramework.Validation.ValidationItem;
-using PhsFramework;
-using PhsFramework.Data;
+using DevTool.Controls;
+using DevTool.Controls.DropDowns;
+using DevTool.Controls;
+using DevTool.Controls;
+using DevTool.Forms;
+using DevTool;
+using ValidationItem = DevTool.ValidationItem;
+using DevTool;
+using DataTool;
 
 namespace RalveLia.Cattle.Reports.CalfCollection
 {
@@ -130,17 +130,17 @@ namespace RalveLia.Cattle.Reports.CalfCollection
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton1 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton2 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
-            this.numDateTolerance = new PhsFramework.Controls.NumberEditors.PaddedEditor();
-            this.ddAnimals = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.numDateTolerance = new RalveLia.Cattle.Reports.PaddedEditor();
+            this.ddAnimals = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblDateTolerance = new Infragistics.Win.Misc.UltraLabel();
             this.lblAnimals = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.pnlDateSlice = new Infragistics.Win.Misc.UltraPanel();
-            this.dialogSectionHeader4 = new PhsFramework.Controls.DialogSectionHeader();
-            this.dtpTo = new PhsFramework.Controls.Editors.DateEditor();
+            this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new PhsFramework.Controls.Editors.DateEditor();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel39 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel38 = new Infragistics.Win.Misc.UltraLabel();
@@ -358,7 +358,7 @@ namespace RalveLia.Cattle.Reports.CalfCollection
             this.Name = "frmCalfCollection";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Light;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Light;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.Controls.SetChildIndex(this.ultraLabel20, 0);

@@ -1,4 +1,4 @@
-using PhsFramework.Controls.Editors;
+using DevTool.Controls;
 
 namespace RalveLia.Cattle.Reports.CalvingInterval
 {
@@ -34,7 +34,7 @@ namespace RalveLia.Cattle.Reports.CalvingInterval
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             this.dtpSince = new DateEditor();
-            this.dialogSectionHeader1 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
@@ -121,7 +121,7 @@ namespace RalveLia.Cattle.Reports.CalvingInterval
             this.Name = "frmCalvingInterval";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Yellow;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Yellow;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);
@@ -138,7 +138,7 @@ namespace RalveLia.Cattle.Reports.CalvingInterval
 
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader1;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
         private Infragistics.Win.Misc.UltraLabel lblFormat;
         private DateEditor dtpSince;
     }

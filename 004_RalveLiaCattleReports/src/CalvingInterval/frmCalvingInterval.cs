@@ -1,10 +1,10 @@
 using System.Windows.Forms;
 using RalveLia.Data;
-using PhsFramework;
+using DevTool;
 
 namespace RalveLia.Cattle.Reports.CalvingInterval
 {
-    public partial class frmCalvingInterval : PhsFramework.Forms.EditForm
+    public partial class frmCalvingInterval : RalveLia.Cattle.Reports.EditForm
     {
         public frmCalvingInterval()
         {

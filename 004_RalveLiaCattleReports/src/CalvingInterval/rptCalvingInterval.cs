@@ -13,7 +13,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Globals;
 using RalveLia.Data.Settings;
-using CyvirenFramework.Data;
+using DataTool;
 
 #endregion Namespaces
 

@@ -3,9 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win;
 using RalveLia.Cattle.Charts.CalvingMonths;
-using CyvirenFramework;
-using CyvirenFramework.Data.Enums;
-using CyvirenFramework.Forms;
+using DevTool;
+using DevTool.Forms;
 
 namespace RalveLia.Cattle.Reports.CalvingMonths
 {
@@ -109,11 +108,11 @@ namespace RalveLia.Cattle.Reports.CalvingMonths
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(768, 472);
             this.Controls.Add(this.chart);
-            this.Motif = CyvirenFramework.Forms.BaseDialog.MotifType.Orange;
+            this.Motif = RalveLia.Cattle.Reports.BaseDialog.MotifType.Orange;
             this.Name = "frmCalvingMonths";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = CyvirenFramework.Data.Enums.Theme.Ruby;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Ruby;
             this.Controls.SetChildIndex(this.chart, 0);
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

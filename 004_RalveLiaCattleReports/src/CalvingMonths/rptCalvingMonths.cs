@@ -7,7 +7,7 @@ using RalveLia.Cattle.Charts.CalvingMonths;
 using RalveLia.Common;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
-using CyvirenFramework;
+using DevTool;
 
 namespace RalveLia.Cattle.Reports.CalvingMonths
 {

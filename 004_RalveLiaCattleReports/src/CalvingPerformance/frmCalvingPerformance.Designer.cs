@@ -31,8 +31,8 @@ namespace RalveLia.Cattle.Reports.CalvingPerformance
         {
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
-            this.dialogSectionHeader1 = new PhsFramework.Controls.DialogSectionHeader();
-            this.ddFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
+            this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlButtons.SuspendLayout();
             this.pnlBasicDetails.ClientArea.SuspendLayout();
@@ -114,7 +114,7 @@ namespace RalveLia.Cattle.Reports.CalvingPerformance
             this.Name = "frmCalvingPerformance";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Client;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Client;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ResumeLayout(false);
@@ -131,8 +131,8 @@ namespace RalveLia.Cattle.Reports.CalvingPerformance
 
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader1;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddFormat;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
+        private DevTool.Controls.DropDowns.IntDropDown ddFormat;
         private Infragistics.Win.Misc.UltraLabel lblFormat;
     }
 }

@@ -1,10 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using PhsFramework.Extensions;
 
 namespace RalveLia.Cattle.Reports.CalvingPerformance
 {
-	public partial class frmCalvingPerformance : PhsFramework.Forms.EditForm
+	public partial class frmCalvingPerformance : RalveLia.Cattle.Reports.EditForm
 	{
 		public frmCalvingPerformance()
 		{
@@ -39,7 +38,7 @@ namespace RalveLia.Cattle.Reports.CalvingPerformance
 		private void Format_Validation()
 		{
 			ClearError(-1, ddFormat);
-			if (ddFormat.Empty) AddError(-1, PhsFramework.Validation.ValidationMessage.MissingSelect("Format"), ddFormat, lblFormat);
+			if (ddFormat.Empty) AddError(-1, RalveLia.Cattle.Reports.ValidationMessage.MissingSelect("Format"), ddFormat, lblFormat);
 		}
 
 		private void OnNavigateControl(object sender, KeyEventArgs e)

@@ -31,8 +31,8 @@ namespace RalveLia.Cattle.Reports.DeathNotification
         {
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             this.lblService = new Infragistics.Win.Misc.UltraLabel();
-            this.radService = new PhsFramework.Controls.Editors.YesNoRadio();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.radService = new RalveLia.Cattle.Reports.YesNoRadio();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.ultraLabel39 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel38 = new Infragistics.Win.Misc.UltraLabel();
@@ -147,7 +147,7 @@ namespace RalveLia.Cattle.Reports.DeathNotification
             this.Name = "frmDeathNotification";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Reports;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Reports;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.Controls.SetChildIndex(this.ultraLabel20, 0);
@@ -164,12 +164,12 @@ namespace RalveLia.Cattle.Reports.DeathNotification
 
         #endregion
         private Infragistics.Win.Misc.UltraPanel ultraPanel3;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private Infragistics.Win.Misc.UltraLabel lblService;
         private Infragistics.Win.Misc.UltraLabel ultraLabel39;
         private Infragistics.Win.Misc.UltraLabel ultraLabel38;
         private Infragistics.Win.Misc.UltraLabel ultraLabel20;
-        private PhsFramework.Controls.Editors.YesNoRadio radService;
+        private RalveLia.Cattle.Reports.YesNoRadio radService;
     }
 }

@@ -1,6 +1,6 @@
-using PhsFramework;
-using PhsFramework.Forms;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool.Forms;
+using DevTool;
 using System.ComponentModel;
 using System.Windows.Forms;
 

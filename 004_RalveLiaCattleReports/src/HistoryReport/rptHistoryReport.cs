@@ -56,7 +56,7 @@ namespace RalveLia.Cattle.Reports.HistoryReport
 
             // This starts as a new list, so the count check below has a list to read when calvings
             // are excluded and the variable is never reassigned.
-            var calves = new PhsFramework.Data.EntityList.BatchableList<Animal>();
+            var calves = new DataTool.EntityList.BatchableList<Animal>();
             this.events = new List<CattleEvent>();
             for (int i = 0; i < this.animals.Count; ++i)
             {
@@ -401,7 +401,7 @@ namespace RalveLia.Cattle.Reports.HistoryReport
 
             // The dose is shown to two decimals with thousands separators, and the unit follows
             // with no space. For example, 1234.5 with unit "ml" gives "1,234.50ml".
-            return $"Given {treat.Dose:#,##0.00}{PhsFramework.Data.Units.ToString(treat.DoseUnit)} of {treat.MedicineName}";
+            return $"Given {treat.Dose:#,##0.00}{DataTool.Units.ToString(treat.DoseUnit)} of {treat.MedicineName}";
         }
 
         private string TbTestDetails(CattleEvent evnt)

@@ -1,7 +1,7 @@
 namespace RalveLia.Cattle.Reports.JohnesTesting
 {
-    using CyvirenFramework;
-    using CyvirenFramework.Forms;
+    using DevTool;
+    using DevTool.Forms;
 
     public class frmJohnesTesting : EditForm
     {
@@ -10,10 +10,10 @@ namespace RalveLia.Cattle.Reports.JohnesTesting
         private global::Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private global::Infragistics.Win.Misc.UltraLabel ultraLabel11;
         private global::Infragistics.Win.UltraWinEditors.UltraCheckEditor chkShowColours;
-        private global::CyvirenFramework.Controls.DialogSectionHeader dialogSectionHeader1;
+        private global::DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
         private global::Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private global::Infragistics.Win.Misc.UltraPanel ultraPanel1;
-        private global::CyvirenFramework.Controls.DropDowns.IntDropDown ddSortOrder;
+        private global::DevTool.Controls.DropDowns.IntDropDown ddSortOrder;
 
         public frmJohnesTesting()
         {
@@ -54,8 +54,8 @@ namespace RalveLia.Cattle.Reports.JohnesTesting
             this.ultraLabel4 = new global::Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel11 = new global::Infragistics.Win.Misc.UltraLabel();
             this.chkShowColours = new global::Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.ddSortOrder = new global::CyvirenFramework.Controls.DropDowns.IntDropDown();
-            this.dialogSectionHeader1 = new global::CyvirenFramework.Controls.DialogSectionHeader();
+            this.ddSortOrder = new global::DevTool.Controls.DropDowns.IntDropDown();
+            this.dialogSectionHeader1 = new global::DevTool.Controls.DialogSectionHeader();
             this.pnlButtons.SuspendLayout();
             this.pnlBasicDetails.ClientArea.SuspendLayout();
             this.pnlBasicDetails.SuspendLayout();
@@ -149,7 +149,7 @@ namespace RalveLia.Cattle.Reports.JohnesTesting
             this.Name = "frmJohnesTesting";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = CyvirenFramework.Data.Enums.Theme.Material;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Material;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ResumeLayout(false);

@@ -3,13 +3,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Settings;
-using PhsFramework;
-using PhsFramework.Data;
-using PhsFramework.Forms;
+using DevTool;
+using DataTool;
+using DevTool.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using PhsFramework.Controls;
-using PhsFramework.Controls.Editors;
+using DevTool.Controls;
+using DevTool.Controls;
 
 namespace RalveLia.Cattle.Reports.MartAnalysis
 {
@@ -35,7 +35,7 @@ namespace RalveLia.Cattle.Reports.MartAnalysis
         private UltraPanel ultraPanel2;
         private UltraLabel ultraLabel6;
         private DateEditor dtpFrom;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddStatus;
+        private DevTool.Controls.DropDowns.IntDropDown ddStatus;
         private UltraTextEditor txtBreed;
 
         public frmMartAnalysis()
@@ -108,20 +108,20 @@ namespace RalveLia.Cattle.Reports.MartAnalysis
             ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             this.txtBreed = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
-            this.ddStatus = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddStatus = new DevTool.Controls.DropDowns.IntDropDown();
             this.ultraLabel11 = new Infragistics.Win.Misc.UltraLabel();
             this.chkBreed = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chkStatus = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.chkIgnoreZero = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader1 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpTo = new PhsFramework.Controls.Editors.DateEditor();
-            this.dtpFrom = new PhsFramework.Controls.Editors.DateEditor();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
@@ -354,7 +354,7 @@ namespace RalveLia.Cattle.Reports.MartAnalysis
             this.Name = "frmMartAnalysis";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.CattleReports;
+            this.Theme = RalveLia.Cattle.Reports.Theme.CattleReports;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.ultraPanel2, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

@@ -8,7 +8,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
-using PhsFramework.Data;
+using DataTool;
 
 namespace RalveLia.Cattle.Reports.MartAnalysis
 {

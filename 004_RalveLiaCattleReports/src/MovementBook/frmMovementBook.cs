@@ -7,7 +7,7 @@ namespace RalveLia.Cattle.Reports.MovementBook
     /// Settings dialog for the movement book report. It loads the saved event flags, lets the user
     /// pick dates and a holding, and writes everything back to the settings on save.
     /// </summary>
-    public class frmMovementBook : PhsFramework.Forms.EditForm
+    public class frmMovementBook : RalveLia.Cattle.Reports.EditForm
     {
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
@@ -15,9 +15,9 @@ namespace RalveLia.Cattle.Reports.MovementBook
         private Infragistics.Win.Misc.UltraLabel ultraLabel11;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkBirth;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
-        private PhsFramework.Controls.Editors.DateEditor dtpFrom;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader1;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
+        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDeath;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
@@ -28,7 +28,7 @@ namespace RalveLia.Cattle.Reports.MovementBook
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkMovement;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkPurchase;
-        private PhsFramework.Controls.Editors.DateEditor dtpTo;
+        private RalveLia.Cattle.Reports.DateEditor dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
         private Infragistics.Win.Misc.UltraPanel ultraPanel2;
@@ -38,12 +38,12 @@ namespace RalveLia.Cattle.Reports.MovementBook
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDiedNoTag;
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader2;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkRelocates;
         private Infragistics.Win.Misc.UltraPanel ultraPanel3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader4;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader4;
         private Contacts.HoldingItems.HoldingDropDown ddHolding;
 
         public frmMovementBook()
@@ -54,7 +54,7 @@ namespace RalveLia.Cattle.Reports.MovementBook
 
             // The date range is never restored from the saved DateFrom/DateTo. It always reopens
             // at these defaults, with To set to today.
-            this.dtpFrom.Value = PhsFramework.Data.Extensions.PreviousYears(DateTime.Today, 1);
+            this.dtpFrom.Value = RalveLia.Cattle.Reports.PreviousYears(DateTime.Today, 1);
             this.dtpTo.Value = DateTime.Today;
             // The event flags are the only choices restored from the last run. The holding is not
             // restored, so the drop-down starts as the designer leaves it.
@@ -134,7 +134,7 @@ namespace RalveLia.Cattle.Reports.MovementBook
             this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
             this.chkDiedNoTag = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader2 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader2 = new DevTool.Controls.DialogSectionHeader();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
             this.chkRelocates = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
@@ -150,17 +150,17 @@ namespace RalveLia.Cattle.Reports.MovementBook
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.chkRetag = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.dialogSectionHeader1 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             this.ddHolding = new Contacts.HoldingItems.HoldingDropDown();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader4 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
             this.panel6 = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpTo = new PhsFramework.Controls.Editors.DateEditor();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new PhsFramework.Controls.Editors.DateEditor();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
             this.pnlBasicDetails.ClientArea.SuspendLayout();
@@ -566,7 +566,7 @@ namespace RalveLia.Cattle.Reports.MovementBook
             this.Name = "frmMovementBook";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Cattle;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Cattle;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

@@ -6,7 +6,6 @@ namespace RalveLia.Cattle.Reports.PedigreePlusReceipt
     using System.Resources;
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.SectionReportModel;
-    using CyvirenFramework.Data.PedigreePlus;
     using SectionReport = GrapeCity.ActiveReports.SectionReport;
 
     // ReSharper restore PartialTypeWithSinglePart

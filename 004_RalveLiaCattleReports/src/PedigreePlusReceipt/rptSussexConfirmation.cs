@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Resources;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
-using ValraLin.Data.PedigreePlus;
 
 namespace RalveLia.Cattle.Reports.PedigreePlusReceipt
 {

@@ -11,9 +11,6 @@ using RalveLia.Data.WebServices.PedigreePlus;
 using RalveLia.Data.WebServices.PedigreePlus.Enums;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
-using ValraLin.Data.Logs;
-using ValraLin.Data.PedigreePlus;
-using ValraLin.Data.PedigreePlus.Registrations;
 
 #endregion
 

@@ -3,10 +3,10 @@ using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums.Reports;
 using RalveLia.Data.Settings;
-using ValraLin;
-using ValraLin.Controls.DropDowns;
-using ValraLin.Data;
-using ValraLin.Validation;
+using DevTool;
+using DevTool.Controls.DropDowns;
+using DataTool;
+using DevTool;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 namespace RalveLia.Cattle.Reports.ProfitAnalysis
 {
-    public partial class frmProfitAnalysis : ValraLin.Forms.EditForm
+    public partial class frmProfitAnalysis : RalveLia.Cattle.Reports.EditForm
     {
         #region Instance variables
         /// <summary>

@@ -1,4 +1,3 @@
-using PhsFramework.Data.Enums;
 
 namespace RalveLia.Cattle.Reports.PurchaseReport
 {
@@ -31,21 +30,21 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
         private void InitializeComponent()
         {
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
-            this.ddSortOrder = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddSortOrder = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblSortOrder = new Infragistics.Win.Misc.UltraLabel();
-            this.ddAnimals = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddAnimals = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblAnimals = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
-            this.radDisplayPreviousOwner = new PhsFramework.Controls.Editors.YesNoRadio();
+            this.radDisplayPreviousOwner = new RalveLia.Cattle.Reports.YesNoRadio();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader1 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.pnlDateSlice = new Infragistics.Win.Misc.UltraPanel();
-            this.dialogSectionHeader4 = new PhsFramework.Controls.DialogSectionHeader();
-            this.dtpTo = new PhsFramework.Controls.Editors.DateEditor();
+            this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new PhsFramework.Controls.Editors.DateEditor();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
             this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
             this.pnlPreviousOwner = new Infragistics.Win.Misc.UltraPanel();
@@ -364,7 +363,7 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
             this.Name = "frmPurchaseReport";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Red;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Red;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);
@@ -392,28 +391,28 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
         #endregion
 
         private Infragistics.Win.Misc.UltraPanel ultraPanel3;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddAnimals;
+        private DevTool.Controls.DropDowns.IntDropDown ddAnimals;
         private Infragistics.Win.Misc.UltraLabel lblAnimals;
         private Infragistics.Win.Misc.UltraPanel pnlDateSlice;
-        private PhsFramework.Controls.Editors.DateEditor dtpTo;
+        private RalveLia.Cattle.Reports.DateEditor dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private PhsFramework.Controls.Editors.DateEditor dtpFrom;
+        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader4;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader4;
         private Infragistics.Win.Misc.UltraPanel pnlPurchasedFrom;
         private Infragistics.Win.Misc.UltraPanel ultraPanel2;
         private Contacts.LocationItems.LocationDropDown ddPurchasedFrom;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddSortOrder;
+        private DevTool.Controls.DropDowns.IntDropDown ddSortOrder;
         private Infragistics.Win.Misc.UltraLabel lblSortOrder;
         private Infragistics.Win.Misc.UltraPanel pnlPreviousOwner;
         private Infragistics.Win.Misc.UltraLabel lblPreviousOwner;
         private Contacts.PersonItems.PersonDropDown ddPreviousOwner;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
-        private PhsFramework.Controls.Editors.YesNoRadio radDisplayPreviousOwner;
+        private RalveLia.Cattle.Reports.YesNoRadio radDisplayPreviousOwner;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader1;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
         private Contacts.LocationItems.LocationPrompt lblPurchasedFrom;
     }
 }

@@ -7,9 +7,9 @@ using RalveLia.Contacts.PersonItems;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums.Reports;
 using RalveLia.Data.Settings;
-using PhsFramework;
-using PhsFramework.Data;
-using PhsFramework.Forms;
+using DevTool;
+using DataTool;
+using DevTool.Forms;
 
 namespace RalveLia.Cattle.Reports.PurchaseReport
 {
@@ -107,14 +107,14 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
             ClearError(controls: ddAnimals);
             if (ddAnimals.Empty)
             {
-                AddError(validation: PhsFramework.Validation.ValidationMessage.MissingSelect("Animals"), control: ddAnimals, message: lblAnimals);
+                AddError(validation: RalveLia.Cattle.Reports.ValidationMessage.MissingSelect("Animals"), control: ddAnimals, message: lblAnimals);
             }
             else if (ddAnimals.Value == 0)
             {
                 // Value 0 needs at least one animal passed in by the caller.
                 if (!animals.Any())
                 {
-                    AddError(validation: new PhsFramework.Validation.ValidationItem("No animals selected"), control: ddAnimals, message: lblAnimals);
+                    AddError(validation: new DevTool.ValidationItem("No animals selected"), control: ddAnimals, message: lblAnimals);
                 }
             }
         }
@@ -125,7 +125,7 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
 
             if (ddSortOrder.Empty)
             {
-                AddError(validation: PhsFramework.Validation.ValidationMessage.MissingSelect("Sort by"), control: ddSortOrder, message: lblSortOrder);
+                AddError(validation: RalveLia.Cattle.Reports.ValidationMessage.MissingSelect("Sort by"), control: ddSortOrder, message: lblSortOrder);
             }
         }
 
@@ -137,7 +137,7 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
             {
                 if (ddPurchasedFrom.Empty)
                 {
-                    AddError(validation: PhsFramework.Validation.ValidationMessage.MissingSelect("Purchased from"), control: ddPurchasedFrom, message: lblPurchasedFrom);
+                    AddError(validation: RalveLia.Cattle.Reports.ValidationMessage.MissingSelect("Purchased from"), control: ddPurchasedFrom, message: lblPurchasedFrom);
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
             {
                 if (ddPreviousOwner.Empty)
                 {
-                    AddError(validation: PhsFramework.Validation.ValidationMessage.MissingSelect("Previous owner"), control: ddPreviousOwner, message: lblPreviousOwner);
+                    AddError(validation: RalveLia.Cattle.Reports.ValidationMessage.MissingSelect("Previous owner"), control: ddPreviousOwner, message: lblPreviousOwner);
                 }
             }
         }

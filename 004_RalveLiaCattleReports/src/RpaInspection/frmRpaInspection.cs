@@ -8,17 +8,17 @@ using Infragistics.Win.UltraWinEditors;
 using RalveLia.Data;
 using RalveLia.Contacts.HoldingItems;
 
-using ValraLin.Controls;
-using ValraLin.Data;
-using ValraLin.Validation;
+using DevTool.Controls;
+using DataTool;
+using DevTool;
 namespace RalveLia.Cattle.Reports.RpaInspection
 {
     #region Class
 
     /// <summary>
-    /// ValraLin.Forms.EditForm for the RpaInspection Cattle Reports report.
+    /// RalveLia.Cattle.Reports.EditForm for the RpaInspection Cattle Reports report.
     /// </summary>
-    public class frmRpaInspection : ValraLin.Forms.EditForm
+    public class frmRpaInspection : RalveLia.Cattle.Reports.EditForm
     {
         #region Constructor
 
@@ -155,17 +155,17 @@ namespace RalveLia.Cattle.Reports.RpaInspection
             ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
             ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             chkUseAlternateColour = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            dialogSectionHeader2 = new ValraLin.Controls.DialogSectionHeader();
+            dialogSectionHeader2 = new DevTool.Controls.DialogSectionHeader();
             ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             lblAnimals = new Infragistics.Win.Misc.UltraLabel();
             chkAnimals = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             chkMovements = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             lblMovements = new Infragistics.Win.Misc.UltraLabel();
-            dialogSectionHeader1 = new ValraLin.Controls.DialogSectionHeader();
+            dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             ddHolding = new RalveLia.Contacts.HoldingItems.HoldingDropDown();
             lblHolding = new Infragistics.Win.Misc.UltraLabel();
-            dialogSectionHeader4 = new ValraLin.Controls.DialogSectionHeader();
+            dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
             pnlButtons.ClientArea.SuspendLayout();
             pnlButtons.SuspendLayout();
             pnlBasicDetails.ClientArea.SuspendLayout();
@@ -356,7 +356,7 @@ namespace RalveLia.Cattle.Reports.RpaInspection
             this.Name = "frmRpaInspection";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = ValraLin.Data.Enums.Theme.Light;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Light;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

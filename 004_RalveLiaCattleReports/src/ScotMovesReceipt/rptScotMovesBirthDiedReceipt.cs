@@ -3,7 +3,6 @@ using RalveLia.Data;
 using RalveLia.Data.Communication;
 using RalveLia.Data.ScotEid.Api;
 using GrapeCity.ActiveReports;
-using PhsFramework.Data.Xml;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -48,9 +47,9 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
         {
             // Newest first, so the FirstOrDefault calls below pick the latest message of each
             // type. new Guid throws if internalId is not in a GUID format.
-            List<PhsFramework.Data.Logs.Message> logs = RalveLia.Data.Communication.Log.Get(301, new Guid(internalId)).OrderByDescending(item => item.Timestamp).ToList();
-            PhsFramework.Data.Logs.Message request = logs.FirstOrDefault(item => item.MessageType == 701);
-            PhsFramework.Data.Logs.Message response = logs.FirstOrDefault(item => item.MessageType == 702);
+            List<RalveLia.Cattle.Reports.Message> logs = RalveLia.Data.Communication.Log.Get(301, new Guid(internalId)).OrderByDescending(item => item.Timestamp).ToList();
+            RalveLia.Cattle.Reports.Message request = logs.FirstOrDefault(item => item.MessageType == 701);
+            RalveLia.Cattle.Reports.Message response = logs.FirstOrDefault(item => item.MessageType == 702);
 
             // A missing log entry leaves the designer text "File Not Found" and turns the box red,
             // so an absent message stands out on the printout.
@@ -68,7 +67,7 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
             record = 0;
         }
 
-        private void ParseRequest(PhsFramework.Data.Logs.Message request)
+        private void ParseRequest(RalveLia.Cattle.Reports.Message request)
         {
             // Reset first so a request without a Body yields no rows rather than old ones.
             requests = new List<UnregisteredCalfDeath_Structure>();
@@ -106,7 +105,7 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
             }
         }
 
-        private void ParseResponse(PhsFramework.Data.Logs.Message request)
+        private void ParseResponse(RalveLia.Cattle.Reports.Message request)
         {
             // An empty list, not null, when a response exists but has no Body, so every row
             // matches nothing and shows yellow.

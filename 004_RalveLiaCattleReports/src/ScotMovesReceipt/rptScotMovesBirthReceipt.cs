@@ -12,7 +12,6 @@ using RalveLia.Common;
 using RalveLia.Common.Controls;
 using RalveLia.Data;
 using Infragistics.Win;
-using ValraLin.Data.Logs;
 using Log = RalveLia.Data.Communication.Log;
 using ScotEid = RalveLia.Data.ScotEid;
 
@@ -107,7 +106,7 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
                 var requestSerializer = new XmlSerializer(typeof (ScotEid.Api.SMECreateCattleBirthRegistrationsRequest_Structure), new XmlRootAttribute(@"SMECreateCattleBirthRegistrationsRequest"));
                 using (var bodycontent = new System.IO.StringReader(body[0].InnerXml))
                 {
-                    var search = (ScotEid.Api.SMECreateCattleBirthRegistrationsRequest_Structure) requestSerializer.Deserialize(new ValraLin.Data.Xml.NamespaceIgnorantXmlTextReader(bodycontent));
+                    var search = (ScotEid.Api.SMECreateCattleBirthRegistrationsRequest_Structure) requestSerializer.Deserialize(new RalveLia.Cattle.Reports.NamespaceIgnorantXmlTextReader(bodycontent));
                     requests = search.CattleBirthRegistrations.ToList();
                 }
             }
@@ -130,7 +129,7 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
                 var requestSerializer = new XmlSerializer(typeof (ScotEid.Api.SMECreateCattleBirthRegistrationsResponse_Structure), new XmlRootAttribute(@"SMECreateCattleBirthRegistrationsResponse"));
                 using (var bodycontent = new System.IO.StringReader(body[0].InnerXml))
                 {
-                    var search = (ScotEid.Api.SMECreateCattleBirthRegistrationsResponse_Structure) requestSerializer.Deserialize(new ValraLin.Data.Xml.NamespaceIgnorantXmlTextReader(bodycontent));
+                    var search = (ScotEid.Api.SMECreateCattleBirthRegistrationsResponse_Structure) requestSerializer.Deserialize(new RalveLia.Cattle.Reports.NamespaceIgnorantXmlTextReader(bodycontent));
                     responses = search.Results.ToList();
                 }
             }

@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using GrapeCity.ActiveReports;
 using RalveLia.Common;
 using RalveLia.Data.ScotEid.Api;
-using PhsFramework.Data.Logs;
-using PhsFramework.Data.Xml;
 
 namespace RalveLia.Cattle.Reports.ScotMovesReceipt
 {

@@ -1,6 +1,4 @@
 using RalveLia.Data.ScotEid.Api;
-using ValraLin.Data.Logs;
-using ValraLin.Data.Xml;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -119,8 +117,8 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
             // throws.
             var messages = RalveLia.Data.Communication.Log.Get(RalveLia.Common.Enumerators.Application.ScotMoves, new Guid(internalId)).OrderByDescending(item => item.Timestamp).ToList();
 
-            Message request = messages.FirstOrDefault(item => item.MessageType == ValraLin.Data.Logs.MessageType.ScotMoves_MovementRequest);
-            Message response = messages.FirstOrDefault(item => item.MessageType == ValraLin.Data.Logs.MessageType.ScotMoves_MovementResponse);
+            Message request = messages.FirstOrDefault(item => item.MessageType == RalveLia.Cattle.Reports.MessageType.ScotMoves_MovementRequest);
+            Message response = messages.FirstOrDefault(item => item.MessageType == RalveLia.Cattle.Reports.MessageType.ScotMoves_MovementResponse);
 
           
             // A missing message leaves the designer's "File Not Found" text in the box and flags

@@ -2,8 +2,6 @@ using RalveLia.Common;
 using RalveLia.Data.ScotEid.Api;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
-using ValraLin.Data.Logs;
-using ValraLin.Data.Xml;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -8,7 +8,7 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
         private System.ComponentModel.IContainer components = null;
 
         private Infragistics.Win.Misc.UltraPanel ultraPanel3;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
 
 
         /// <summary>
@@ -35,17 +35,17 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton3 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton4 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
-            this.ddSortOrder = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddSortOrder = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblSortOrder = new Infragistics.Win.Misc.UltraLabel();
-            this.ddAnimals = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddAnimals = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblAnimals = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.pnlDateSlice = new Infragistics.Win.Misc.UltraPanel();
-            this.dialogSectionHeader4 = new PhsFramework.Controls.DialogSectionHeader();
-            this.dtpTo = new PhsFramework.Controls.Editors.DateEditor();
+            this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new PhsFramework.Controls.Editors.DateEditor();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
             this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
             this.pnlPurchasedFrom = new Infragistics.Win.Misc.UltraPanel();
@@ -278,7 +278,7 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
             this.Name = "frmSlaughterReport";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Light;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Light;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);
@@ -303,16 +303,16 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
         #endregion
 
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddAnimals;
+        private DevTool.Controls.DropDowns.IntDropDown ddAnimals;
         private Infragistics.Win.Misc.UltraLabel lblAnimals;
         private Infragistics.Win.Misc.UltraPanel pnlDateSlice;
-        private PhsFramework.Controls.Editors.DateEditor dtpTo;
+        private RalveLia.Cattle.Reports.DateEditor dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private PhsFramework.Controls.Editors.DateEditor dtpFrom;
+        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader4;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader4;
         private Contacts.LocationItems.LocationDropDown ddSlaughterhouse;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddSortOrder;
+        private DevTool.Controls.DropDowns.IntDropDown ddSortOrder;
         private Infragistics.Win.Misc.UltraLabel lblSortOrder;
         private Infragistics.Win.Misc.UltraPanel ultraPanel2;
         private Infragistics.Win.Misc.UltraPanel pnlPurchasedFrom;

@@ -1,21 +1,20 @@
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Cattle.Enums.Reports;
-using PhsFramework;
-using PhsFramework.Controls;
-using PhsFramework.Data.Enums;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool.Controls;
+using DevTool;
 using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle;
 using System.Collections.Generic;
-using PhsFramework.Data;
+using DataTool;
 
 namespace RalveLia.Cattle.Reports.SlaughterReport
 {
-    public partial class frmSlaughterReport : PhsFramework.Forms.EditForm
+    public partial class frmSlaughterReport : RalveLia.Cattle.Reports.EditForm
     {
         /// <summary>
         /// Values of ddAnimals that this form handles specially: 0 reports on the animals passed

@@ -2,13 +2,13 @@ using System.Windows.Forms;
 
 namespace RalveLia.Cattle.Reports.TbTesting
 {
-    public class frmTbTest : PhsFramework.Forms.EditForm
+    public class frmTbTest : RalveLia.Cattle.Reports.EditForm
     {
         #region Fields
 
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.Misc.UltraPanel ultraPanel3;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private Infragistics.Win.Misc.UltraLabel lblBefore;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk72Hour;
@@ -65,7 +65,7 @@ namespace RalveLia.Cattle.Reports.TbTesting
         {
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             this.lblBefore = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.chkInjection = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chk72Hour = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
@@ -168,7 +168,7 @@ namespace RalveLia.Cattle.Reports.TbTesting
             this.Name = "frmTbTest";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Data;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Data;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

@@ -2,7 +2,7 @@ namespace RalveLia.Cattle.Reports.TransportCertificate
 {
 	partial class frmTransportCertificate
 	{
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader1;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
         private Infragistics.Win.Misc.UltraLabel lblFormat;
         /// <summary>
         /// Required designer variable.
@@ -10,9 +10,9 @@ namespace RalveLia.Cattle.Reports.TransportCertificate
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private Infragistics.Win.Misc.UltraPanel pnlCompany;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddFormat;
+        private DevTool.Controls.DropDowns.IntDropDown ddFormat;
         private Infragistics.Win.Misc.UltraPanel pnlDaeraMc2;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader2;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtMc2SerialNo;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkMc2C;
@@ -48,11 +48,11 @@ namespace RalveLia.Cattle.Reports.TransportCertificate
             this.chkMc2B = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.txtMc2SerialNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.dialogSectionHeader2 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader2 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlCompany = new Infragistics.Win.Misc.UltraPanel();
-            this.ddFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
-            this.dialogSectionHeader1 = new PhsFramework.Controls.DialogSectionHeader();
+            this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
@@ -223,7 +223,7 @@ namespace RalveLia.Cattle.Reports.TransportCertificate
             this.Name = "frmTransportCertificate";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.GenericEdit;
+            this.Theme = RalveLia.Cattle.Reports.Theme.GenericEdit;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

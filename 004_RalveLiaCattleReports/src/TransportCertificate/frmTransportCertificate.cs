@@ -1,11 +1,9 @@
 using Infragistics.Win;
-using PhsFramework.Forms;
-using PhsFramework.Validation;
+using DevTool.Forms;
+using DevTool;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static PhsFramework.Extensions;
-using static PhsFramework.Validation.ValidationMessage;
 
 namespace RalveLia.Cattle.Reports.TransportCertificate
 {

@@ -5,12 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle;
 using Infragistics.Win.UltraWinGrid;
-using CyvirenFramework;
-using CyvirenFramework.Data;
-using CyvirenFramework.Data.Binding;
-using CyvirenFramework.Forms;
-using CyvirenFramework.Grid.Layout;
-using CyvirenFramework.Images;
+using DevTool;
+using DataTool;
+using DevTool.Forms;
 
 namespace RalveLia.Cattle.Reports.TreatmentReasons
 {
@@ -33,18 +30,18 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
         DateTime to;
 
         private System.ComponentModel.IContainer components;
-        private CyvirenFramework.Controls.DialogSectionHeader hdrStats;
+        private DevTool.Controls.DialogSectionHeader hdrStats;
         private Infragistics.Win.Misc.UltraPanel pnlSettings;
-        private CyvirenFramework.Controls.Editors.DateEditor dtpFrom;
+        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblEartag;
-        private CyvirenFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
         private System.ComponentModel.BackgroundWorker loadWorker;
         private Infragistics.Win.Misc.UltraPanel ultraPanel2;
-        private CyvirenFramework.Grid.CyvirenGrid gridStats;
+        private RalveLia.Cattle.Reports.CyvirenGrid gridStats;
         private Infragistics.Win.Misc.UltraPanel pnlWarning;
         private Infragistics.Win.Misc.UltraLabel lblWarningDiv;
         private Infragistics.Win.UltraWinEditors.UltraPictureBox picRefresh;
-        private CyvirenFramework.Controls.Editors.DateEditor dtpTo;
+        private RalveLia.Cattle.Reports.DateEditor dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 
         public frmTreatmentReason()
@@ -235,19 +232,19 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
             Infragistics.Win.Appearance appearance41 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance42 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance43 = new Infragistics.Win.Appearance();
-            this.hdrStats = new CyvirenFramework.Controls.DialogSectionHeader();
+            this.hdrStats = new DevTool.Controls.DialogSectionHeader();
             this.pnlSettings = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpTo = new CyvirenFramework.Controls.Editors.DateEditor();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlWarning = new Infragistics.Win.Misc.UltraPanel();
             this.lblWarningDiv = new Infragistics.Win.Misc.UltraLabel();
             this.picRefresh = new Infragistics.Win.UltraWinEditors.UltraPictureBox();
-            this.dtpFrom = new CyvirenFramework.Controls.Editors.DateEditor();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
             this.lblEartag = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new CyvirenFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.loadWorker = new System.ComponentModel.BackgroundWorker();
             this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
-            this.gridStats = new CyvirenFramework.Grid.CyvirenGrid();
+            this.gridStats = new RalveLia.Cattle.Reports.CyvirenGrid();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
             this.pnlSettings.ClientArea.SuspendLayout();
@@ -449,7 +446,7 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
             this.Name = "frmReasonStats";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = CyvirenFramework.Data.Enums.Theme.Dark;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Dark;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.ultraPanel2, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

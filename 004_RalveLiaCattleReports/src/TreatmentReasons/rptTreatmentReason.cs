@@ -1,7 +1,7 @@
 using RalveLia.Common;
 using RalveLia.Data;
 using GrapeCity.ActiveReports.SectionReportModel;
-using PhsFramework.Data;
+using DataTool;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -10,9 +10,9 @@ namespace RalveLia.Cattle.Reports.TreatmentsBetween
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private Infragistics.Win.Misc.UltraPanel panel6;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
-        private PhsFramework.Controls.Editors.DateEditor dtpFrom;
-        private PhsFramework.Controls.Editors.DateEditor dtpTo;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
+        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
+        private RalveLia.Cattle.Reports.DateEditor dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 
         /// <summary> 
@@ -39,11 +39,11 @@ namespace RalveLia.Cattle.Reports.TreatmentsBetween
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton ultraCalendarCombo1 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.panel6 = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpTo = new PhsFramework.Controls.Editors.DateEditor();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new PhsFramework.Controls.Editors.DateEditor();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
             this.pnlBasicDetails.ClientArea.SuspendLayout();
@@ -151,7 +151,7 @@ namespace RalveLia.Cattle.Reports.TreatmentsBetween
             this.Name = "frmTreatmentsBetween";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.RedLeftLine;
+            this.Theme = RalveLia.Cattle.Reports.Theme.RedLeftLine;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

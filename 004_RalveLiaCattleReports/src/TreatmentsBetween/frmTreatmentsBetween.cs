@@ -8,7 +8,7 @@ using GrapeCity.ActiveReports;
 
 namespace RalveLia.Cattle.Reports.TreatmentsBetween
 {
-	public partial class frmTreatmentsBetween : PhsFramework.Forms.EditForm
+	public partial class frmTreatmentsBetween : RalveLia.Cattle.Reports.EditForm
 	{
         public frmTreatmentsBetween()
 		{

@@ -10,7 +10,6 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Settings;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
-using PhsFramework.Drawing;
 
 namespace RalveLia.Cattle.Reports.ViaMeatGrade
 {

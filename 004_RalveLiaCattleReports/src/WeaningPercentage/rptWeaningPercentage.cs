@@ -8,7 +8,7 @@ namespace RalveLia.Cattle.Reports.WeaningPercentage
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.Document.Section;
     using GrapeCity.ActiveReports.SectionReportModel;
-    using ValraLin.Data;
+    using DataTool;
 
     /// <summary>
     /// Summary description for rptWeaningPercentage.

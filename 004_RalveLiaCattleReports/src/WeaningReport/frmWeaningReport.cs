@@ -1,9 +1,9 @@
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Settings;
-using ValraLin;
-using ValraLin.Controls.DropDowns;
-using ValraLin.Controls.Editors;
-using ValraLin.Data;
+using DevTool;
+using DevTool.Controls.DropDowns;
+using DevTool.Controls;
+using DataTool;
 using System;
 using System.Windows.Forms;
 
@@ -13,7 +13,7 @@ namespace RalveLia.Cattle.Reports.WeaningReport
     /// Print options dialog whose choices are read from and written back to the weaning report
     /// settings.
     /// </summary>
-    public class frmWeaningReport : ValraLin.Forms.EditForm
+    public class frmWeaningReport : RalveLia.Cattle.Reports.EditForm
     {
         public frmWeaningReport()
         {
@@ -90,13 +90,13 @@ namespace RalveLia.Cattle.Reports.WeaningReport
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton1 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton2 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             pnlDateSlice = new Infragistics.Win.Misc.UltraPanel();
-            dialogSectionHeader1 = new ValraLin.Controls.DialogSectionHeader();
-            dtpTo = new ValraLin.Controls.Editors.DateEditor();
+            dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
+            dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-            dtpFrom = new ValraLin.Controls.Editors.DateEditor();
+            dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
             lblFrom = new Infragistics.Win.Misc.UltraLabel();
             ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
-            dialogSectionHeader2 = new ValraLin.Controls.DialogSectionHeader();
+            dialogSectionHeader2 = new DevTool.Controls.DialogSectionHeader();
             clrGainLow = new Infragistics.Win.UltraWinEditors.UltraColorPicker();
             clrGainMid = new Infragistics.Win.UltraWinEditors.UltraColorPicker();
             clrGainHigh = new Infragistics.Win.UltraWinEditors.UltraColorPicker();
@@ -105,10 +105,10 @@ namespace RalveLia.Cattle.Reports.WeaningReport
             ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
             ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
-            ddSortOrder = new ValraLin.Controls.DropDowns.IntDropDown();
-            dialogSectionHeader3 = new ValraLin.Controls.DialogSectionHeader();
+            ddSortOrder = new DevTool.Controls.DropDowns.IntDropDown();
+            dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
-            ddDataType = new ValraLin.Controls.DropDowns.IntDropDown();
+            ddDataType = new DevTool.Controls.DropDowns.IntDropDown();
             ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
@@ -389,7 +389,7 @@ namespace RalveLia.Cattle.Reports.WeaningReport
             this.Name = "frmWeaningReport";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = ValraLin.Data.Enums.Theme.Print;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Print;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(ultraPanel1, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);
@@ -418,17 +418,17 @@ namespace RalveLia.Cattle.Reports.WeaningReport
         private Infragistics.Win.Misc.UltraPanel ultraPanel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
-        private ValraLin.Controls.DialogSectionHeader dialogSectionHeader2;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader2;
         private Infragistics.Win.Misc.UltraPanel ultraPanel3;
-        private ValraLin.Controls.DialogSectionHeader dialogSectionHeader3;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
-        private ValraLin.Controls.DropDowns.IntDropDown ddSortOrder;
+        private DevTool.Controls.DropDowns.IntDropDown ddSortOrder;
         private Infragistics.Win.Misc.UltraLabel ultraLabel10;
-        private ValraLin.Controls.DropDowns.IntDropDown ddDataType;
-        private ValraLin.Controls.DialogSectionHeader dialogSectionHeader1;
-        private ValraLin.Controls.Editors.DateEditor dtpTo;
+        private DevTool.Controls.DropDowns.IntDropDown ddDataType;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
+        private RalveLia.Cattle.Reports.DateEditor dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private ValraLin.Controls.Editors.DateEditor dtpFrom;
+        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.UltraWinEditors.UltraColorPicker clrGainLow;

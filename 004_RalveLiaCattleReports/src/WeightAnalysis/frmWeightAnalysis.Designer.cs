@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace RalveLia.Cattle.Reports.WeightAnalysis
 {
-	public class frmWeightAnalysis : PhsFramework.Forms.EditForm
+	public class frmWeightAnalysis : RalveLia.Cattle.Reports.EditForm
 	{
 		/// <summary>
 		/// Required designer variable.
@@ -14,17 +14,17 @@ namespace RalveLia.Cattle.Reports.WeightAnalysis
 		private Infragistics.Win.Misc.UltraPanel ultraPanel3;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel10;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkIncludeChart;
-		private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+		private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel7;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkRepeatToFill;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 		private Infragistics.Win.Misc.UltraPanel ultraPanel1;
-		private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader1;
-		private PhsFramework.Controls.NumberEditors.NumberEditor numChartHeight;
+		private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
+		private DevTool.Controls.NumberEditor numChartHeight;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel2;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtTitle;
 		private Infragistics.Win.Misc.UltraPanel ultraPanel2;
-		private PhsFramework.Controls.DropDowns.MiniDropDown ddChartHeight;
+		private RalveLia.Cattle.Reports.MiniDropDown ddChartHeight;
 
 		public frmWeightAnalysis()
 		{
@@ -78,17 +78,17 @@ namespace RalveLia.Cattle.Reports.WeightAnalysis
       this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
       this.txtTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
       this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-      this.numChartHeight = new PhsFramework.Controls.NumberEditors.NumberEditor();
+      this.numChartHeight = new DevTool.Controls.NumberEditor();
       this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
       this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
       this.chkIncludeChart = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
       this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
       this.chkRepeatToFill = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-      this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+      this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
       this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
-      this.dialogSectionHeader1 = new PhsFramework.Controls.DialogSectionHeader();
+      this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
       this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
-      this.ddChartHeight = new PhsFramework.Controls.DropDowns.MiniDropDown();
+      this.ddChartHeight = new RalveLia.Cattle.Reports.MiniDropDown();
       this.pnlButtons.ClientArea.SuspendLayout();
       this.pnlButtons.SuspendLayout();
       this.ultraPanel3.ClientArea.SuspendLayout();
@@ -274,7 +274,7 @@ namespace RalveLia.Cattle.Reports.WeightAnalysis
       this.Name = "frmWeightAnalysis";
       this.SaveText = "Preview";
       this.Text = "Print";
-      this.Theme = PhsFramework.Data.Enums.Theme.Fm;
+      this.Theme = RalveLia.Cattle.Reports.Theme.Fm;
       this.Controls.SetChildIndex(this.pnlButtons, 0);
       this.Controls.SetChildIndex(this.ultraPanel2, 0);
       this.pnlButtons.ClientArea.ResumeLayout(false);

@@ -7,7 +7,7 @@ using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Settings;
-using ValraLin.Data;
+using DataTool;
 
 namespace RalveLia.Cattle.Reports.WeightAnalysis
 {

@@ -1,21 +1,21 @@
 namespace RalveLia.Cattle.Reports.WeightComparison
 {
-	public partial class frmWeightComparison : PhsFramework.Forms.EditForm
+	public partial class frmWeightComparison : RalveLia.Cattle.Reports.EditForm
 	{
 		private System.ComponentModel.IContainer components;
 
 		private Infragistics.Win.Misc.UltraPanel ultraPanel3;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel10;
-		private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+		private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 		/// <summary>
 		/// Designer bounds are 0.5 to 500 with one decimal, starting at 1.0; these limits do not
 		/// change when the unit picker switches to cm.
 		/// </summary>
-		private PhsFramework.Controls.NumberEditors.NumberEditor numChartHeight;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddChartType;
+		private DevTool.Controls.NumberEditor numChartHeight;
+        private DevTool.Controls.DropDowns.IntDropDown ddChartType;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
-        private PhsFramework.Controls.DropDowns.MiniDropDown ddChartHeight;
+        private RalveLia.Cattle.Reports.MiniDropDown ddChartHeight;
 
 		protected override void Dispose( bool disposing )
 		{
@@ -28,13 +28,13 @@ namespace RalveLia.Cattle.Reports.WeightComparison
 		{
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
-            this.ddChartType = new PhsFramework.Controls.DropDowns.IntDropDown();
-            this.numChartHeight = new PhsFramework.Controls.NumberEditors.NumberEditor();
+            this.ddChartType = new DevTool.Controls.DropDowns.IntDropDown();
+            this.numChartHeight = new DevTool.Controls.NumberEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
-            this.ddChartHeight = new PhsFramework.Controls.DropDowns.MiniDropDown();
+            this.ddChartHeight = new RalveLia.Cattle.Reports.MiniDropDown();
             this.pnlButtons.ClientArea.SuspendLayout();
             this.pnlButtons.SuspendLayout();
             this.ultraPanel3.ClientArea.SuspendLayout();
@@ -161,7 +161,7 @@ namespace RalveLia.Cattle.Reports.WeightComparison
             this.Name = "frmWeightComparison";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.RDC;
+            this.Theme = RalveLia.Cattle.Reports.Theme.RDC;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.ultraPanel1, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

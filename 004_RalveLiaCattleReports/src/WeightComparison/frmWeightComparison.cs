@@ -4,9 +4,9 @@ namespace RalveLia.Cattle.Reports.WeightComparison
     using System.Windows.Forms;
     using RalveLia.Data.Cattle.Enums;
     using RalveLia.Data;
-    using PhsFramework;
+    using DevTool;
 
-    public partial class frmWeightComparison : PhsFramework.Forms.EditForm
+    public partial class frmWeightComparison : RalveLia.Cattle.Reports.EditForm
 	{
 		public frmWeightComparison( int chartType )
 		{

@@ -19,19 +19,19 @@ namespace RalveLia.Cattle.Reports.WeightEightWeeks
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton2 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
-            this.numDateTolerance = new PhsFramework.Controls.NumberEditors.PaddedEditor();
-            this.ddAnimals = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.numDateTolerance = new RalveLia.Cattle.Reports.PaddedEditor();
+            this.ddAnimals = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblDateTolerance = new Infragistics.Win.Misc.UltraLabel();
             this.chkGrouping = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.lblAnimals = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.pnlDateSlice = new Infragistics.Win.Misc.UltraPanel();
-            this.dialogSectionHeader4 = new PhsFramework.Controls.DialogSectionHeader();
-            this.dtpTo = new PhsFramework.Controls.Editors.DateEditor();
+            this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
+            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new PhsFramework.Controls.Editors.DateEditor();
+            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel39 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel38 = new Infragistics.Win.Misc.UltraLabel();
@@ -279,7 +279,7 @@ namespace RalveLia.Cattle.Reports.WeightEightWeeks
             this.Name = "frmWeightEightWeeks";
             this.SaveText = "Preview";
             this.Text = "Print";
-            this.Theme = PhsFramework.Data.Enums.Theme.Print;
+            this.Theme = RalveLia.Cattle.Reports.Theme.Print;
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.Controls.SetChildIndex(this.ultraLabel20, 0);
@@ -299,23 +299,23 @@ namespace RalveLia.Cattle.Reports.WeightEightWeeks
         }
 
         private Infragistics.Win.Misc.UltraPanel ultraPanel3;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkGrouping;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddAnimals;
+        private DevTool.Controls.DropDowns.IntDropDown ddAnimals;
         private Infragistics.Win.Misc.UltraLabel lblAnimals;
         private Infragistics.Win.Misc.UltraPanel pnlDateSlice;
-        private PhsFramework.Controls.Editors.DateEditor dtpTo;
+        private RalveLia.Cattle.Reports.DateEditor dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private PhsFramework.Controls.Editors.DateEditor dtpFrom;
+        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader4;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel39;
         private Infragistics.Win.Misc.UltraLabel ultraLabel38;
         private Infragistics.Win.Misc.UltraLabel ultraLabel20;
         private Infragistics.Win.Misc.UltraLabel ultraLabel21;
-        private PhsFramework.Controls.NumberEditors.PaddedEditor numDateTolerance;
+        private RalveLia.Cattle.Reports.PaddedEditor numDateTolerance;
         private Infragistics.Win.Misc.UltraLabel lblDateTolerance;
     }
 }

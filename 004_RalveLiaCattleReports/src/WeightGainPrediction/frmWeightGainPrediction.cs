@@ -11,13 +11,12 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSchedule.CalendarCombo;
 using Infragistics.Win.UltraWinToolTip;
-using PhsFramework.Controls;
-using PhsFramework.Controls.Editors;
-using PhsFramework.Controls.NumberEditors;
-using PhsFramework.Data;
-using PhsFramework.Forms;
-using PhsFramework.Forms.BaseDialog;
-using PhsFramework.Images;
+using DevTool.Controls;
+using DevTool.Controls;
+using DevTool.Controls;
+using DataTool;
+using DevTool.Forms;
+using DevTool.Forms;
 
 namespace RalveLia.Cattle.Reports.WeightGainPrediction
 {
@@ -498,7 +497,7 @@ namespace RalveLia.Cattle.Reports.WeightGainPrediction
             Name = "frmWeightGainPrediction";
             SaveText = "Preview";
             Text = "Print";
-            Theme = PhsFramework.Data.Enums.Theme.Cattle;
+            Theme = RalveLia.Cattle.Reports.Theme.Cattle;
             Controls.SetChildIndex(pnlButtons, 0);
             Controls.SetChildIndex(chart, 0);
             Controls.SetChildIndex(ultraPanel1, 0);

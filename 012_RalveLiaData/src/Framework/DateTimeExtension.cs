@@ -12,5 +12,13 @@ namespace RalveLia.Data
         {
             return new DateTime(date.Ticks - date.Ticks % resolution, date.Kind);
         }
+
+        /// <summary>
+        /// The same day the given number of years earlier, e.g. the start of a one-year report range.
+        /// </summary>
+        public static DateTime PreviousYears(this DateTime date, int years)
+        {
+            return date.AddYears(-years);
+        }
     }
 }

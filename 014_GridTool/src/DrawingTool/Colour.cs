@@ -16,5 +16,16 @@ namespace DrawingTool
 		{
 			return Color.FromArgb(colour.A, 255 - colour.R, 255 - colour.G, 255 - colour.B);
 		}
+
+		/// <summary>
+		/// How bright the colour looks, 0 (black) to 255 (white), weighting green most and blue
+		/// least; e.g. to choose black or white text over it
+		/// </summary>
+		/// <param name="colour">The colour</param>
+		/// <returns>The perceived brightness</returns>
+		public static int PerceivedBrightness(Color colour)
+		{
+			return (colour.R * 299 + colour.G * 587 + colour.B * 114) / 1000;
+		}
 	}
 }

@@ -7,11 +7,9 @@ using DevTool.Controls.Extensions;
 using RalveLia;
 using DataTool;
 using RalveLia.Data;
-using RalveLia.Data.Contacts.ContactRecords;
 using DevTool;
 using DevTool.Controls.DropDowns;
 using Infragistics.Win.UltraWinGrid;
-using RalveLia.Data.Activity.Sheep;
 using Infragistics.Win.Misc;
 
 namespace RalveLia.Sheep.Reports.FlockManagementRecord

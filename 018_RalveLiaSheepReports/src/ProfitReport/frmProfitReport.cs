@@ -3,31 +3,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using RalveLia.Data.Scanning.SheepTagFormat.Collections;
-using RalveLia.Data.Item.SheepGender.Collections;
-using RalveLia.Data.Item.AnimalStatus.Collections;
-using RalveLia.Data.Scanning.SheepTagFormat;
-using RalveLia.Data.Item.SheepGender;
-using RalveLia.Data.Item.AnimalStatus;
 
 using RalveLia.Data;
-using RalveLia.Data.DataSet;
 
-using RalveLia.Contacts.Format.Collections;
-using RalveLia.Contacts.Format;
 
-using RalveLia.Sheep.Reports.Common;
-using RalveLia.Sheep.Reports.Common.Options;
-using RalveLia.Sheep.Reports.Common.Options.Items;
-using RalveLia.Sheep.Reports.Common.Options.Collections;
-using RalveLia.Sheep.Item.Event.EventType;
 
 using RalveLia.Common.Errors;
-using RalveLia.Uk.Location;
-using RalveLia.Common.Errors.Collections;
-using RalveLia.PrintTool;
 
-using RalveLia.Sheep.Item.Flock;
 using DataTool;
 
 

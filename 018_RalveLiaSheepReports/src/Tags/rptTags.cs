@@ -6,11 +6,7 @@ using System.Resources;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
-using Data;
-using DataTool = Data.Tool;
 
-using DrawingTool = Drawing.Tool;
-using PrintTool = Printing.Tool;
 
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinEditors;
@@ -18,9 +14,7 @@ using Infragistics.Win.UltraWinEditors;
 using RalveLia;
 using RalveLia.Data;
 using RalveLia.Common;
-using RalveLia.Common.Misc;
-using RalveLia.Common.Tools;
-using RalveLia.Common.Manufacturer;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Sheep.Reports.Tags
 {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using PhsFramework;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool;
 using RalveLia.Data.Cattle.Enums.Reports;
 using REnums = RalveLia.Data.Cattle.Enums.Reports;
 using RalveLia.Data.Contacts.Enums;

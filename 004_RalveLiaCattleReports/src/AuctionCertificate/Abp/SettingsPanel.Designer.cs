@@ -29,9 +29,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
         private void InitializeComponent()
         {
             this.lblAbpFormat = new Infragistics.Win.Misc.UltraLabel();
-            this.ddAbpFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddAbpFormat = new DevTool.Controls.DropDowns.IntDropDown();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader5 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader5 = new DevTool.Controls.DialogSectionHeader();
             this.chkAbpFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.pnlAbp = new Infragistics.Win.Misc.UltraPanel();
             ((System.ComponentModel.ISupportInitialize)(this.ddAbpFormat)).BeginInit();
@@ -121,9 +121,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
 
         #endregion
         private Infragistics.Win.Misc.UltraLabel lblAbpFormat;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddAbpFormat;
+        private DevTool.Controls.DropDowns.IntDropDown ddAbpFormat;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader5;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader5;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkAbpFci;
         private Infragistics.Win.Misc.UltraPanel pnlAbp;
     }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums.Reports;
-using PhsFramework.Validation;
+using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
 {

@@ -1,5 +1,4 @@
 using System.Linq;
-using RalveLia.Cattle.UsefulBits;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
 {
@@ -8,13 +7,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
     using System.ComponentModel;
     using System.Data;
     using System.Linq;
-    using Infragistics.Documents.Report.Report;
-    using Cattle.FarmData;
-    using Contacts;
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.SectionReportModel;
-    using JetBrains.Annotations;
-    using ValraLin;
 
     public partial class rptStandard : SectionReport
     {
@@ -2998,48 +2992,14 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
 
         }
 
-        private GrapeCity.ActiveReports.SectionReportModel.Detail detail;
         /// <summary>
         /// Height 0 keeps the header in the section list without taking space, so the detail page
         /// starts at the very top of the paper.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.ReportHeader reportHeader1;
         /// <summary>
         /// Fixed at 11.69 in with CanGrow off and KeepTogether on, so the food chain page never
         /// splits or spills onto a third page.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.ReportFooter reportFooter1;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox84;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox22;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox3;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox25;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox103;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox102;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox101;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox100;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox99;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox98;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox97;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox96;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox95;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox94;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox93;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox92;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox91;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox90;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox83;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox82;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox81;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox80;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox79;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox78;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox77;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox76;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox75;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox74;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox73;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox72;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox71;
         /// <summary>
         /// Eartag1 to Eartag15 and Sex1 to Sex15 are bound by field name, so the data source must
         /// supply exactly these names. Rows step about 0.2275 in from Top 4.187. For example, row
@@ -3047,187 +3007,31 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
         /// 7.625. A sixteenth row has no room unless everything below it moves, because neither the
         /// boxes nor the section can grow.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox70;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox51;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox52;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox50;
         /// <summary>
         /// The wording for this box, textBox46 and textBox69 is loaded from the resource file
         /// through ComponentResourceManager, so it is edited there rather than in this file.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox39;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox38;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox35;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox36;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox34;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox32;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox33;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox31;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox30;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox29;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox27;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox28;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox26;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox24;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox23;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox9;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox2;
-        private GrapeCity.ActiveReports.SectionReportModel.Picture picAbp;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox1;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line1;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line2;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line5;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line3;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line6;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line8;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line9;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line10;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line11;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line12;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox6;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox7;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox8;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox10;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line13;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox16;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line27;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line28;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line29;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line38;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line39;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line40;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line41;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line42;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line43;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line44;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line45;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line46;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line47;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line48;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line49;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line50;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line51;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line52;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox37;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox40;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox45;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox46;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line54;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line32;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox17;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox18;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox19;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox20;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line33;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox21;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line7;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line35;
-        private GrapeCity.ActiveReports.SectionReportModel.Shape shape2;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line36;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line37;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line75;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line4;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line76;
         /// <summary>
         /// Version and issue date are printed on both pages: here and textBox42 on the declaration
         /// page, and textBox13 and textBox14 on the food chain page. Keep the two pairs identical
         /// when the form changes.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox41;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox42;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox104;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox65;
-        private GrapeCity.ActiveReports.SectionReportModel.Picture picAbp2;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox63;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line57;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line59;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line60;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line61;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox64;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line62;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line63;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line64;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line65;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line66;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line67;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line68;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line69;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line70;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line71;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line72;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line58;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox66;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox67;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox68;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox69;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line14;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line15;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox105;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line21;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line81;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox4;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line34;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line82;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox5;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line83;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line84;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line85;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line86;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox11;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox43;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox44;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox47;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox48;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox53;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox54;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox55;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox56;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox57;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox58;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox59;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox60;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox61;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox62;
         /// <summary>
         /// The leading spaces push the first line clear of the bold "CC USE:" label that textBox86
         /// draws at the same left edge and nearly the same top.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox85;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox86;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox87;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox88;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox89;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox106;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox107;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox108;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox109;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox110;
         /// <summary>
         /// Row 15 (this box, textBox111, label textBox11 and rule line21) sits at Top 7.372, below
         /// the fourteen rows declared earlier. Any change to row spacing has to include it.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox49;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox111;
         /// <summary>
         /// The runs of spaces in this sentence and in textBox114 leave room for the bold underlined
         /// "IS NOT" and "IS" boxes laid over them at Top 5.125. Moving or resizing either box, or
         /// changing the spacing, breaks the printed sentence.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox112;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox113;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox114;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox115;
         /// <summary>
         /// These two heavy-outlined boxes at Top 5.5 sit under the "IS NOT" and "IS" sentences and
         /// are the tick boxes that textBox5 asks the keeper to mark.
         /// </summary>
-        private GrapeCity.ActiveReports.SectionReportModel.Shape shape1;
-        private GrapeCity.ActiveReports.SectionReportModel.Shape shape3;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line24;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox12;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox13;
-        private GrapeCity.ActiveReports.SectionReportModel.TextBox textBox14;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line18;
-        private GrapeCity.ActiveReports.SectionReportModel.Line line19;
     }
 }

@@ -2,7 +2,7 @@ using RalveLia.Common.Images;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
 using GrapeCity.ActiveReports.SectionReportModel;
-using PhsFramework.Data;
+using DataTool;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

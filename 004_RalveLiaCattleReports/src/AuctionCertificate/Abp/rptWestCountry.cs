@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using RalveLia.Data.Cattle;
 using GrapeCity.ActiveReports;
-using PhsFramework.Data;
+using DataTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
 {

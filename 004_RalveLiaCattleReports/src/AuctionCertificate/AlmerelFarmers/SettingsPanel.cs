@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using PhsFramework.Controls;
+using DevTool.Controls;
 using RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.AlmerelFarmers

@@ -2,7 +2,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Contacts;
 using GrapeCity.ActiveReports.Document.Section;
-using PhsFramework.Data;
+using DataTool;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using RalveLia.Data;
-using ValraLin.Controls;
+using DevTool.Controls;
 using System.Windows.Forms;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.AltatoLivestock {
@@ -41,7 +41,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.AltatoLivestock {
             this.chkAltatoFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
             this.chkAltatoSires = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.dialogSectionHeader10 = new ValraLin.Controls.DialogSectionHeader();
+            this.dialogSectionHeader10 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel11 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlAltatoLivestock.ClientArea.SuspendLayout();
             this.pnlAltatoLivestock.SuspendLayout();

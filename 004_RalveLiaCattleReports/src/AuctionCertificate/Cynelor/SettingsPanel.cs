@@ -6,8 +6,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using PhsFramework.Controls;
-using PhsFramework.Data;
+using DevTool.Controls;
+using DataTool;
 using RalveLia.Data;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Cynelor { 
@@ -72,7 +72,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Cynelor {
          this.chkCynelorFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
          this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
          this.chkCynelorAaSires = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-         this.dialogSectionHeader9 = new PhsFramework.Controls.DialogSectionHeader();
+         this.dialogSectionHeader9 = new DevTool.Controls.DialogSectionHeader();
          this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
          this.pnlCynelor.ClientArea.SuspendLayout();
          this.pnlCynelor.SuspendLayout();

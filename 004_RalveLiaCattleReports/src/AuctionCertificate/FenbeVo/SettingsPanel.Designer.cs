@@ -9,10 +9,10 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo {
 
         private Infragistics.Win.Misc.UltraPanel pnlFenbeVo;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkFenbeVoFci;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader11;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader11;
         private Infragistics.Win.Misc.UltraLabel ultraLabel21;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddFenbeVoMart;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddFenbeVoFormat;
+        private DevTool.Controls.DropDowns.IntDropDown ddFenbeVoMart;
+        private DevTool.Controls.DropDowns.IntDropDown ddFenbeVoFormat;
         private Infragistics.Win.Misc.UltraLabel lblFenbeVoMart;
         private Infragistics.Win.Misc.UltraLabel lblFenbeVoFormat;
 
@@ -36,7 +36,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo {
         /// Performs validation on all controls and returns a list of validation items.
         /// </summary>
         /// <returns>A list of validation items</returns>
-        public override List<PhsFramework.Validation.ValidationItem> Validation() {
+        public override List<DevTool.ValidationItem> Validation() {
             this.ClearErrors();
 
             this.FenbeVoFormat_Validation();
@@ -68,7 +68,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo {
 
             if (this.ddFenbeVoFormat.Empty) {
                 this.AddError(
-                    PhsFramework.Validation.ValidationMessage.MissingSelect("Format"),
+                    RalveLia.Cattle.Reports.ValidationMessage.MissingSelect("Format"),
                     this.ddFenbeVoFormat,
                     this.lblFenbeVoFormat);
             }
@@ -79,7 +79,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo {
 
             if (this.ddFenbeVoMart.Empty) {
                 this.AddError(
-                    PhsFramework.Validation.ValidationMessage.MissingSelect("Mart"),
+                    RalveLia.Cattle.Reports.ValidationMessage.MissingSelect("Mart"),
                     this.ddFenbeVoMart,
                     this.lblFenbeVoMart);
             }
@@ -112,10 +112,10 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo {
         private void InitializeComponent() {
             this.pnlFenbeVo = new Infragistics.Win.Misc.UltraPanel();
             this.chkFenbeVoFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.dialogSectionHeader11 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader11 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
-            this.ddFenbeVoMart = new PhsFramework.Controls.DropDowns.IntDropDown();
-            this.ddFenbeVoFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddFenbeVoMart = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddFenbeVoFormat = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblFenbeVoMart = new Infragistics.Win.Misc.UltraLabel();
             this.lblFenbeVoFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlFenbeVo.ClientArea.SuspendLayout();

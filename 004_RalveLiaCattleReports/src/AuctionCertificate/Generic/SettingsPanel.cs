@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PhsFramework;
-using PhsFramework.Controls;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool.Controls;
+using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
 {
@@ -104,9 +104,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
     private void InitializeComponent()
     {
       this.pnlGeneric = new Infragistics.Win.Misc.UltraPanel();
-      this.dialogSectionHeader3 = new PhsFramework.Controls.DialogSectionHeader();
+      this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
       this.lblSex = new Infragistics.Win.Misc.UltraLabel();
-      this.optGenericSex = new PhsFramework.Controls.Editors.YesNoRadio();
+      this.optGenericSex = new RalveLia.Cattle.Reports.YesNoRadio();
       this.pnlGeneric.ClientArea.SuspendLayout();
       this.pnlGeneric.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.optGenericSex)).BeginInit();
@@ -170,8 +170,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
     #endregion
     private System.ComponentModel.IContainer components;
     private Infragistics.Win.Misc.UltraPanel pnlGeneric;
-    private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader3;
+    private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
     private Infragistics.Win.Misc.UltraLabel lblSex;
-    private PhsFramework.Controls.Editors.YesNoRadio optGenericSex;
+    private RalveLia.Cattle.Reports.YesNoRadio optGenericSex;
   }
 }

@@ -5,7 +5,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Contacts;
 using GrapeCity.ActiveReports;
-using PhsFramework.Data;
+using DataTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
 {

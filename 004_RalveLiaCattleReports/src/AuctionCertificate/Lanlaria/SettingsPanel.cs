@@ -13,7 +13,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Lanlaria
 		private System.ComponentModel.IContainer components;
 		private Infragistics.Win.Misc.UltraPanel pnlMcIntoshDonald;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkMcIntoshDonaldAaSires;
-		private CyvirenFramework.Controls.DialogSectionHeader dialogSectionHeader8;
+		private DevTool.Controls.DialogSectionHeader dialogSectionHeader8;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel7;
 
 		#endregion
@@ -55,7 +55,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Lanlaria
         {
             this.pnlMcIntoshDonald = new Infragistics.Win.Misc.UltraPanel();
             this.chkMcIntoshDonaldAaSires = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.dialogSectionHeader8 = new CyvirenFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader8 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlMcIntoshDonald.ClientArea.SuspendLayout();
             this.pnlMcIntoshDonald.SuspendLayout();

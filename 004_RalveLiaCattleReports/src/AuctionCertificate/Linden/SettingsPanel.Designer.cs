@@ -29,8 +29,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Linden
         private void InitializeComponent()
         {
             this.lblCategory = new Infragistics.Win.Misc.UltraLabel();
-            this.ddCategory = new PhsFramework.Controls.DropDowns.IntDropDown();
-            this.dialogSectionHeader5 = new PhsFramework.Controls.DialogSectionHeader();
+            this.ddCategory = new DevTool.Controls.DropDowns.IntDropDown();
+            this.dialogSectionHeader5 = new DevTool.Controls.DialogSectionHeader();
             this.pnlAbp = new Infragistics.Win.Misc.UltraPanel();
             ((System.ComponentModel.ISupportInitialize)(this.ddCategory)).BeginInit();
             this.pnlAbp.ClientArea.SuspendLayout();
@@ -99,8 +99,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Linden
         #endregion
 
         private Infragistics.Win.Misc.UltraLabel lblCategory;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddCategory;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader5;
+        private DevTool.Controls.DropDowns.IntDropDown ddCategory;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader5;
         private Infragistics.Win.Misc.UltraPanel pnlAbp;
     }
 }

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle.Enums.Reports;
-using PhsFramework;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Linden
 {

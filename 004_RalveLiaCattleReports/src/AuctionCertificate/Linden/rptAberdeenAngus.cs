@@ -2,7 +2,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
-using ValraLin.Data;
+using DataTool;
 using System;
 using System.Collections.Generic;
 

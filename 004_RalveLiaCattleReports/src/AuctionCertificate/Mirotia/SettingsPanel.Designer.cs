@@ -16,9 +16,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Mirotia
         private void InitializeComponent()
         {
             this.pnlDawnMeats = new Infragistics.Win.Misc.UltraPanel();
-            this.ddFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblDawnMeatsFormat = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader7 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader7 = new DevTool.Controls.DialogSectionHeader();
             this.pnlDawnMeats.ClientArea.SuspendLayout();
             this.pnlDawnMeats.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ddFormat)).BeginInit();
@@ -81,8 +81,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Mirotia
         }
 
         private Infragistics.Win.Misc.UltraPanel pnlDawnMeats;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddFormat;
+        private DevTool.Controls.DropDowns.IntDropDown ddFormat;
         private Infragistics.Win.Misc.UltraLabel lblDawnMeatsFormat;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader7;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader7;
     }
 }

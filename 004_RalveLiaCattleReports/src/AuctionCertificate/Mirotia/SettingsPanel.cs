@@ -4,8 +4,7 @@ using System.Windows.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums;
 
-using PhsFramework.Extensions;
-using PhsFramework.Validation;
+using DevTool;
 
 using Infragistics.Win.UltraWinEditors;
 

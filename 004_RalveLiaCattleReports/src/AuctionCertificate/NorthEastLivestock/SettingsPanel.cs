@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums;
-using PhsFramework;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.NorthEastLivestock
 {

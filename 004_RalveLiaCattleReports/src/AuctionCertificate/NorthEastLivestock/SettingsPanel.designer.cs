@@ -16,8 +16,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.NorthEastLivestock
         private void InitializeComponent()
         {
             this.pnlNorthEastLivestock = new Infragistics.Win.Misc.UltraPanel();
-            this.dialogSectionHeader6 = new PhsFramework.Controls.DialogSectionHeader();
-            this.ddNorthEastLivestockFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.dialogSectionHeader6 = new DevTool.Controls.DialogSectionHeader();
+            this.ddNorthEastLivestockFormat = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblNorthEastLivestockFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlNorthEastLivestock.ClientArea.SuspendLayout();
             this.pnlNorthEastLivestock.SuspendLayout();
@@ -85,8 +85,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.NorthEastLivestock
         }
 
         private Infragistics.Win.Misc.UltraPanel pnlNorthEastLivestock;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader6;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddNorthEastLivestockFormat;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader6;
+        private DevTool.Controls.DropDowns.IntDropDown ddNorthEastLivestockFormat;
         private Infragistics.Win.Misc.UltraLabel lblNorthEastLivestockFormat;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RalveLia.Data;
-using PhsFramework.Validation;
+using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.OrkneyAuctionMart
 {

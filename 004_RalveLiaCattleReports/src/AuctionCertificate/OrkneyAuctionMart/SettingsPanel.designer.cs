@@ -17,7 +17,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.OrkneyAuctionMart
         {
             this.pnlWelbeNex = new Infragistics.Win.Misc.UltraPanel();
             this.chkFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.dialogSectionHeader8 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader8 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             this.chkManagementTags = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
@@ -105,7 +105,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.OrkneyAuctionMart
 
         private Infragistics.Win.Misc.UltraPanel pnlWelbeNex;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkFci;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader8;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkManagementTags;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;

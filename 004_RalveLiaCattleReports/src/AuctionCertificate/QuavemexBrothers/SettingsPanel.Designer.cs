@@ -45,8 +45,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.QuavemexBrothers
             this.ultraLabel15 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
             this.txtQuavemexFeedManufacturer = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.dialogSectionHeader13 = new CyvirenFramework.Controls.DialogSectionHeader();
-            this.ddQuavemexTb = new CyvirenFramework.Controls.DropDowns.IntDropDown();
+            this.dialogSectionHeader13 = new DevTool.Controls.DialogSectionHeader();
+            this.ddQuavemexTb = new DevTool.Controls.DropDowns.IntDropDown();
             this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
             this.ToolTipManager = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.pnlQuavemex.ClientArea.SuspendLayout();
@@ -277,8 +277,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.QuavemexBrothers
         private Infragistics.Win.Misc.UltraLabel ultraLabel15;
         private Infragistics.Win.Misc.UltraLabel ultraLabel14;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtQuavemexFeedManufacturer;
-        private CyvirenFramework.Controls.DialogSectionHeader dialogSectionHeader13;
-        private CyvirenFramework.Controls.DropDowns.IntDropDown ddQuavemexTb;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader13;
+        private DevTool.Controls.DropDowns.IntDropDown ddQuavemexTb;
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ToolTipManager;
     }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using CyvirenFramework;
+using DevTool;
 using RalveLia.Data.Settings;
 using Enums = RalveLia.Data.Cattle.Enums;
 

@@ -267,7 +267,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.QuavemexBrothers
                 txtProductionSiteAddress3.Text = $"{holding?.Address3 ?? string.Empty}  {holding?.Address4 ?? string.Empty}";
                 txtProductionSitePostcode.Text = holding?.Postcode ?? string.Empty;
                 // The holding number is printed with '/' as its separator.
-                txtHoldingNumber.Text = PhsFramework.Data.HoldingNumber.Format(holding?.HoldingNumber ?? string.Empty, '/');
+                txtHoldingNumber.Text = DataTool.HoldingNumber.Format(holding?.HoldingNumber ?? string.Empty, '/');
             }
             // -1 means no vet is chosen, and the vet lines are then left as designed.
             if (Settings.CattleReports.AuctionCertificate.QuavemexVet != -1)

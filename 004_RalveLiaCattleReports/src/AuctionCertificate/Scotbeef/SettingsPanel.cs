@@ -1,8 +1,8 @@
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Settings;
-using PhsFramework;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -22,9 +22,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Scotbeef
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkScotbeefFci;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkScotBeefLifeAssurance;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader4;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddSite;
+        private DevTool.Controls.DropDowns.IntDropDown ddSite;
         private Infragistics.Win.Misc.UltraLabel lblSite;
 
         #region Construtors and Event Handlers
@@ -112,9 +112,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Scotbeef
             this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
             this.chkScotbeefFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chkScotBeefLifeAssurance = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.dialogSectionHeader4 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
-            this.ddSite = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.ddSite = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblSite = new Infragistics.Win.Misc.UltraLabel();
             this.pnlScotbeef.ClientArea.SuspendLayout();
             this.pnlScotbeef.SuspendLayout();

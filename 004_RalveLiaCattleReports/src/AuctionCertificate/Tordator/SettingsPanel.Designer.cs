@@ -10,7 +10,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Tordator
         private Infragistics.Win.Misc.UltraPanel pnlTordators;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkTordatorsBreedScheme;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader14;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader14;
 
         //--------------------------------------------------------------------------------
         /// <summary>
@@ -68,7 +68,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Tordator
             this.pnlTordators = new Infragistics.Win.Misc.UltraPanel();
             this.chkTordatorsBreedScheme = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader14 = new PhsFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader14 = new DevTool.Controls.DialogSectionHeader();
             this.pnlTordators.ClientArea.SuspendLayout();
             this.pnlTordators.SuspendLayout();
             this.chkTordatorsBreedScheme.BeginInit();

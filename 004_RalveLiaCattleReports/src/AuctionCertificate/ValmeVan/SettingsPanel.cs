@@ -1,10 +1,9 @@
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums.Reports;
 using RalveLia.Data.Cattle.Models;
-using PhsFramework;
-using PhsFramework.Controls.DropDowns;
-using PhsFramework.Extensions;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool.Controls.DropDowns;
+using DevTool;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,8 +20,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ValmeVan {
         private Infragistics.Win.Misc.UltraPanel pnlValmeVan;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkValmeVanFci;
         private Infragistics.Win.Misc.UltraLabel lblValmeVanFci;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader12;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddValmeVanFormat;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader12;
+        private DevTool.Controls.DropDowns.IntDropDown ddValmeVanFormat;
         private Infragistics.Win.Misc.UltraLabel lblValmeVanFormat;
         #endregion Fields
 
@@ -96,8 +95,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ValmeVan {
             this.pnlValmeVan = new Infragistics.Win.Misc.UltraPanel();
             this.chkValmeVanFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.lblValmeVanFci = new Infragistics.Win.Misc.UltraLabel();
-            this.dialogSectionHeader12 = new PhsFramework.Controls.DialogSectionHeader();
-            this.ddValmeVanFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.dialogSectionHeader12 = new DevTool.Controls.DialogSectionHeader();
+            this.ddValmeVanFormat = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblValmeVanFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlValmeVan.ClientArea.SuspendLayout();
             this.pnlValmeVan.SuspendLayout();

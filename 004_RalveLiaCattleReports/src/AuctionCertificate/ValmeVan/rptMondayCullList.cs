@@ -3,7 +3,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ValmeVan
 	using System;
 	using System.Collections.Generic;
     using RalveLia.Data.Cattle;
-    using PhsFramework.Data;
+    using DataTool;
 	
 	public partial class rptMondayCullList : GrapeCity.ActiveReports.SectionReport
 	{

@@ -6,7 +6,7 @@ using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Data.Cattle;
 using RalveLia.Common;
-using ValraLin;
+using DevTool;
 using RalveLia.Data.Cattle.Bases;
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ValmeVan
 {

@@ -1,7 +1,7 @@
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Settings;
-using PhsFramework;
-using PhsFramework.Validation;
+using DevTool;
+using DevTool;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -17,8 +17,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalmetecAuctionMart
     {        
         private IContainer components;
         private Infragistics.Win.Misc.UltraPanel pnlNorthEastLivestock;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader6;
-        private PhsFramework.Controls.DropDowns.IntDropDown ddFormat;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader6;
+        private DevTool.Controls.DropDowns.IntDropDown ddFormat;
         private Infragistics.Win.Misc.UltraLabel lblNorthEastLivestockFormat;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkFci;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
@@ -103,8 +103,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalmetecAuctionMart
         private void InitializeComponent()
         {
             this.pnlNorthEastLivestock = new Infragistics.Win.Misc.UltraPanel();
-            this.dialogSectionHeader6 = new PhsFramework.Controls.DialogSectionHeader();
-            this.ddFormat = new PhsFramework.Controls.DropDowns.IntDropDown();
+            this.dialogSectionHeader6 = new DevTool.Controls.DialogSectionHeader();
+            this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblNorthEastLivestockFormat = new Infragistics.Win.Misc.UltraLabel();
             this.chkFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();

@@ -7,7 +7,7 @@ using System;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
-using CyvirenFramework;
+using DevTool;
 using GrapeCity.ActiveReports;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalmetecAuctionMart

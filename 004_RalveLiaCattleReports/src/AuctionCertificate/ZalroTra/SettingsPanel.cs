@@ -1,9 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using CyvirenFramework;
-using CyvirenFramework.Controls.DropDowns;
-using CyvirenFramework.Validation;
+using DevTool;
+using DevTool.Controls.DropDowns;
+using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
 {
@@ -86,12 +86,12 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
         private void InitializeComponent()
         {
             this.pnlZalteria = new Infragistics.Win.Misc.UltraPanel();
-            this.dialogSectionHeader2 = new CyvirenFramework.Controls.DialogSectionHeader();
+            this.dialogSectionHeader2 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.txtZalteriaAbmNumber = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel33 = new Infragistics.Win.Misc.UltraLabel();
             this.txtZalteriaProducerCode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.ddZalteriaCategory = new CyvirenFramework.Controls.DropDowns.IntDropDown();
+            this.ddZalteriaCategory = new DevTool.Controls.DropDowns.IntDropDown();
             this.lblZalteriaCategory = new Infragistics.Win.Misc.UltraLabel();
             this.pnlZalteria.ClientArea.SuspendLayout();
             this.pnlZalteria.SuspendLayout();
@@ -203,7 +203,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
 
 
         private UltraPanel pnlZalteria;
-        private CyvirenFramework.Controls.DialogSectionHeader dialogSectionHeader2;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader2;
         private UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtZalteriaAbmNumber;
         private UltraLabel ultraLabel33;

@@ -5,7 +5,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Bases;
-using ValraLin.Data;
+using DataTool;
 using RalveLia.Data.Contacts;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra

@@ -3,7 +3,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Contacts;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
-using ValraLin.Data;
+using DataTool;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;

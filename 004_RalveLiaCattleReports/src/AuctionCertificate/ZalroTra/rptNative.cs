@@ -10,7 +10,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Bases;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
-using ValraLin.Data;
+using DataTool;
 using CattleReports = RalveLia.Data.Settings.CattleReports;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra

@@ -12,7 +12,7 @@ using RalveLia.Data.Contacts;
 using RalveLia.Data.Settings;
 using RalveLia.Common.Images;
 
-using PhsFramework.Data;
+using DataTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
 {

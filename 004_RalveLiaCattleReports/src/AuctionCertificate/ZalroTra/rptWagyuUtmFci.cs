@@ -45,7 +45,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
 			this.txtProducerName.Text = BusinessDetails.BusinessName;
 			this.txtProducerAddress.Text = BusinessDetails.BuildAddress(false, false);
             this.txtProducerPostcode.Text = BusinessDetails.Postcode;
-            this.txtProducerCph.Text = PhsFramework.Data.HoldingNumber.Format(BusinessDetails.HoldingNumber, '/');
+            this.txtProducerCph.Text = DataTool.HoldingNumber.Format(BusinessDetails.HoldingNumber, '/');
             // First() throws on an empty list, so an empty list leaves both haulier fields blank
             // instead.
             if (this.sales.Any())

@@ -47,7 +47,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalvitroMart
         {
             pnlZalvitroMart = new Infragistics.Win.Misc.UltraPanel();
             chkZalvitroMartFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            dialogSectionHeader15 = new PhsFramework.Controls.DialogSectionHeader();
+            dialogSectionHeader15 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel20 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlZalvitroMart.ClientArea.SuspendLayout();
             this.pnlZalvitroMart.SuspendLayout();
@@ -108,7 +108,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalvitroMart
 
         private Infragistics.Win.Misc.UltraPanel pnlZalvitroMart;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkZalvitroMartFci;
-        private PhsFramework.Controls.DialogSectionHeader dialogSectionHeader15;
+        private DevTool.Controls.DialogSectionHeader dialogSectionHeader15;
         private Infragistics.Win.Misc.UltraLabel ultraLabel20;
     }
 }
