@@ -327,6 +327,7 @@ namespace BatchTool
 				// stay deleted.
 				batch.Delete();
 				batch.Update( connection );
+				dataSource.Remove( batch );
 			}
 
 			// Manually refresh (it's the simplest way)

@@ -15,7 +15,7 @@ namespace RalveLia.Sheep.Reports
         /// </summary>
         /// <param name="settings"></param>
         /// <returns></returns>
-        public static bool HoldingRegister(out HoldingRegister.Settings settings, int holdingId)
+        public static bool HoldingRegister(out HoldingRegister.Settings settings, int holdingId = -1)
         {
             // The holding id is passed to the dialog so the register opens on that holding.
             using (HoldingRegister.frmHoldingRegister frm = new HoldingRegister.frmHoldingRegister(holdingId))

@@ -217,7 +217,12 @@ namespace Infragistics.Win.UltraWinEditors
 
         public new ValueListItem SelectedItem
         {
-            get { return SelectedIndex < 0 ? null : base.Items[SelectedIndex] as ValueListItem; }
+            get
+            {
+                if (SelectedIndex < 0) return null;
+                if (DataSource != null) return new ValueListItem(SelectedValue ?? base.Items[SelectedIndex], Text);
+                return base.Items[SelectedIndex] as ValueListItem;
+            }
             set { SelectedIndex = value == null ? -1 : items.IndexOf(value); }
         }
 

@@ -157,16 +157,28 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public event ToolClickEventHandler ToolClick;
 
-        /// <summary>The form whose keys run the tools' shortcuts.</summary>
+        /// <summary>The container (or the form holding it) whose keys run the tools' shortcuts.</summary>
         public ContainerControl DockWithinContainer
         {
             get { return dockWithinContainer; }
             set
             {
-                if (dockWithinContainer is Form old) old.KeyDown -= OnContainerKeyDown;
                 dockWithinContainer = value;
-                if (value is Form form) { form.KeyPreview = true; form.KeyDown += OnContainerKeyDown; }
+                if (value == null) return;
+                HookForm();
+                value.HandleCreated += (s, e) => HookForm();
             }
+        }
+
+        Form hookedForm;
+        void HookForm()
+        {
+            Form form = dockWithinContainer as Form ?? dockWithinContainer?.FindForm();
+            if (form == null || form == hookedForm) return;
+            if (hookedForm != null) hookedForm.KeyDown -= OnContainerKeyDown;
+            hookedForm = form;
+            form.KeyPreview = true;
+            form.KeyDown += OnContainerKeyDown;
         }
 
         void OnContainerKeyDown(object sender, KeyEventArgs e)

@@ -11,7 +11,7 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Data.Settings;
 using DataTool;
 

@@ -6,11 +6,12 @@ using System.Linq;
 
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.CalvingPerformance
 {

@@ -8,7 +8,7 @@ using DataDynamics.ActiveReports.Document;
 
 using RalveLia.Common;
 using RalveLia.Data;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using RalveLia.Data.Cattle;
 
 #endregion

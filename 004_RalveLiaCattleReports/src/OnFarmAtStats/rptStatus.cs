@@ -8,6 +8,7 @@ using RalveLia.Data;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.OnFarmAtStats
 {

@@ -5,6 +5,7 @@ using DataTool;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.TreatmentReasons
 {

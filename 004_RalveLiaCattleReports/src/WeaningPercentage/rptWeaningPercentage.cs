@@ -1,3 +1,4 @@
+using Settings = RalveLia.Data.Settings;
 namespace RalveLia.Cattle.Reports.WeaningPercentage
 {
     using System;

@@ -8,7 +8,7 @@ using RalveLia.Cattle.Charts.WeightCharts.BatchCompare;
 using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 

@@ -8,6 +8,8 @@ using RalveLia.Data;
 using RalveLia.Data.Sheep;
 using RalveLia.Data.Sheep.Enums;
 
+using SheepEvents = RalveLia.Data.Sheep.Events;
+
 namespace RalveLia.Sheep.Reports.FlockManagementRecord
 {
     /// <summary>
@@ -36,24 +38,24 @@ namespace RalveLia.Sheep.Reports.FlockManagementRecord
 
         protected override DataTable LoadTable()
         {
-            Events events;
+            SheepEvents events;
             string scope;
             switch (settings.Format)
             {
                 case Settings.Formats.FLOCK:
-                    events = Events.LoadFlockBetween(settings.Flock, settings.DateFrom, settings.DateTo);
+                    events = SheepEvents.LoadFlockBetween(settings.Flock, settings.DateFrom, settings.DateTo);
                     scope = FlockName(settings.Flock);
                     break;
                 case Settings.Formats.HOLDING:
-                    events = Events.LoadHoldingBetween(settings.Holding, settings.DateFrom, settings.DateTo);
+                    events = SheepEvents.LoadHoldingBetween(settings.Holding, settings.DateFrom, settings.DateTo);
                     scope = HoldingName(settings.Holding);
                     break;
                 case Settings.Formats.BOTH:
-                    events = Events.LoadFlockHoldingBetween(settings.Flock, settings.Holding, settings.DateFrom, settings.DateTo);
+                    events = SheepEvents.LoadFlockHoldingBetween(settings.Flock, settings.Holding, settings.DateFrom, settings.DateTo);
                     scope = FlockName(settings.Flock) + " on " + HoldingName(settings.Holding);
                     break;
                 default:
-                    events = Events.LoadBetween(settings.DateFrom, settings.DateTo);
+                    events = SheepEvents.LoadBetween(settings.DateFrom, settings.DateTo);
                     scope = "All Sheep";
                     break;
             }

@@ -1,14 +1,12 @@
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Controls;
 using GrapeCity.ActiveReports.Document.Section;
-using AuctionCertificates.Templates;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using RalveLia.Cattle.Library;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Cynelor
 {

@@ -1,5 +1,4 @@
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Cattle.Bases;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Common.Images;
 using System;

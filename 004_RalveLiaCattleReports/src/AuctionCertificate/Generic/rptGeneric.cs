@@ -6,6 +6,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Contacts;
 using GrapeCity.ActiveReports;
 using DataTool;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
 {

@@ -5,6 +5,7 @@ using GrapeCity.ActiveReports.Document.Section;
 using DataTool;
 using System;
 using System.Collections.Generic;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Linden
 {

@@ -6,6 +6,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
+using Settings = RalveLia.Data.Settings;
 
 #endregion
 

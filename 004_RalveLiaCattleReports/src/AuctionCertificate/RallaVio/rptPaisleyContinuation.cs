@@ -8,8 +8,6 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Global.Data;
-using RalveLia.Requests.Cattle;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.RallaVio
 {

@@ -6,7 +6,6 @@ using GrapeCity.ActiveReports.Document.Section;
 
 using RalveLia.Data.Settings;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Cattle.Bases;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Tordator
 {

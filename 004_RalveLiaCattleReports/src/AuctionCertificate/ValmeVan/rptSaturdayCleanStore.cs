@@ -7,7 +7,6 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Data.Cattle;
 using RalveLia.Common;
 using DevTool;
-using RalveLia.Data.Cattle.Bases;
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ValmeVan
 {
     /// <summary>

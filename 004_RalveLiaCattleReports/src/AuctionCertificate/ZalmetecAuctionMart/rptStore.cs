@@ -6,7 +6,6 @@ using Infragistics.Win;
 using System;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Cattle.Bases;
 using DevTool;
 using GrapeCity.ActiveReports;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Data;
-using RalveLia.Data.Cattle.Bases;
 using DataTool;
 using RalveLia.Data.Contacts;
 

@@ -7,6 +7,7 @@ using DataTool;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra;
 

@@ -7,7 +7,6 @@ using RalveLia.Data;
 using RalveLia.Data.Settings;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Cattle.Bases;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using DataTool;

@@ -11,7 +11,6 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Contacts;
 using static RalveLia.Data.Globals;
-using CertificateSettings = RalveLia.Data.Settings.CattleReports.AuctionCertificate;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
 {
@@ -31,8 +30,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
             this.sales = sales;
             // Producer code and ABM number are read once, at construction, so settings changed
             // afterwards don't reach this instance.
-            this.txtProducerCode.Text = CertificateSettings.ZalteriaProducerCode;
-            this.txtAbmNumber.Text = CertificateSettings.ZalteriaAbmNumber;
+            this.txtProducerCode.Text = RalveLia.Data.Settings.CattleReports.AuctionCertificate.ZalteriaProducerCode;
+            this.txtAbmNumber.Text = RalveLia.Data.Settings.CattleReports.AuctionCertificate.ZalteriaAbmNumber;
         }
 
 		/// <summary>

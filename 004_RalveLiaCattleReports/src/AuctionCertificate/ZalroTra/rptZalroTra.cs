@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Globals;
+using static RalveLia.Data.Globals;
 using DataTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra

@@ -5,7 +5,8 @@ using GrapeCity.ActiveReports;
 using System.Drawing;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Cattle.Bases;
+using FarmAssuranceScheme = RalveLia.Data.Common.Enums.LivestockAssurance;
+using Settings = RalveLia.Data.Settings;
 
 #nullable disable
 
