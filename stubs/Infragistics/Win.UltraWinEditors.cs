@@ -315,8 +315,10 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>Picks a colour with the ColorDialog; the button face shows it.</summary>
-    public class UltraColorPicker : Button, UltraControlBase
+    public class UltraColorPicker : Button, UltraControlBase, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         System.Drawing.Color color = System.Drawing.Color.Empty;
         public string StyleSetName { get; set; }
         public bool UseAppStyling { get; set; } = true;

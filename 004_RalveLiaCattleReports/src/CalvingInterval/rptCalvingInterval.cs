@@ -14,6 +14,8 @@ using RalveLia.Data.Cattle;
 using static RalveLia.Data.Globals;
 using RalveLia.Data.Settings;
 using DataTool;
+using Constants = DataTool.Constants;
+using Images = RalveLia.Common.Images;
 
 #endregion Namespaces
 
@@ -148,7 +150,7 @@ namespace RalveLia.Cattle.Reports.CalvingInterval {
 				var previousDate	= Constants.BLANK_DATE;
 				// Keeps every natural calf. An embryo-transfer calf is kept only when this cow
 				// carried it as the surrogate. Calves born before the configured date are dropped.
-				var calves			= AnimalFactory.LoadCalves(cow.Eartag)
+				var calves			= Animals.LoadCalves(cow.Eartag)
 													.Where(item => item.DateOfBirth >= sinceDate && (!item.Et || (item.Et && item.EtSurrogateDam == cow.Eartag)))
 													.OrderBy(item => item.DateOfBirth)
 													.ToList();

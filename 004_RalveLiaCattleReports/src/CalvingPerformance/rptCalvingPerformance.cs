@@ -155,7 +155,7 @@ namespace RalveLia.Cattle.Reports.CalvingPerformance
             {
                 // Calves are sorted by DateOfBirth, so each group lists them from oldest to
                 // youngest.
-                List<Animal> children = AnimalFactory.LoadCalves
+                List<Animal> children = Animals.LoadCalves
                 (
                     dam.Eartag
                 ).Where

@@ -96,27 +96,27 @@ namespace RalveLia.Cattle.Reports.HistoryReport
                             // Treatment or TbTest, and rely on that.
                             case EventType.MiscCost:
                                 {
-                                    evnt.History = MiscCostFactory.Load(ev.EventId);
+                                    evnt.History = MiscCosts.Load(ev.EventId);
                                     break;
                                 }
                             case EventType.Retag:
                                 {
-                                    evnt.History = RetagFactory.Load(ev.EventId);
+                                    evnt.History = Retags.Load(ev.EventId);
                                     break;
                                 }
                             case EventType.ScottishBeefCalf:
                                 {
-                                    evnt.History = SbcsFactory.Load(ev.EventId);
+                                    evnt.History = Sbcss.Load(ev.EventId);
                                     break;
                                 }
                             case EventType.Service:
                                 {
-                                    evnt.History = ServiceFactory.Load(ev.EventId);
+                                    evnt.History = Services.Load(ev.EventId);
                                     break;
                                 }
                             case EventType.Treatment:
                                 {
-                                    evnt.History = TreatmentFactory.Load(ev.EventId);
+                                    evnt.History = Treatments.Load(ev.EventId);
                                     break;
                                 }
                             case EventType.TbTestCompleted:
@@ -130,7 +130,7 @@ namespace RalveLia.Cattle.Reports.HistoryReport
 
                 if (CattleReports.HistoryReport.IncludeCalvings)
                 {
-                    calves = AnimalFactory.LoadCalves(this.animals[i].Eartag);
+                    calves = Animals.LoadCalves(this.animals[i].Eartag);
                     foreach (var c in calves)
                     {
                         // This synthetic Event carries only the calf's birth date, so the calving

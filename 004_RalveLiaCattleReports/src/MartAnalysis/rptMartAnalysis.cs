@@ -10,6 +10,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
 using DataTool;
 using Settings = RalveLia.Data.Settings;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.MartAnalysis
 {
@@ -148,7 +149,7 @@ namespace RalveLia.Cattle.Reports.MartAnalysis
             // when breedCode is true. Matching ignores case.
             var breedCodeExpression = new Regex(RegexTools.WildcardToRegex(Settings.CattleReports.MartAnalysis.BreedCode), RegexOptions.IgnoreCase);
 
-            foreach (Sale animal in SaleFactory.LoadBetween(Settings.CattleReports.MartAnalysis.From, Settings.CattleReports.MartAnalysis.To))
+            foreach (Sale animal in Sales.LoadBetween(Settings.CattleReports.MartAnalysis.From, Settings.CattleReports.MartAnalysis.To))
             {
                 // Zero prices are dropped before grouping, so they count toward neither Qty,
                 // Lowest nor any average.

@@ -10,6 +10,7 @@ using RalveLia.Common;
 using RalveLia.Data;
 using static RalveLia.Data.Globals;
 using RalveLia.Data.Cattle;
+using Images = RalveLia.Common.Images;
 
 #endregion
 

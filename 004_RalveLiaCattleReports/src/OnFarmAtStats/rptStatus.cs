@@ -9,6 +9,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Settings = RalveLia.Data.Settings;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.OnFarmAtStats
 {

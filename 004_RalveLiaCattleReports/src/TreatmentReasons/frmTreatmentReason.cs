@@ -122,7 +122,7 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
             reasons.Clear();
             Status = "Checking Treatments";
 
-            foreach (Treatment treatment in TreatmentFactory.LoadBetween(from, to))
+            foreach (Treatment treatment in Treatments.LoadBetween(from, to))
             {
                 // Reasons are grouped case-insensitively and keep the first spelling seen. For
                 // example, "Lame" then "LAME" gives one row "Lame" with Qty 2.

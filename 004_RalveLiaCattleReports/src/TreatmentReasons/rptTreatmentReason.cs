@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Settings = RalveLia.Data.Settings;
+using Constants = DataTool.Constants;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.TreatmentReasons
 {

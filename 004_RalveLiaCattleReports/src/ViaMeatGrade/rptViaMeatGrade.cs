@@ -10,6 +10,7 @@ using RalveLia.Data.Cattle;
 using RalveLia.Data.Settings;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.ViaMeatGrade
 {
@@ -36,7 +37,7 @@ namespace RalveLia.Cattle.Reports.ViaMeatGrade
 			InitializeComponent();
 			// Takes the most recent sale for each animal. An animal with no sale can give a null
 			// entry, which the grid skips and counts as excluded.
-			sales = animals.Select(animal => SaleFactory.LoadAnimalMostRecent(animal.AnimalId)).ToList();
+			sales = animals.Select(animal => Sales.LoadAnimalMostRecent(animal.AnimalId)).ToList();
 		}
 
 		public rptViaMeatGrade(List<Sale> sales)

@@ -6,6 +6,7 @@ namespace RalveLia.Cattle.Reports.WeaningPercentage
     using System.Drawing;
     using RalveLia.Data;
     using RalveLia.Data.Cattle;
+    using Constants = DataTool.Constants;
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.Document.Section;
     using GrapeCity.ActiveReports.SectionReportModel;
@@ -144,12 +145,12 @@ namespace RalveLia.Cattle.Reports.WeaningPercentage
             this.lines = new List<Line>();
 
             // load all the cow/calf data
-            foreach (Animal calf in AnimalFactory.LoadCalvesBornOnFarmBetween(Settings.CattleReports.WeaningPercentageReport.From, Settings.CattleReports.WeaningPercentageReport.To))
+            foreach (Animal calf in Animals.LoadCalvesBornOnFarmBetween(Settings.CattleReports.WeaningPercentageReport.From, Settings.CattleReports.WeaningPercentageReport.To))
             {
                 Line line = new Line();
 
                 // get the dam
-                Animal dam = AnimalFactory.Load(calf.Et ? calf.EtSurrogateDam : calf.GeneticDam);
+                Animal dam = Animals.Load(calf.Et ? calf.EtSurrogateDam : calf.GeneticDam);
 
                 line.Calf = calf;
                 line.Dam = dam;

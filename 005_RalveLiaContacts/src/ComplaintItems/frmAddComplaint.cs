@@ -9,6 +9,8 @@ using RalveLia.Data.Contacts;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using DevTool;
+using Errors = RalveLia.Common.Errors;
 
 namespace RalveLia.Contacts.ComplaintItems
 {

@@ -12,6 +12,8 @@ using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Errors = RalveLia.Common.Errors;
+using Warnings = RalveLia.Common.Warnings;
 
 namespace RalveLia.Contacts.ComplaintItems
 {

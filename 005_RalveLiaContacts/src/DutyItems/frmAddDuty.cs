@@ -11,6 +11,7 @@ using DevTool.Controls;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
+using Errors = RalveLia.Common.Errors;
 
 namespace RalveLia.Contacts.DutyItems
 {

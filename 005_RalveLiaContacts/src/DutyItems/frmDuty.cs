@@ -18,7 +18,6 @@ using GridTool;
 using GridTool.Filter;
 using GridTool.Layout;
 
-using Common.Factory;
 
 using RalveLia.Data;
 using RalveLia.Data.Contacts;

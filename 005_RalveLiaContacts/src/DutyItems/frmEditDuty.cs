@@ -8,23 +8,10 @@ namespace RalveLia.Contacts.DutyItems {
 	using Infragistics.Win.UltraWinGrid;
 	using DevTool;
 	using DevTool.Controls;
-	using DevTool.BrokenRules;
-	using DataTool.Persist.Validation;
 	using DataTool;
-	using RalveLia.Data.Work;
 	using RalveLia.Data.Contacts;
-	using RalveLia.Data.References;
-	using RalveLia.Data.Accounts;
-	using RalveLia.Contacts.Finders;
-	using RalveLia.Contacts.ContactGroupItems;
-	using RalveLia.Data.Tickets;
-	using RalveLia.Contacts.ReferenceItems;
 	using RalveLia.Contacts.ComplaintItems;
-	using RalveLia.Contacts.TicketItems;
-	using RalveLia.Data.Gmn;
-	using RalveLia.Data.Users;
 	using RalveLia.Common.Errors;
-	using DrawingTool;
 	using RalveLia.Common.Forms;
 
 	/// <summary>

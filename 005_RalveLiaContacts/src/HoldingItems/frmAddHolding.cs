@@ -7,10 +7,10 @@ using DrawingTool;
 using RalveLia.Common;
 using RalveLia.Common.Errors;
 using RalveLia.Data;
-using RalveLia.Data.Traders;
 using DataTool;
 using RalveLia.Data.Contacts;
 using Infragistics.Win.UltraWinEditors;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Contacts.HoldingItems
 {	

@@ -9,6 +9,8 @@ using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using Infragistics.Win.UltraWinEditors;
+using DevTool;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Contacts.HoldingItems
 {

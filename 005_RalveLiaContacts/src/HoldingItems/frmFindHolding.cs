@@ -11,6 +11,7 @@ using GridTool.Filter;
 using GridTool.Layout;
 using RalveLia.Data.Contacts;
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Contacts.HoldingItems
 {

@@ -11,7 +11,6 @@ using RalveLia.Data.Contacts;
 using RalveLia.Common.Forms;
 using RalveLia.Common.Layout;
 using GridTool;
-using GridTool.Common;
 using GridTool.Filter;
 using GridTool.Layout;
 using DevTool;

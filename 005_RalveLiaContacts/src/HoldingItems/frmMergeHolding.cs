@@ -13,6 +13,8 @@ using RalveLia.Data.Contacts;
 using DataTool;
 using Infragistics.Win.UltraWinTabControl;
 using RalveLia.Common.Forms;
+using DevTool;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Contacts.HoldingItems
 {

@@ -8,6 +8,8 @@ using Infragistics.Win.UltraWinEditors;
 using RalveLia.Common;
 using RalveLia.Common.Forms;
 using RalveLia.Contacts;
+using DevTool;
+using Errors = RalveLia.Common.Errors;
 
 namespace RalveLia.Contacts.LocationItems
 {

@@ -12,12 +12,11 @@ using RalveLia.Common;
 using RalveLia.Common.Errors;
 
 using RalveLia.Data;
-using RalveLia.Data.Parameters;
 using RalveLia.Data.Contacts;
 
 using DevTool;
 using DevTool.Images.Size20x20;
-using DevTool.Populators;
+using Hot = DevTool.Images.Size20x20.Hot;
 
 namespace RalveLia.Contacts.LocationItems
 {

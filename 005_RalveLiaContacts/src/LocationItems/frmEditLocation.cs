@@ -10,6 +10,9 @@ using RalveLia.Common.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Db;
 using RalveLia.Data.Contacts;
+using DevTool;
+using Errors = RalveLia.Common.Errors;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Contacts.LocationItems
 {

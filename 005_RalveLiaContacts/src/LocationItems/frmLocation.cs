@@ -12,28 +12,18 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 
 using DevTool;
-using DevTool.Extensions;
 using DevTool.Forms;
-using DevTool.MessageBox;
-using WinTool;
 using RalveLia.Common;
 using RalveLia.Common.Forms;
 
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Products;
 
 using GridTool;
-using GridTool.Keywords;
 using GridTool.Filter;
-using GridTool.Grouping;
 using GridTool.Layout;
-using GridTool.Print.Toolbar;
-using GridTool.Selecting;
 
 using DevTool.Controls.Extensions;
-using GridTool.Grouping.Controls.Extensions;
-using GridTool.MemoryManagement.Controls.Extensions;
 
 #endregion
 

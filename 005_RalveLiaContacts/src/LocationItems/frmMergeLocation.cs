@@ -6,6 +6,8 @@ using RalveLia.Common.Errors;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.Db;
 using Infragistics.Win.UltraWinEditors;
+using DevTool;
+using Farm = RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Contacts.LocationItems
 {

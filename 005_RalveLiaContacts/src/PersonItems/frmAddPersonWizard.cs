@@ -5,11 +5,11 @@ using System.Text;
 using Infragistics.Win.Misc;
 using RalveLia.Common.Forms;
 using RalveLia.Common.Errors;
-using RalveLia.Contacts.Reports;
 using RalveLia.Data;
 using DevTool.Wizard;
 using DataTool;
 using RalveLia.Data.Contacts;
+using DevTool;
 
 namespace RalveLia.Contacts.PersonItems
 {

@@ -7,6 +7,7 @@ using RalveLia.Data.Contacts;
 using Infragistics.Win.UltraWinEditors;
 using System;
 using System.ComponentModel;
+using DevTool;
 
 namespace RalveLia.Contacts.PersonItems
 {

@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using RalveLia.Common.Forms;
 using Infragistics.Win.UltraWinEditors;
 using RalveLia.Common;
+using DevTool;
+using Errors = RalveLia.Common.Errors;
 
 namespace RalveLia.Contacts.PersonItems
 {

@@ -9,21 +9,11 @@ using Infragistics.Win.UltraWinEditors;
 using RalveLia.Common;
 using RalveLia.Common.Forms;
 using RalveLia.Common.Errors;
-using Common.Base;
-using DataAccess.Interfaces;
 using Infragistics.Win.UltraWinTabControl;
-using RalveLia.Invoicing;
-using RalveLia.Common.Reports;
-using RalveLia.Data.Diary;
-using RalveLia.Data.Management;
 using System.Security.Policy;
-using RalveLia.Data.FarmSetup;
-using RalveLia.Data.Lookup;
-using RalveLia.Data.Helpers;
-using RalveLia.Contacts.Importer;
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Storage;
 using DataTool;
+using DevTool;
 
 
 namespace RalveLia.Contacts.PersonItems

@@ -6,6 +6,7 @@ using DataTool;
 using RalveLia.Common;
 using RalveLia.Common.Forms;
 using RalveLia.Data.Contacts;
+using Errors = RalveLia.Common.Errors;
 
 namespace RalveLia.Contacts.TrainingItems
 {

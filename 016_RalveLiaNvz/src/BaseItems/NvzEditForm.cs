@@ -9,13 +9,9 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabs;
 
 using DataTool;
-using DataTool.Objects;
-using DataTool.Json;
-using DataTool.Validation;
 
 using DevTool.Controls;
 
-using Contacts;
 
 using RalveLia.Data;
 using RalveLia.Data.Db;

@@ -7,14 +7,11 @@ namespace RalveLia.Nvz.BaseItems
 	using Infragistics.Win;
 	using Infragistics.Win.Misc;
 
-	using DevTool.Enums;
 
 	using RalveLia.Common.Errors;
 	using RalveLia.Common.Forms;
 
-	using InputFilter = DevTool.Enums.InputFilters;
 
-	using ItemTypes = RalveLia.Data.Enums.ItemTypes;
 
 	/// <summary>
 	/// Base tab form for NVZ edit dialogs.

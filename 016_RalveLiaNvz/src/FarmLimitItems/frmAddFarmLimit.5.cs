@@ -2,10 +2,7 @@ using System.Windows.Forms;
 
 using DevTool;
 
-using DevTool.Controls.Wizard;
-
 using RalveLia.Data.Db.Farm;
-using RalveLia.Data.Db.Lu;
 using RalveLia.Data.Nvz;
 
 namespace RalveLia.Nvz.FarmLimitItems

@@ -15,10 +15,13 @@ using RalveLia.Common.Images;
 using RalveLia.Common.Images.Size48x48;
 using RalveLia.Common.Images.Size24x24;
 
-using RalveLia.Manager.Land.DataItems;
-using RalveLia.Manager.Land.DataItems.Controls;
+using RalveLia.Data.Nvz.Enums;
+using RalveLia.Data.Land.Enums;
 
-using RalveLia.Nvz.LivestockItems;
+using RalveLia.Nvz.BaseItems;
+
+using Farm = RalveLia.Data.Db.Farm;
+using Settings = RalveLia.Data.Settings;
 
 using DevTool;
 using DevTool.Wizard;
@@ -177,10 +180,10 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             // The imports list holds both directions. Direction decides whether a row adds to or
             // subtracts from the loading. A row with any other Direction counts in neither total.
-            decimal gridImports = Math.Round(imports.Where(item => item.Direction == (int)ImportExportType.Import).Sum(item => item.Qty * item.Nitrogen), 2, MidpointRounding.AwayFromZero);
+            decimal gridImports = Math.Round(imports.Where(item => item.Direction == (int)ImportDirection.Import).Sum(item => item.Qty * item.Nitrogen), 2, MidpointRounding.AwayFromZero);
             lblSummaryImport.Text = gridImports.ToString("#,##0.00");
 
-            decimal gridExports = Math.Round(imports.Where(item => item.Direction == (int)ImportExportType.Export).Sum(item => item.Qty * item.Nitrogen), 2, MidpointRounding.AwayFromZero);
+            decimal gridExports = Math.Round(imports.Where(item => item.Direction == (int)ImportDirection.Export).Sum(item => item.Qty * item.Nitrogen), 2, MidpointRounding.AwayFromZero);
             lblSummaryExport.Text = gridExports.ToString("#,##0.00");
 
             // Total loading is livestock plus imports minus exports. For example, 1,000.00 +
@@ -188,14 +191,14 @@ namespace RalveLia.Nvz.FarmLimitItems
             decimal total = livestock + gridImports - gridExports;
             lblSummaryTotalLoading.Text = total.ToString("#,##0.00");
 
-            var areasNvZone = areas.Where(item => item.NvZone == (int)AreaZoneType.Inside);
+            var areasNvZone = areas.Where(item => item.NvZone == (int)NvzActionProgramme.CurrentNvz);
             // Inside-zone capacity uses the configured farm limit. For example, 12.50 inside at a
             // limit of 170 gives 2,125.00. Areas whose NvZone is neither Inside nor Outside add to
             // no capacity.
             decimal nvzcap = areasNvZone.Sum(item => item.AreaSize) * Settings.Nvz.NitrogenFarmLimit;
             lblSummaryNvzCapacity.Text = nvzcap.ToString("#,##0.00");
 
-            var cgapNvZone = areas.Where(item => item.NvZone == (int)AreaZoneType.Outside);
+            var cgapNvZone = areas.Where(item => item.NvZone == (int)NvzActionProgramme.OutsideNvz);
             // Outside areas use a fixed rate of 250 rather than the setting. AreaSummary repeats
             // the same 250, so the two must change together.
             decimal cgapcap = cgapNvZone.Sum(item => item.AreaSize) * 250;
@@ -314,11 +317,11 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             // Page order here sets the wizard order. The PAGE values are also used by the
             // validation and navigation handlers.
-            wizard.AddPanel((int)PAGE.YEAR, pnlYear);
-            wizard.AddPanel((int)PAGE.AREA, pnlArea);
-            wizard.AddPanel((int)PAGE.LIVESTOCK, pnlLivestock);
-            wizard.AddPanel((int)PAGE.IMPORTEXPORT, pnlImport);
-            wizard.AddPanel((int)PAGE.SUMMARY, pnlSummary);
+            wizard.AddPanel((int)Page.Year, pnlYear);
+            wizard.AddPanel((int)Page.Area, pnlArea);
+            wizard.AddPanel((int)Page.Livestock, pnlLivestock);
+            wizard.AddPanel((int)Page.Import, pnlImport);
+            wizard.AddPanel((int)Page.Summary, pnlSummary);
 
             pnlYear.BringToFront();
             this.ActiveControl = numYear;
@@ -332,7 +335,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             // class set.
             switch (e.Index)
             {
-                case (int)PAGE.AREA:
+                case (int)Page.Area:
                     e.Passed = ValidationArea();
                     break;
             }
@@ -344,24 +347,24 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             switch (e.Index)
             {
-                case (int)PAGE.YEAR:
+                case (int)Page.Year:
                     ReSizeForm(374);
                     this.ActiveControl = numYear;
                     break;
 
-                case (int)PAGE.AREA:
+                case (int)Page.Area:
                     ReSizeForm(744);
                     break;
 
-                case (int)PAGE.LIVESTOCK:
+                case (int)Page.Livestock:
                     ReSizeForm(744);
                     break;
 
-                case (int)PAGE.IMPORTEXPORT:
+                case (int)Page.Import:
                     ReSizeForm(744);
                     break;
 
-                case (int)PAGE.SUMMARY:
+                case (int)Page.Summary:
                     ReSizeForm(744);
                     // The summary is recomputed on every entry to this page, so edits made on
                     // earlier pages are picked up.
@@ -447,14 +450,14 @@ namespace RalveLia.Nvz.FarmLimitItems
         /// </summary>
         private void AreaSummary()
         {
-            var nvzInside = areas.Where(item => item.NvZone == (int)AreaZoneType.Inside);
+            var nvzInside = areas.Where(item => item.NvZone == (int)NvzActionProgramme.CurrentNvz);
             decimal size = nvzInside.Sum(item => item.AreaSize);
             lblAreaInside.Text = size.ToString("#,##0.00");
             // The limit is shown as a whole number here, though the capacity uses its full value.
             lblAreaInsideLimit.Text = Settings.Nvz.NitrogenFarmLimit.ToString("#0");
             lblAreaInsideCapacity.Text = (size * Settings.Nvz.NitrogenFarmLimit).ToString("#,##0.00");
 
-            var nvzOutside = areas.Where(item => item.NvZone == (int)AreaZoneType.Outside);
+            var nvzOutside = areas.Where(item => item.NvZone == (int)NvzActionProgramme.OutsideNvz);
             size = nvzOutside.Sum(item => item.AreaSize);
             lblAreaOutside.Text = size.ToString("#,##0.00");
             lblAreaOutsideLimit.Text = "250";

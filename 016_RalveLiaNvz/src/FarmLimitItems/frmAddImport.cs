@@ -9,15 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using DataTool;
 
-using DevTool.Reports;
-using DevTool.Dialog;
-using DevTool.Data;
-using DevTool.Components;
-using DevTool.Enums;
-using DevTool.Modules;
 
-using RecordTypes = DevTool.AccessClasses.RecordTypes;
-using Key = DevTool.Dialog.Key;
 
 using DevTool.Forms;
 using RalveLia.Contacts;

@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinTabControl;
 using DevTool;
 using DevTool.Forms;
 using DevTool.Controls;
+using Extensions = DevTool.Controls.Extensions;
 
 using DataTool;
 

@@ -29,7 +29,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.AlremexBros {
                 // Each header value is filled only when every sale shares it. Otherwise it stays
                 // blank, as cleared above, for writing in by hand.
                 if (sales.All(item => item.MovedFrom == sale.MovedFrom))
-                    txtHoldingNumber.Text = HoldingNumber.Format(Globals.Locations.FindId(sale.MovedFrom)?.HoldingNumber ?? string.Empty, '/');
+                    txtHoldingNumber.Text = HoldingNumber.Format(Globals.Locations.FindPrimaryKey(sale.MovedFrom)?.HoldingNumber ?? string.Empty, '/');
                 if (sales.All(item => item.MovementDate == sale.MovementDate))
                     txtMovementDate.Text = sale.MovementDate.ToShortDateString();
                 if (sales.All(item => item.Haulier == sale.Haulier))

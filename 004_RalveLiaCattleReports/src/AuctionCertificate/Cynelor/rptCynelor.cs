@@ -6,6 +6,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using System.Collections.Generic;
 using System.Linq;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Cynelor
 {

@@ -10,6 +10,7 @@ using RalveLia.Data.Settings;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo
 {

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo
 {

@@ -7,6 +7,7 @@ using RalveLia.Data.Contacts;
 using GrapeCity.ActiveReports;
 using DataTool;
 using Settings = RalveLia.Data.Settings;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
 {
@@ -29,12 +30,12 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
             if (sales.Any())
             {
                 var sale = sales.First();
-                var location = Globals.Locations.FindId(sale.MovedFrom);
+                var location = Globals.Locations.FindPrimaryKey(sale.MovedFrom);
                 // With no matching location or holding, the vendor and moved-from boxes stay
                 // blank.
                 if (location != null)
                 {
-                    var holding = Globals.Holdings.FindId(location.Holding);
+                    var holding = Globals.Holdings.FindPrimaryKey(location.Holding);
                     if (holding != null)
                     {
                         txtVendorsName.Text = holding.HoldingName;

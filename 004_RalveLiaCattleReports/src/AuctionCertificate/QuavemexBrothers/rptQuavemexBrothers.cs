@@ -332,7 +332,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.QuavemexBrothers
             else
             {
                 // The age is read once and then used for the band checks below.
-                var ageAtSaleInMonths = item.AgeAtEventInMonths;
+                var ageAtSaleInMonths = item.Animal.AgeInMonthsOn(item.EventDate);
                 Fields["Index"].Value = record % 20 + 1;
                 Fields["Eartag"].Value = item.Eartag;
                 // Any animal that IsMale() does not accept is printed as F.

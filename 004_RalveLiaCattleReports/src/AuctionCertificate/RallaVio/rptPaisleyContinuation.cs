@@ -8,6 +8,7 @@ using GrapeCity.ActiveReports.SectionReportModel;
 using RalveLia.Common;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.RallaVio
 {

@@ -125,7 +125,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalmetecAuctionMart
             }
 
             var buyer = this.sales[this.record];
-            var age = buyer.AgeAtEventInMonths;
+            var age = buyer.Animal.AgeInMonthsOn(buyer.EventDate);
             this.Fields["Eartag"].Value = buyer.Eartag;
             this.Fields["ManagementTag"].Value = buyer.ManagementTag;
             // The birth date fills the column headed "Age" and uses the current culture's short

@@ -13,6 +13,7 @@ using RalveLia.Data.Settings;
 using RalveLia.Common.Images;
 
 using DataTool;
+using Logos = RalveLia.Common.Images.Logos;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
 {
@@ -62,7 +63,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
             {
                 // Only the first sale's haulier and registration are printed. Other sales are not
                 // checked to see whether they match.
-                txtHaulierName.Text = PersonExtensions.FindContactName(Globals.Contacts, sales.First().Haulier);
+                txtHaulierName.Text = Globals.Contacts.FindContactName(sales.First().Haulier);
                 txtHaulierRegNo.Text = sales.First().HaulierRegNo;
             }
             else

@@ -7,6 +7,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using FarmAssuranceScheme = RalveLia.Data.Common.Enums.LivestockAssurance;
 using Settings = RalveLia.Data.Settings;
+using Logos = RalveLia.Common.Images.Logos;
 
 #nullable disable
 

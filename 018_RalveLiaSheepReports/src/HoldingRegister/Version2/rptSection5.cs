@@ -44,11 +44,11 @@ namespace RalveLia.Sheep.Reports.HoldingRegister.Version2
 
             var movements = Transports.LoadDirectionHoldingBetween(MovementType.On, settings.Holding.HoldingId, settings.DateFrom, settings.DateTo)
                 .Concat(Transports.LoadDirectionHoldingBetween(MovementType.Off, settings.Holding.HoldingId, settings.DateFrom, settings.DateTo));
-            foreach (Transport movement in movements.OrderBy(item => item.EventDate))
+            foreach (Transport movement in movements.OrderBy(item => item.MovementDate))
             {
                 // On: where the sheep came from; off: where they went.
                 int other = movement.MovementDirection == MovementType.On ? movement.MovedFrom : movement.MovedTo;
-                table.Rows.Add(movement.EventDate, MovementType.ToString(movement.MovementDirection), ReportText.Location(other, AddressType.NameOnly), movement.Qty, "Sheep",
+                table.Rows.Add(movement.MovementDate, MovementType.ToString(movement.MovementDirection), ReportText.Location(other, AddressType.NameOnly), movement.Qty, "Sheep",
                     ReportText.Tags(ReportText.Join(movement.EidTags, movement.SlaughterTags, movement.OtherTags), settings.Tags, settings.TagsLength));
             }
             return table;
