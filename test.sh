@@ -10,5 +10,6 @@ rc=${PIPESTATUS[0]}
 passed=$(grep -oE 'Passed: +[0-9]+' "$log" | grep -oE '[0-9]+' | awk '{s+=$1} END {print s+0}')
 failed=$(grep -oE 'Failed: +[0-9]+' "$log" | grep -oE '[0-9]+' | awk '{s+=$1} END {print s+0}')
 echo "tests: $passed passed, $failed failed"
+aborted=$(grep -c "Test Run Aborted" "$log")
 rm -f "$log"
-[ "$rc" -eq 0 ] && [ "$passed" -gt 0 ] && [ "$failed" -eq 0 ]
+[ "$rc" -eq 0 ] && [ "$aborted" -eq 0 ] && [ "$passed" -gt 0 ] && [ "$failed" -eq 0 ]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
+using RalveLia.Data.Cattle;
 
 namespace RalveLia.Cattle.Reports
 {
@@ -38,6 +39,37 @@ namespace RalveLia.Cattle.Reports
         public static DateDifference Difference(this DateTime from, DateTime to)
         {
             return new DateDifference(from, to);
+        }
+
+        /// <summary>
+        /// Kilograms a day from the first weighing to the last, for weighings listed newest first;
+        /// 0 with fewer than two weighings or none between different days.
+        /// </summary>
+        public static decimal DailyGainLife(this List<Event> weights)
+        {
+            return weights.Count < 2 ? 0m : Gain(weights[0], weights[weights.Count - 1]);
+        }
+
+        /// <summary>
+        /// Kilograms a day between the last two weighings, listed newest first; 0 with fewer than two.
+        /// </summary>
+        public static decimal DailyGainLast(this List<Event> weights)
+        {
+            return weights.Count < 2 ? 0m : Gain(weights[0], weights[1]);
+        }
+
+        private static decimal Gain(Event later, Event earlier)
+        {
+            int days = (int)later.EventDate.Subtract(earlier.EventDate).TotalDays;
+            return days <= 0 ? 0m : (later.Weight - earlier.Weight) / days;
+        }
+
+        /// <summary>
+        /// The date the given number of weeks later (earlier when negative).
+        /// </summary>
+        public static DateTime AddWeeks(this DateTime date, int weeks)
+        {
+            return date.AddDays(weeks * 7);
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ using RalveLia.Data;
 using System.Data;
 using RalveLia.Data.Sheep;
 using System.Linq;
+using Constants = DataTool.Constants;
 
 namespace RalveLia.Exchange.Importer.RalveLia2
 {

@@ -9,6 +9,8 @@ namespace RalveLia.Exchange.Importer.RalveLia2
     using RalveLia.Data.Cattle;
     using DataTool;
     using Stock = RalveLia.Data.Stock;
+    using Constants = DataTool.Constants;
+    using Eartag = DataTool.Eartag;
 
     public partial class Import
     {
@@ -537,7 +539,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
         /// </summary>
         public void CattleAnimals()
         {
-            this.cattleList = new Cattle.Animals();
+            this.cattleList = new RalveLia.Data.Cattle.Animals();
             // Grade codes 0 to 8 map to the grade text stored now. An unknown code becomes empty.
             Dictionary<int, string> pedigrees = new Dictionary<int, string>();
             pedigrees.Add(0, string.Empty);

@@ -340,7 +340,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                 // Animals with no arrival record get a synthetic arrival of type 111, dated on
                 // their arrival date and at their current location. This gives ReSync a movement
                 // history to work from.
-                if (Transports.CountArrivals(ani.AnimalId) == 0)
+                if (RalveLia.Data.Cattle.Transports.CountArrivals(ani.AnimalId) == 0)
                 {
                     transport = new RalveLia.Data.Cattle.Transport();
                     transport.EventType = 111;
@@ -504,12 +504,12 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     }
                 }
 
-                Birth birth;
+                RalveLia.Data.Sheep.Birth birth;
                 int progressCount = 0;
 
                 foreach (DataRow dr in births.Rows)
                 {
-                    birth = new Birth();
+                    birth = new RalveLia.Data.Sheep.Birth();
                     birth.FlockId = FindFlock((int)dr["FlockInt"]);
                     birth.EventDate = ConvertDateTime(dr["EventDate"]);
                     birth.SheepTypeId = FindSheepType((int)dr["SheepType"]);
@@ -547,12 +547,12 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     }
                 }
 
-                Death death;
+                RalveLia.Data.Sheep.Death death;
                 int progressCount = 0;
 
                 foreach (DataRow dr in deaths.Rows)
                 {
-                    death = new Death();
+                    death = new RalveLia.Data.Sheep.Death();
                     death.FlockId = FindFlock((int)dr["FlockInt"]);
                     death.EventDate = ConvertDateTime(dr["EventDate"]);
                     death.SheepTypeId = FindSheepType((int)dr["SheepType"]);

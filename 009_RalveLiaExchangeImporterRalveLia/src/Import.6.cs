@@ -9,31 +9,15 @@ using RalveLia.Data.Stock;
 using RalveLia.Data.Medical;
 using RalveLia.Data.Sheep;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Stock.Fertiliser;
 using RalveLia.Data.Land;
 using RalveLia.Data.Crops;
-using RalveLia.Data.Stock.Seed;
 using RalveLia.Data.Stock.Agrochemicals;
-using RalveLia.Data.Stock.Feeds;
-using RalveLia.Data.Forestry;
 using RalveLia.Data;
 using DataTool;
 using System.Data.Odbc;
 
 namespace RalveLia.Exchange.Importer.RalveLia2 {
 	public partial class Import {
-		BackgroundWorker worker;
-		LocationsManager locations;
-		PersonsManager persons;
-		OleDbConnection oldDbConnection;
-
-        Dictionary<int, int> unitsLookup;
-        Dictionary<int, int> cropTypeLookup;
-        Dictionary<Guid, Field> fieldLookUpGuid;
-        Dictionary<int, Field> fieldLookUpInt;
-
-        Medicines medicineList;
-
         #region Medical
 
         public void SheepTreatments() {
@@ -79,7 +63,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2 {
 								}
 							}
 
-							Treatment t = new Treatment();
+							RalveLia.Data.Sheep.Treatment t = new RalveLia.Data.Sheep.Treatment();
 							t.FlockId = FindFlock((int)row["FlockInt"]);
 							t.EventDate = ConvertDateTime(row["EventDate"]);
 							t.SheepTypeId = FindSheepType((int)row["SheepType"]);
@@ -118,7 +102,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2 {
 								}.Update();
 							}
 						} else {
-							Treatment t = new Treatment();
+							RalveLia.Data.Sheep.Treatment t = new RalveLia.Data.Sheep.Treatment();
 							t.FlockId = FindFlock((int)row["FlockInt"]);
 							t.EventDate = ConvertDateTime(row["EventDate"]);
 							t.SheepTypeId = FindSheepType((int)row["SheepType"]);
@@ -319,8 +303,8 @@ namespace RalveLia.Exchange.Importer.RalveLia2 {
 						builder.AppendLine((string)database["MakeAvailable"]);
 						builder.AppendLine("Means of Cleaning & Disinfecting after use");
 						builder.AppendLine((string)database["CleanDisinfect"]);
-						Settings.Medical.BiosecurityPolicy.Misc = builder.ToString();
-						Settings.Medical.Save();
+						RalveLia.Data.Settings.Medical.BiosecurityPolicy.Misc = builder.ToString();
+						RalveLia.Data.Settings.Medical.Save();
 					}
 				}
 			}
@@ -523,8 +507,8 @@ namespace RalveLia.Exchange.Importer.RalveLia2 {
 			}
 			// Ids are de-duplicated and comma-joined, e.g. "3,7". An empty list stores an empty
 			// string.
-			Settings.Land.CropTypeStaticDropDown = String.Join(",", drop.Distinct().ToArray());
-			Settings.Land.Save();
+			RalveLia.Data.Settings.Land.CropTypeStaticDropDown = String.Join(",", drop.Distinct().ToArray());
+			RalveLia.Data.Settings.Land.Save();
 		}
 		#endregion
 	}

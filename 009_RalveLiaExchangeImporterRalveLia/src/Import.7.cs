@@ -10,6 +10,8 @@ using CsvTool;
 using RalveLia.Data;
 using RalveLia.Data.Land;
 using RalveLia.Data.Land.Assurance;
+using Enums = RalveLia.Data.Enums;
+using HarvestStorage = RalveLia.Data.Land.Assurance.HarvestStorage;
 
 namespace RalveLia.Exchange.Importer.RalveLia2
 {
@@ -167,11 +169,11 @@ namespace RalveLia.Exchange.Importer.RalveLia2
             // Maps the old fertiliser category codes to Fert.Categories. Unlisted codes fall back
             // to Unknown at the lookup below.
             Dictionary<int, int> fertLookUpInt = new Dictionary<int, int>();
-            fertLookUpInt.Add(1, (int)Fert.Categories.Unknown);
-            fertLookUpInt.Add(50, (int)Fert.Categories.Liquid);
-            fertLookUpInt.Add(51, (int)Fert.Categories.Foliar);
-            fertLookUpInt.Add(80, (int)Fert.Categories.Granular);
-            fertLookUpInt.Add(81, (int)Fert.Categories.Powder);
+            fertLookUpInt.Add(1, (int)FertCategories.Unknown);
+            fertLookUpInt.Add(50, (int)FertCategories.Liquid);
+            fertLookUpInt.Add(51, (int)FertCategories.Foliar);
+            fertLookUpInt.Add(80, (int)FertCategories.Granular);
+            fertLookUpInt.Add(81, (int)FertCategories.Powder);
 
             using (DataTable dt = new DataTable("FldFertilisation"))
             {
@@ -225,14 +227,14 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                         fert.RateApplied = Convert.ToDecimal(row["RateApplied"]);
                         fert.OperationNotes = ((String)row["PlanNotes"] + Environment.NewLine + (String)row["FertNotes"] + Environment.NewLine +(String)row["ApplicationReason"]).Trim();
                         fert.ProductOrAction = ((String)row["FertiliserType"]).Truncate(50);
-                        fert.FertiliserType = fertLookUpInt.TryGetValue((Int32)row["FertiliserCategory"], out lookIndex) ? lookIndex : (Int32)Fert.Categories.Unknown;
+                        fert.FertiliserType = fertLookUpInt.TryGetValue((Int32)row["FertiliserCategory"], out lookIndex) ? lookIndex : (Int32)FertCategories.Unknown;
                             
                         // An Unknown category whose quantity unit is compatible with unit 201 is
                         // reclassed as Mass. This check has to run after the category lookup,
                         // because it replaces only the fallback value.
-                        if (fert.FertiliserType == (Int32)Fert.Categories.Unknown && DataTool.Units.IsCompatible(fert.QtyAppliedUnit, 201))
+                        if (fert.FertiliserType == (Int32)FertCategories.Unknown && DataTool.Units.IsCompatible(fert.QtyAppliedUnit, 201))
                         {
-                            fert.FertiliserType = (Int32)Fert.Categories.Mass;
+                            fert.FertiliserType = (Int32)FertCategories.Mass;
                         }
 
                         // The nitrogen content is first converted into the quantity's unit and
@@ -264,11 +266,11 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                         fert.QtyAppliedUnit = FindUnit((Int32)row["PlanQtyUnit"]);
                         fert.RateApplied = Convert.ToDecimal(row["PlanRate"]);
                         fert.ProductOrAction = ((String)row["PlanFertiliserType"]).Truncate(50);
-                        fert.FertiliserType = fertLookUpInt.TryGetValue((Int32)row["PlanFertiliserCategory"], out lookIndex) ? lookIndex : (Int32)Fert.Categories.Unknown;
+                        fert.FertiliserType = fertLookUpInt.TryGetValue((Int32)row["PlanFertiliserCategory"], out lookIndex) ? lookIndex : (Int32)FertCategories.Unknown;
 
-                        if (fert.FertiliserType == (Int32)Fert.Categories.Unknown && DataTool.Units.IsCompatible(fert.QtyAppliedUnit, 201))
+                        if (fert.FertiliserType == (Int32)FertCategories.Unknown && DataTool.Units.IsCompatible(fert.QtyAppliedUnit, 201))
                         {
-                            fert.FertiliserType = (Int32)Fert.Categories.Mass;
+                            fert.FertiliserType = (Int32)FertCategories.Mass;
                         }
 
                         if (fert.QtyApplied > 0)

@@ -9,7 +9,6 @@ using DataTool;
 using GridTool;
 
 using RalveLia.Data.Contacts;
-using RalveLia.Data.Registry;
 using RalveLia.Data.Land.Archive;
 
 namespace RalveLia.Exchange.Importer.RalveLia2

@@ -19,6 +19,7 @@ using System.Linq;
 using DataTool.Enumerations;
 using RalveLia.Data.Machinery;
 using RalveLia.Data.Nvz;
+using Constants = DataTool.Constants;
 
 namespace RalveLia.Exchange.Importer.RalveLia2
 {
@@ -47,7 +48,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
         private Dictionary<Int32, Int32> unitsLookup;
 
-        private Dictionary<Tuple<int, Guid>, Transport> bcmsEventLookup;
+        private Dictionary<Tuple<int, Guid>, RalveLia.Data.Cattle.Transport> bcmsEventLookup;
 
         private Dictionary<Guid, Feed> feedLookup;
 
@@ -86,7 +87,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
             arableLookUp = new Dictionary<Guid, Int32>();
             cattleAnimalLookUp = new Dictionary<Guid, Int32>();
 
-            bcmsEventLookup = new Dictionary<Tuple<int, Guid>, Transport>();
+            bcmsEventLookup = new Dictionary<Tuple<int, Guid>, RalveLia.Data.Cattle.Transport>();
 
             // Maps old unit codes to new unit values. Both the low codes 0 to 14 and the grouped
             // codes from 101 upward are kept, so either form found in old data converts. Codes 0
@@ -299,7 +300,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
             // All settings are saved together after every key has been read, so an exception part
             // way through leaves nothing saved. The holding is updated last, after the herd
             // number, last ear tag and credential link have been set.
-            RalveLia.Data.Settings.Save();
+            RalveLia.Data.Settings.Settings.Save();
             locations.CattleHolding.Update();
         }
 
@@ -349,7 +350,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     // set, no assurance is assigned.
                     if ((bool)row["FABBL"])
                     {
-                        business.LivestockAssurance = (int)LivestockAssurance.farmAssuredBeef;
+                        business.LivestockAssurance = RalveLia.Data.Common.Enums.LivestockAssurance.Fabbl;
                         business.LivestockAssuranceRef = (string)row["FABBLRef"];
                         // The expiry goes through ConvertFutureDateTime, while other dates here
                         // use ConvertDateTime.
@@ -357,7 +358,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     }
                     else if ((bool)row["SQABL"])
                     {
-                        business.LivestockAssurance = (int)LivestockAssurance.farmAssuredBeef;
+                        business.LivestockAssurance = RalveLia.Data.Common.Enums.LivestockAssurance.Fabbl;
                         business.LivestockAssuranceRef = (string)row["SQABLRef"];
                         business.LivestockAssuranceExpiry = ConvertFutureDateTime(row["SQABLExpiry"]);
                     }

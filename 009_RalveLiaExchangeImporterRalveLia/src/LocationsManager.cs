@@ -106,7 +106,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 					indexSheepInt.Add((int)row["SheepHoldingID"], holding);
 
 					holding.IsSheepHolding = true;
-					holding.HoldingNumber = ((string)row["HoldingNumber"]).Clean();
+					holding.HoldingNumber = HoldingNumber.Clean((string)row["HoldingNumber"]);
 					holding.HoldingName = ((string)row["HoldingName"]).Truncate(50);
 					holding.Address1 = ((string)row["Address1"]).Truncate(40);
 					holding.Address2 = ((string)row["Address2"]).Truncate(40);
@@ -159,7 +159,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
 					cattleHolding.IsCattleHolding = true;
 				}
-				else if (sheepHoldings.TryFirst(item => item.HoldingNumber == ((string)contacts.Rows[0]["HoldingNumber"]).Clean(), out cattleHolding))
+				else if (sheepHoldings.TryFirst(item => item.HoldingNumber == HoldingNumber.Clean((string)contacts.Rows[0]["HoldingNumber"]), out cattleHolding))
 				{
 					DataRow row = contacts.Rows[0];
 
@@ -186,7 +186,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
 					cattleHolding = new Holding();
 					cattleHolding.HoldingName = ((string)row["BusinessName"]).Truncate(50);
-					cattleHolding.HoldingNumber = ((string)row["HoldingNumber"]).Clean();
+					cattleHolding.HoldingNumber = HoldingNumber.Clean((string)row["HoldingNumber"]);
 					cattleHolding.Address1 = ((string)row["Address1"]).Truncate(40);
 					cattleHolding.Address2 = ((string)row["Address2"]).Truncate(40);
 					cattleHolding.Address3 = ((string)row["Address3"]).Truncate(40);
@@ -234,7 +234,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 							indexLocationGuid.Add(guid, location);
 						}
 
-						location.HoldingNumber = ((string)row["HoldingNumber"]).Clean();
+						location.HoldingNumber = HoldingNumber.Clean((string)row["HoldingNumber"]);
 						location.LocationName = ((string)row["ContactName"]).Truncate(50);
 						location.Address1 = ((string)row["Address1"]).Truncate(40);
 						location.Address2 = ((string)row["Address2"]).Truncate(40);
@@ -276,7 +276,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 							indexLocationInt.Add((int)row["ContactInt"], location);
 							indexLocationGuid.Add(id, location);
 
-							location.HoldingNumber = ((string)row["HoldingNumber"]).Clean();
+							location.HoldingNumber = HoldingNumber.Clean((string)row["HoldingNumber"]);
 							location.LocationName = ((string)row["ContactName"]).Truncate(40);
 							location.Address1 = ((string)row["Address1"]).Truncate(40);
 							location.Address2 = ((string)row["Address2"]).Truncate(40);
@@ -320,7 +320,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 								indexLocationGuid.Add(guid, location);
 							}
 
-							location.HoldingNumber = ((string)row["HoldingNumber"]).Clean();
+							location.HoldingNumber = HoldingNumber.Clean((string)row["HoldingNumber"]);
 							location.LocationName = ((string)row["ContactName"]).Truncate(40);
 							location.Address1 = ((string)row["Address1"]).Truncate(40);
 							location.Address2 = ((string)row["Address2"]).Truncate(40);
@@ -518,7 +518,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 							// and the loop stops there.
 							if (sheepHoldings.TryFirst(item => (item.HoldingId == FindSheepHolding(hldCount.Key)), out holding))
 							{
-								if(loc.HoldingNumber.Clean() == holding.HoldingNumber.Clean())
+								if(HoldingNumber.Clean(loc.HoldingNumber) == HoldingNumber.Clean(holding.HoldingNumber))
 								{
 									loc.Holding = holding.HoldingId;
 									break;
@@ -565,7 +565,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 			Holding holding;
 			if (indexSheepInt.TryGetValue(id, out holding))
 			{
-				return holding.HoldingNumber.Format('/');
+				return HoldingNumber.Format(holding.HoldingNumber, '/');
 			}
 			return String.Empty;
 		}

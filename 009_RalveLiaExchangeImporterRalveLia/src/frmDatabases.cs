@@ -62,11 +62,11 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                 {
                     if (database.Compatible == DatabaseCompatibility.NeedsUpdating)
                     {
-                        AddError(-1, new ValidationItem(database.DatabaseName + " - needs updating to RalveLia version 2.5", 0));
+                        AddError(-1, new ValidationItem(database.DatabaseName + " - needs updating to RalveLia version 2.5", 0), null, null);
                     }
                     else if (database.Compatible == DatabaseCompatibility.UnknownDb)
                     {
-                        AddError(-1, new ValidationItem(database.DatabaseName + " - is not a compatible database", 0));
+                        AddError(-1, new ValidationItem(database.DatabaseName + " - is not a compatible database", 0), null, null);
                     }
 
                     count++;
@@ -75,7 +75,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
             if (count == 0)
             {
-                AddError(-1, new ValidationItem("Please select at least one database to import", 0));
+                AddError(-1, new ValidationItem("Please select at least one database to import", 0), null, null);
             }
 
             return CheckAllValidation();

@@ -12,8 +12,10 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using DevTool;
 using RalveLia.Data;
-using RalveLia.Exchange.Importer.RalveLia2.V2;
-using Action = DevTool.Action;
+using TaskManager = DevTool.TaskManager;
+using Logs = RalveLia.Data.Logs;
+using Db = RalveLia.Data.Db;
+using Images = DevTool.Images;
 using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Exchange.Importer.RalveLia2
@@ -78,11 +80,11 @@ namespace RalveLia.Exchange.Importer.RalveLia2
             });
 
             UpdateTaskList(gridTwo, 0, 1);
-            Database.Create(userId);
+            RalveLia.Data.Database.Create(userId);
             UpdateTaskList(gridTwo, 0, 2);
 
             UpdateTaskList(gridTwo, 1, 1);
-            Database.Build();
+            RalveLia.Data.Database.Build();
             UpdateTaskList(gridTwo, 1, 2);
 
             UpdateTaskList(gridTwo, 2, 1);

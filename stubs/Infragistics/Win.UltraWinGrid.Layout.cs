@@ -391,6 +391,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal UltraGrid Grid { get { return band.Layout.Owner as UltraGrid; } }
+        internal bool Initialized;
         public UltraGridBand Band { get { return band; } }
         public CellsCollection Cells { get { return cells; } }
         public object ListObject { get { return ViewRow != null ? ViewRow.DataBoundItem : listObject; } }

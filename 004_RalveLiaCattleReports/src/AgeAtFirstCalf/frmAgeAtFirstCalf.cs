@@ -24,8 +24,8 @@ namespace RalveLia.Cattle.Reports.AgeAtFirstCalf
         private UltraPanel ultraPanel1;
         private DialogSectionHeader dialogSectionHeader1;
         private UltraLabel lblFormat;
-        private DateEditor dtpFrom;
-        private DateEditor dtpTo;
+        private DevTool.Controls.Extensions.DateCombo dtpFrom;
+        private DevTool.Controls.Extensions.DateCombo dtpTo;
         private UltraLabel ultraLabel1;
         private UltraPanel ultraPanel2;
         private DialogSectionHeader dialogSectionHeader2;
@@ -93,9 +93,9 @@ namespace RalveLia.Cattle.Reports.AgeAtFirstCalf
             this.ultraFormattedLinkLabel1 = new Infragistics.Win.FormattedLinkLabel.UltraFormattedLinkLabel();
             this.dialogSectionHeader2 = new DevTool.Controls.DialogSectionHeader();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpTo = new DevTool.Controls.Extensions.DateCombo();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpFrom = new DevTool.Controls.Extensions.DateCombo();
             this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlButtons.ClientArea.SuspendLayout();

@@ -158,7 +158,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate
     {
       this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
       this.pnlCompany = new Infragistics.Win.Misc.UltraPanel();
-      this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
+      this.ddFormat = new RalveLia.Cattle.Reports.IntDropDown();
       this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
       this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
       this.pnlButtons.ClientArea.SuspendLayout();

@@ -33,7 +33,7 @@ namespace RalveLia.Cattle.Reports.CalvingInterval
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton dateButton1 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpSince = new DateEditor();
+            this.dtpSince = new DevTool.Controls.Extensions.DateCombo();
             this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlButtons.ClientArea.SuspendLayout();
@@ -140,6 +140,6 @@ namespace RalveLia.Cattle.Reports.CalvingInterval
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
         private Infragistics.Win.Misc.UltraLabel lblFormat;
-        private DateEditor dtpSince;
+        private DevTool.Controls.Extensions.DateCombo dtpSince;
     }
 }

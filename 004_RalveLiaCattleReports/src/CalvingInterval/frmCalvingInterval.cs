@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using RalveLia.Data;
 using DevTool;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.CalvingInterval
 {

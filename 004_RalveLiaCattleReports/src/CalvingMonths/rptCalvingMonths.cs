@@ -8,6 +8,7 @@ using RalveLia.Common;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
 using DevTool;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.CalvingMonths
 {

@@ -32,7 +32,7 @@ namespace RalveLia.Cattle.Reports.CalvingPerformance
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
-            this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddFormat = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlButtons.SuspendLayout();
             this.pnlBasicDetails.ClientArea.SuspendLayout();
@@ -132,7 +132,7 @@ namespace RalveLia.Cattle.Reports.CalvingPerformance
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
-        private DevTool.Controls.DropDowns.IntDropDown ddFormat;
+        private RalveLia.Cattle.Reports.IntDropDown ddFormat;
         private Infragistics.Win.Misc.UltraLabel lblFormat;
     }
 }

@@ -13,7 +13,7 @@ namespace RalveLia.Cattle.Reports.JohnesTesting
         private global::DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
         private global::Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private global::Infragistics.Win.Misc.UltraPanel ultraPanel1;
-        private global::DevTool.Controls.DropDowns.IntDropDown ddSortOrder;
+        private global::RalveLia.Cattle.Reports.IntDropDown ddSortOrder;
 
         public frmJohnesTesting()
         {
@@ -54,7 +54,7 @@ namespace RalveLia.Cattle.Reports.JohnesTesting
             this.ultraLabel4 = new global::Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel11 = new global::Infragistics.Win.Misc.UltraLabel();
             this.chkShowColours = new global::Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.ddSortOrder = new global::DevTool.Controls.DropDowns.IntDropDown();
+            this.ddSortOrder = new global::RalveLia.Cattle.Reports.IntDropDown();
             this.dialogSectionHeader1 = new global::DevTool.Controls.DialogSectionHeader();
             this.pnlButtons.SuspendLayout();
             this.pnlBasicDetails.ClientArea.SuspendLayout();

@@ -1,4 +1,5 @@
 using System;
+using RalveLia.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle.Enums;
@@ -31,11 +32,11 @@ namespace RalveLia.Cattle.Reports.MartAnalysis
         private UltraLabel ultraLabel10;
         private DialogSectionHeader dialogSectionHeader3;
         private UltraLabel ultraLabel7;
-        private DateEditor dtpTo;
+        private DevTool.Controls.Extensions.DateCombo dtpTo;
         private UltraPanel ultraPanel2;
         private UltraLabel ultraLabel6;
-        private DateEditor dtpFrom;
-        private DevTool.Controls.DropDowns.IntDropDown ddStatus;
+        private DevTool.Controls.Extensions.DateCombo dtpFrom;
+        private RalveLia.Cattle.Reports.IntDropDown ddStatus;
         private UltraTextEditor txtBreed;
 
         public frmMartAnalysis()
@@ -108,7 +109,7 @@ namespace RalveLia.Cattle.Reports.MartAnalysis
             ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             this.txtBreed = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
-            this.ddStatus = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddStatus = new RalveLia.Cattle.Reports.IntDropDown();
             this.ultraLabel11 = new Infragistics.Win.Misc.UltraLabel();
             this.chkBreed = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chkStatus = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
@@ -119,8 +120,8 @@ namespace RalveLia.Cattle.Reports.MartAnalysis
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
-            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpTo = new DevTool.Controls.Extensions.DateCombo();
+            this.dtpFrom = new DevTool.Controls.Extensions.DateCombo();
             this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
             this.pnlButtons.ClientArea.SuspendLayout();

@@ -16,7 +16,7 @@ namespace RalveLia.Cattle.Reports.MovementBook
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkBirth;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
-        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
+        private DevTool.Controls.Extensions.DateCombo dtpFrom;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDeath;
@@ -28,7 +28,7 @@ namespace RalveLia.Cattle.Reports.MovementBook
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkMovement;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkPurchase;
-        private RalveLia.Cattle.Reports.DateEditor dtpTo;
+        private DevTool.Controls.Extensions.DateCombo dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
         private Infragistics.Win.Misc.UltraPanel ultraPanel2;
@@ -54,7 +54,7 @@ namespace RalveLia.Cattle.Reports.MovementBook
 
             // The date range is never restored from the saved DateFrom/DateTo. It always reopens
             // at these defaults, with To set to today.
-            this.dtpFrom.Value = RalveLia.Cattle.Reports.PreviousYears(DateTime.Today, 1);
+            this.dtpFrom.Value = RalveLia.Data.DateTimeExtension.PreviousYears(DateTime.Today, 1);
             this.dtpTo.Value = DateTime.Today;
             // The event flags are the only choices restored from the last run. The holding is not
             // restored, so the drop-down starts as the designer leaves it.
@@ -156,9 +156,9 @@ namespace RalveLia.Cattle.Reports.MovementBook
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
             this.panel6 = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpTo = new DevTool.Controls.Extensions.DateCombo();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpFrom = new DevTool.Controls.Extensions.DateCombo();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlButtons.ClientArea.SuspendLayout();

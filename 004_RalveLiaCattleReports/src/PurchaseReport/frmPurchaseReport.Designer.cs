@@ -30,9 +30,9 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
         private void InitializeComponent()
         {
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
-            this.ddSortOrder = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddSortOrder = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblSortOrder = new Infragistics.Win.Misc.UltraLabel();
-            this.ddAnimals = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddAnimals = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblAnimals = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
@@ -42,9 +42,9 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
             this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.pnlDateSlice = new Infragistics.Win.Misc.UltraPanel();
             this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
-            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpTo = new DevTool.Controls.Extensions.DateCombo();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpFrom = new DevTool.Controls.Extensions.DateCombo();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
             this.ultraPanel2 = new Infragistics.Win.Misc.UltraPanel();
             this.pnlPreviousOwner = new Infragistics.Win.Misc.UltraPanel();
@@ -393,18 +393,18 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
         private Infragistics.Win.Misc.UltraPanel ultraPanel3;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
-        private DevTool.Controls.DropDowns.IntDropDown ddAnimals;
+        private RalveLia.Cattle.Reports.IntDropDown ddAnimals;
         private Infragistics.Win.Misc.UltraLabel lblAnimals;
         private Infragistics.Win.Misc.UltraPanel pnlDateSlice;
-        private RalveLia.Cattle.Reports.DateEditor dtpTo;
+        private DevTool.Controls.Extensions.DateCombo dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
+        private DevTool.Controls.Extensions.DateCombo dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader4;
         private Infragistics.Win.Misc.UltraPanel pnlPurchasedFrom;
         private Infragistics.Win.Misc.UltraPanel ultraPanel2;
         private Contacts.LocationItems.LocationDropDown ddPurchasedFrom;
-        private DevTool.Controls.DropDowns.IntDropDown ddSortOrder;
+        private RalveLia.Cattle.Reports.IntDropDown ddSortOrder;
         private Infragistics.Win.Misc.UltraLabel lblSortOrder;
         private Infragistics.Win.Misc.UltraPanel pnlPreviousOwner;
         private Infragistics.Win.Misc.UltraLabel lblPreviousOwner;

@@ -11,6 +11,7 @@ using RalveLia.Contacts.HoldingItems;
 using DevTool.Controls;
 using DataTool;
 using DevTool;
+using Settings = RalveLia.Data.Settings;
 namespace RalveLia.Cattle.Reports.RpaInspection
 {
     #region Class

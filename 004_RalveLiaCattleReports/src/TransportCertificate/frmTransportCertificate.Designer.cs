@@ -10,7 +10,7 @@ namespace RalveLia.Cattle.Reports.TransportCertificate
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
         private Infragistics.Win.Misc.UltraPanel pnlCompany;
-        private DevTool.Controls.DropDowns.IntDropDown ddFormat;
+        private RalveLia.Cattle.Reports.IntDropDown ddFormat;
         private Infragistics.Win.Misc.UltraPanel pnlDaeraMc2;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
@@ -51,7 +51,7 @@ namespace RalveLia.Cattle.Reports.TransportCertificate
             this.dialogSectionHeader2 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlCompany = new Infragistics.Win.Misc.UltraPanel();
-            this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddFormat = new RalveLia.Cattle.Reports.IntDropDown();
             this.dialogSectionHeader1 = new DevTool.Controls.DialogSectionHeader();
             this.lblFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlButtons.ClientArea.SuspendLayout();

@@ -4,6 +4,7 @@ using DevTool;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using static RalveLia.Cattle.Reports.ValidationMessage;
 
 namespace RalveLia.Cattle.Reports.TransportCertificate
 {

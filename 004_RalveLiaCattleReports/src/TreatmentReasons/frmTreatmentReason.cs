@@ -32,7 +32,7 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
         private System.ComponentModel.IContainer components;
         private DevTool.Controls.DialogSectionHeader hdrStats;
         private Infragistics.Win.Misc.UltraPanel pnlSettings;
-        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
+        private DevTool.Controls.Extensions.DateCombo dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblEartag;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
         private System.ComponentModel.BackgroundWorker loadWorker;
@@ -41,7 +41,7 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
         private Infragistics.Win.Misc.UltraPanel pnlWarning;
         private Infragistics.Win.Misc.UltraLabel lblWarningDiv;
         private Infragistics.Win.UltraWinEditors.UltraPictureBox picRefresh;
-        private RalveLia.Cattle.Reports.DateEditor dtpTo;
+        private DevTool.Controls.Extensions.DateCombo dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 
         public frmTreatmentReason()
@@ -234,12 +234,12 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
             Infragistics.Win.Appearance appearance43 = new Infragistics.Win.Appearance();
             this.hdrStats = new DevTool.Controls.DialogSectionHeader();
             this.pnlSettings = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpTo = new DevTool.Controls.Extensions.DateCombo();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.pnlWarning = new Infragistics.Win.Misc.UltraPanel();
             this.lblWarningDiv = new Infragistics.Win.Misc.UltraLabel();
             this.picRefresh = new Infragistics.Win.UltraWinEditors.UltraPictureBox();
-            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpFrom = new DevTool.Controls.Extensions.DateCombo();
             this.lblEartag = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.loadWorker = new System.ComponentModel.BackgroundWorker();

@@ -11,8 +11,8 @@ namespace RalveLia.Cattle.Reports.TreatmentsBetween
         private Infragistics.Win.Misc.UltraPanel panel6;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader3;
-        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
-        private RalveLia.Cattle.Reports.DateEditor dtpTo;
+        private DevTool.Controls.Extensions.DateCombo dtpFrom;
+        private DevTool.Controls.Extensions.DateCombo dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 
         /// <summary> 
@@ -39,9 +39,9 @@ namespace RalveLia.Cattle.Reports.TreatmentsBetween
             Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton ultraCalendarCombo1 = new Infragistics.Win.UltraWinSchedule.CalendarCombo.DateButton();
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.panel6 = new Infragistics.Win.Misc.UltraPanel();
-            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpTo = new DevTool.Controls.Extensions.DateCombo();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpFrom = new DevTool.Controls.Extensions.DateCombo();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();
             this.pnlButtons.ClientArea.SuspendLayout();

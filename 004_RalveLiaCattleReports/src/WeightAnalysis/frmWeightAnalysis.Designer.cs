@@ -20,7 +20,7 @@ namespace RalveLia.Cattle.Reports.WeightAnalysis
 		private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 		private Infragistics.Win.Misc.UltraPanel ultraPanel1;
 		private DevTool.Controls.DialogSectionHeader dialogSectionHeader1;
-		private DevTool.Controls.NumberEditor numChartHeight;
+		private RalveLia.Cattle.Reports.NumberEditor numChartHeight;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel2;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtTitle;
 		private Infragistics.Win.Misc.UltraPanel ultraPanel2;
@@ -78,7 +78,7 @@ namespace RalveLia.Cattle.Reports.WeightAnalysis
       this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
       this.txtTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
       this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-      this.numChartHeight = new DevTool.Controls.NumberEditor();
+      this.numChartHeight = new RalveLia.Cattle.Reports.NumberEditor();
       this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
       this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
       this.chkIncludeChart = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();

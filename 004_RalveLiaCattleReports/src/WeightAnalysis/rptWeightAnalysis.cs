@@ -8,6 +8,8 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Settings;
 using DataTool;
+using Images = RalveLia.Common.Images;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.WeightAnalysis
 {

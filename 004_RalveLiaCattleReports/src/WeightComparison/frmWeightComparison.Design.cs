@@ -12,8 +12,8 @@ namespace RalveLia.Cattle.Reports.WeightComparison
 		/// Designer bounds are 0.5 to 500 with one decimal, starting at 1.0; these limits do not
 		/// change when the unit picker switches to cm.
 		/// </summary>
-		private DevTool.Controls.NumberEditor numChartHeight;
-        private DevTool.Controls.DropDowns.IntDropDown ddChartType;
+		private RalveLia.Cattle.Reports.NumberEditor numChartHeight;
+        private RalveLia.Cattle.Reports.IntDropDown ddChartType;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
         private RalveLia.Cattle.Reports.MiniDropDown ddChartHeight;
 
@@ -28,8 +28,8 @@ namespace RalveLia.Cattle.Reports.WeightComparison
 		{
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
-            this.ddChartType = new DevTool.Controls.DropDowns.IntDropDown();
-            this.numChartHeight = new DevTool.Controls.NumberEditor();
+            this.ddChartType = new RalveLia.Cattle.Reports.IntDropDown();
+            this.numChartHeight = new RalveLia.Cattle.Reports.NumberEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader3 = new DevTool.Controls.DialogSectionHeader();

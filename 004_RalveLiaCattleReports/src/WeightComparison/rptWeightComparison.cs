@@ -11,6 +11,8 @@ using RalveLia.Data.Cattle;
 using static RalveLia.Data.Globals;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.SectionReportModel;
+using Images = RalveLia.Common.Images;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.WeightComparison
 {

@@ -20,7 +20,7 @@ namespace RalveLia.Cattle.Reports.WeightEightWeeks
             this.ultraPanel3 = new Infragistics.Win.Misc.UltraPanel();
             this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
             this.numDateTolerance = new RalveLia.Cattle.Reports.PaddedEditor();
-            this.ddAnimals = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddAnimals = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblDateTolerance = new Infragistics.Win.Misc.UltraLabel();
             this.chkGrouping = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.lblAnimals = new Infragistics.Win.Misc.UltraLabel();
@@ -29,9 +29,9 @@ namespace RalveLia.Cattle.Reports.WeightEightWeeks
             this.pnlBasicDetails = new Infragistics.Win.Misc.UltraPanel();
             this.pnlDateSlice = new Infragistics.Win.Misc.UltraPanel();
             this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
-            this.dtpTo = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpTo = new DevTool.Controls.Extensions.DateCombo();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFrom = new RalveLia.Cattle.Reports.DateEditor();
+            this.dtpFrom = new DevTool.Controls.Extensions.DateCombo();
             this.lblFrom = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel39 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel38 = new Infragistics.Win.Misc.UltraLabel();
@@ -303,12 +303,12 @@ namespace RalveLia.Cattle.Reports.WeightEightWeeks
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkGrouping;
         private Infragistics.Win.Misc.UltraPanel pnlBasicDetails;
-        private DevTool.Controls.DropDowns.IntDropDown ddAnimals;
+        private RalveLia.Cattle.Reports.IntDropDown ddAnimals;
         private Infragistics.Win.Misc.UltraLabel lblAnimals;
         private Infragistics.Win.Misc.UltraPanel pnlDateSlice;
-        private RalveLia.Cattle.Reports.DateEditor dtpTo;
+        private DevTool.Controls.Extensions.DateCombo dtpTo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
-        private RalveLia.Cattle.Reports.DateEditor dtpFrom;
+        private DevTool.Controls.Extensions.DateCombo dtpFrom;
         private Infragistics.Win.Misc.UltraLabel lblFrom;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel39;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using RalveLia.Cattle.Charts.WeightGainPrediction;
 using RalveLia.Data.Cattle;
 using Infragistics.Win;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSchedule.CalendarCombo;
@@ -40,7 +41,7 @@ namespace RalveLia.Cattle.Reports.WeightGainPrediction
         private DialogSectionHeader dialogSectionHeader1;
         private UltraPanel ultraPanel2;
         private DialogSectionHeader hdrPedigree;
-        private DateEditor dtpPredictWeight;
+        private DevTool.Controls.Extensions.DateCombo dtpPredictWeight;
         private UltraLabel lblEartag;
         private UltraPanel pnlPredictWeightRefresh;
         private UltraLabel lblWarningDiv;
@@ -206,7 +207,7 @@ namespace RalveLia.Cattle.Reports.WeightGainPrediction
             hdrPedigree = new DialogSectionHeader();
             ultraPanel2 = new UltraPanel();
             dialogSectionHeader1 = new DialogSectionHeader();
-            dtpPredictWeight = new DateEditor();
+            dtpPredictWeight = new DevTool.Controls.Extensions.DateCombo();
             lblEartag = new UltraLabel();
             pnlPredictWeightRefresh = new UltraPanel();
             lblWarningDiv = new UltraLabel();

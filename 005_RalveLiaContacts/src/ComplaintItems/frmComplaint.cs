@@ -156,7 +156,7 @@ namespace RalveLia.Contacts.ComplaintItems
 			{
 				case LoadType.My:
 					this.heading = "My Complaints ";
-					this.mSource = this.complaints = Complaints.LoadAll(Query_Type.My);
+					this.mSource = this.complaints = Complaints.LoadAll();
 					break;
 				case LoadType.Batch:
 					break;

@@ -142,7 +142,7 @@ namespace RalveLia.Contacts.HoldingItems
                 // Links are moved to the master only after it has been saved, and before any
                 // duplicate is deleted. The id query is lazy and is read when Merge enumerates it.
                 // For example, three duplicates pass three ids.
-                Locations.Merge(master.HoldingId, 
+                Holdings.Merge(master.HoldingId, 
                     (from item in slaves select item.HoldingId));
 
                 this.Status = "Removing Duplicate Records - Please Wait...";

@@ -95,7 +95,7 @@ namespace RalveLia.Contacts.PersonItems
                 Status = "Merging Contacts - Please Wait...";
                 // This runs before the duplicates are deleted, so their linked locations are moved
                 // to the kept contact while the duplicate records still exist.
-                Locations.Merge(master.ContactId, slaves.Select(item => item.ContactId));
+                Persons.Merge(master.ContactId, slaves.Select(item => item.ContactId));
 
                 Status = "Removing Duplicate Records - Please Wait...";
                 foreach (Person slave in slaves)

@@ -165,7 +165,7 @@ namespace RalveLia.Contacts.TrainingItems
 		    if ( txtDescription.Text.Empty() ) {
 		        // Unlike the two name fields, no label is passed here, so the error marks only the
 		        // description box itself.
-		        AddError(  -1, Missing.ENTER_THE("A description of the training"), txtDescription );
+		        AddError(  -1, Missing.ENTER_THE("A description of the training"), txtDescription, null );
 		    }
 		}
 		#endregion

@@ -151,7 +151,7 @@ namespace RalveLia.Contacts.TrainingItems
                     heading = "All Training ";
                     mSource = trainings = Trainings.LoadAll();
                     MainList = viewList = new GridTool.Filter.BindingListView<Training>(trainings);
-                    BatchList = batchList = new GridTool.Filter.BindingListView<Training>(trainings);
+                    BatchList = batchList = new GridTool.Filter.BindingListView<Training>(bTrainings);
                     break;
             }
             // The key must match the "BatchMenu" tool defined in InitializeComponent.

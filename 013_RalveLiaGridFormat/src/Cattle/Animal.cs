@@ -15,6 +15,7 @@ using RalveLia.Common.ValueLists;
 
 using ValueList = DevTool.Controls.ValueList;
 using Eartag = DataTool.Eartag;
+using CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus;
 
 namespace RalveLia.GridFormat.Cattle
 {

@@ -1,5 +1,7 @@
 using System.Windows.Forms;
 
+using DevTool;
+
 using RalveLia.Common.Forms;
 
 
@@ -26,6 +28,15 @@ namespace RalveLia.Nvz.BaseItems
 		{
 			this.Left += (this.Width - width) / 2;
 			this.Width = width;
+		}
+
+		/* ............................................................. AddError .......... */
+		/// <summary>
+		/// A message for the whole page, with no editor or prompt to mark.
+		/// </summary>
+		protected void AddError(int page, ValidationItem item)
+		{
+			AddError(page, item, null, null);
 		}
 
 		#region - Windows form designer code -

@@ -12,6 +12,7 @@ using GridTool;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid.ConfigDialog;
 using RalveLia.Data.Nvz;
+using Enums = RalveLia.Data.Nvz.Enums;
 using RalveLia.Data.Nvz.FarmLimit;
 using GridTool.Extensions;
 using RalveLia.Nvz.BaseItems;

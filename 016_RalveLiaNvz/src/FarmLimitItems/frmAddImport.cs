@@ -201,7 +201,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 			// 
 			this.valBasicDetails.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.valBasicDetails.Location = new System.Drawing.Point(0, 415);
-			this.valBasicDetails.MaximumItems = ((uint)(2u));
+			this.valBasicDetails.MaximumItems = 2;
 			this.valBasicDetails.Name = "valBasicDetails";
 			this.valBasicDetails.Size = new System.Drawing.Size(368, 1);
 			this.valBasicDetails.TabIndex = 649;

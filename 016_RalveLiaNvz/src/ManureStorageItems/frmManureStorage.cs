@@ -27,6 +27,7 @@ using RalveLia.Common.Forms;
 
 using RalveLia.Data;
 using RalveLia.Data.Db;
+using Farm = RalveLia.Data.Db.Farm;
 
 using RalveLia.Data.Nvz.ManureStorage;
 

@@ -28,11 +28,11 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.AberdeenAndNorthern
     private void InitializeComponent()
     {
       this.lblCategory = new Infragistics.Win.Misc.UltraLabel();
-      this.ddCategory = new DevTool.Controls.DropDowns.IntDropDown();
+      this.ddCategory = new RalveLia.Cattle.Reports.IntDropDown();
       this.dialogSectionHeader5 = new DevTool.Controls.DialogSectionHeader();
       this.pnlAbp = new Infragistics.Win.Misc.UltraPanel();
       this.lblMart = new Infragistics.Win.Misc.UltraLabel();
-      this.ddMart = new DevTool.Controls.DropDowns.IntDropDown();
+      this.ddMart = new RalveLia.Cattle.Reports.IntDropDown();
       ((System.ComponentModel.ISupportInitialize)(this.ddCategory)).BeginInit();
       this.pnlAbp.ClientArea.SuspendLayout();
       this.pnlAbp.SuspendLayout();
@@ -122,10 +122,10 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.AberdeenAndNorthern
     #endregion
 
     private Infragistics.Win.Misc.UltraLabel lblCategory;
-    private DevTool.Controls.DropDowns.IntDropDown ddCategory;
+    private RalveLia.Cattle.Reports.IntDropDown ddCategory;
     private DevTool.Controls.DialogSectionHeader dialogSectionHeader5;
     private Infragistics.Win.Misc.UltraPanel pnlAbp;
-    private DevTool.Controls.DropDowns.IntDropDown ddMart;
+    private RalveLia.Cattle.Reports.IntDropDown ddMart;
     private Infragistics.Win.Misc.UltraLabel lblMart;
   }
 }

@@ -29,7 +29,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
         private void InitializeComponent()
         {
             this.lblAbpFormat = new Infragistics.Win.Misc.UltraLabel();
-            this.ddAbpFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddAbpFormat = new RalveLia.Cattle.Reports.IntDropDown();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader5 = new DevTool.Controls.DialogSectionHeader();
             this.chkAbpFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
@@ -121,7 +121,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
 
         #endregion
         private Infragistics.Win.Misc.UltraLabel lblAbpFormat;
-        private DevTool.Controls.DropDowns.IntDropDown ddAbpFormat;
+        private RalveLia.Cattle.Reports.IntDropDown ddAbpFormat;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader5;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkAbpFci;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums.Reports;
 using DevTool;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
 {

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using DevTool.Controls;
 using DataTool;
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Cynelor { 
    public class SettingsPanel : AuctionCertificatePanel {

@@ -11,8 +11,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo {
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkFenbeVoFci;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader11;
         private Infragistics.Win.Misc.UltraLabel ultraLabel21;
-        private DevTool.Controls.DropDowns.IntDropDown ddFenbeVoMart;
-        private DevTool.Controls.DropDowns.IntDropDown ddFenbeVoFormat;
+        private RalveLia.Cattle.Reports.IntDropDown ddFenbeVoMart;
+        private RalveLia.Cattle.Reports.IntDropDown ddFenbeVoFormat;
         private Infragistics.Win.Misc.UltraLabel lblFenbeVoMart;
         private Infragistics.Win.Misc.UltraLabel lblFenbeVoFormat;
 
@@ -114,8 +114,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.FenbeVo {
             this.chkFenbeVoFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.dialogSectionHeader11 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel21 = new Infragistics.Win.Misc.UltraLabel();
-            this.ddFenbeVoMart = new DevTool.Controls.DropDowns.IntDropDown();
-            this.ddFenbeVoFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddFenbeVoMart = new RalveLia.Cattle.Reports.IntDropDown();
+            this.ddFenbeVoFormat = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblFenbeVoMart = new Infragistics.Win.Misc.UltraLabel();
             this.lblFenbeVoFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlFenbeVo.ClientArea.SuspendLayout();

@@ -29,7 +29,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Linden
         private void InitializeComponent()
         {
             this.lblCategory = new Infragistics.Win.Misc.UltraLabel();
-            this.ddCategory = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddCategory = new RalveLia.Cattle.Reports.IntDropDown();
             this.dialogSectionHeader5 = new DevTool.Controls.DialogSectionHeader();
             this.pnlAbp = new Infragistics.Win.Misc.UltraPanel();
             ((System.ComponentModel.ISupportInitialize)(this.ddCategory)).BeginInit();
@@ -99,7 +99,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Linden
         #endregion
 
         private Infragistics.Win.Misc.UltraLabel lblCategory;
-        private DevTool.Controls.DropDowns.IntDropDown ddCategory;
+        private RalveLia.Cattle.Reports.IntDropDown ddCategory;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader5;
         private Infragistics.Win.Misc.UltraPanel pnlAbp;
     }

@@ -16,7 +16,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Mirotia
         private void InitializeComponent()
         {
             this.pnlDawnMeats = new Infragistics.Win.Misc.UltraPanel();
-            this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddFormat = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblDawnMeatsFormat = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader7 = new DevTool.Controls.DialogSectionHeader();
             this.pnlDawnMeats.ClientArea.SuspendLayout();
@@ -81,7 +81,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Mirotia
         }
 
         private Infragistics.Win.Misc.UltraPanel pnlDawnMeats;
-        private DevTool.Controls.DropDowns.IntDropDown ddFormat;
+        private RalveLia.Cattle.Reports.IntDropDown ddFormat;
         private Infragistics.Win.Misc.UltraLabel lblDawnMeatsFormat;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader7;
     }

@@ -7,6 +7,7 @@ using RalveLia.Data.Cattle.Enums;
 using DevTool;
 
 using Infragistics.Win.UltraWinEditors;
+using Settings = RalveLia.Data.Settings;
 
 
 

@@ -6,6 +6,7 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums;
 using DevTool;
 using DevTool;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.NorthEastLivestock
 {

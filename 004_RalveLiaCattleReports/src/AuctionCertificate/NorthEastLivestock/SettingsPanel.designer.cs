@@ -17,7 +17,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.NorthEastLivestock
         {
             this.pnlNorthEastLivestock = new Infragistics.Win.Misc.UltraPanel();
             this.dialogSectionHeader6 = new DevTool.Controls.DialogSectionHeader();
-            this.ddNorthEastLivestockFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddNorthEastLivestockFormat = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblNorthEastLivestockFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlNorthEastLivestock.ClientArea.SuspendLayout();
             this.pnlNorthEastLivestock.SuspendLayout();
@@ -86,7 +86,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.NorthEastLivestock
 
         private Infragistics.Win.Misc.UltraPanel pnlNorthEastLivestock;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader6;
-        private DevTool.Controls.DropDowns.IntDropDown ddNorthEastLivestockFormat;
+        private RalveLia.Cattle.Reports.IntDropDown ddNorthEastLivestockFormat;
         private Infragistics.Win.Misc.UltraLabel lblNorthEastLivestockFormat;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using RalveLia.Data;
 using DevTool;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.OrkneyAuctionMart
 {

@@ -46,7 +46,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.QuavemexBrothers
             this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
             this.txtQuavemexFeedManufacturer = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.dialogSectionHeader13 = new DevTool.Controls.DialogSectionHeader();
-            this.ddQuavemexTb = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddQuavemexTb = new RalveLia.Cattle.Reports.IntDropDown();
             this.ultraLabel12 = new Infragistics.Win.Misc.UltraLabel();
             this.ToolTipManager = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.pnlQuavemex.ClientArea.SuspendLayout();
@@ -278,7 +278,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.QuavemexBrothers
         private Infragistics.Win.Misc.UltraLabel ultraLabel14;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtQuavemexFeedManufacturer;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader13;
-        private DevTool.Controls.DropDowns.IntDropDown ddQuavemexTb;
+        private RalveLia.Cattle.Reports.IntDropDown ddQuavemexTb;
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ToolTipManager;
     }

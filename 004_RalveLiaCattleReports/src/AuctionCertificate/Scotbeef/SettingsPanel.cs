@@ -24,7 +24,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Scotbeef
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkScotBeefLifeAssurance;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private DevTool.Controls.DropDowns.IntDropDown ddSite;
+        private RalveLia.Cattle.Reports.IntDropDown ddSite;
         private Infragistics.Win.Misc.UltraLabel lblSite;
 
         #region Construtors and Event Handlers
@@ -114,7 +114,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Scotbeef
             this.chkScotBeefLifeAssurance = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.dialogSectionHeader4 = new DevTool.Controls.DialogSectionHeader();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
-            this.ddSite = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddSite = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblSite = new Infragistics.Win.Misc.UltraLabel();
             this.pnlScotbeef.ClientArea.SuspendLayout();
             this.pnlScotbeef.SuspendLayout();

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Tordator
 {

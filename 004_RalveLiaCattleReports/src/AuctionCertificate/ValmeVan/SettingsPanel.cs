@@ -1,6 +1,5 @@
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums.Reports;
-using RalveLia.Data.Cattle.Models;
 using DevTool;
 using DevTool.Controls.DropDowns;
 using DevTool;
@@ -8,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ValmeVan {
     /// <summary>
@@ -21,7 +21,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ValmeVan {
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkValmeVanFci;
         private Infragistics.Win.Misc.UltraLabel lblValmeVanFci;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader12;
-        private DevTool.Controls.DropDowns.IntDropDown ddValmeVanFormat;
+        private RalveLia.Cattle.Reports.IntDropDown ddValmeVanFormat;
         private Infragistics.Win.Misc.UltraLabel lblValmeVanFormat;
         #endregion Fields
 
@@ -96,7 +96,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ValmeVan {
             this.chkValmeVanFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.lblValmeVanFci = new Infragistics.Win.Misc.UltraLabel();
             this.dialogSectionHeader12 = new DevTool.Controls.DialogSectionHeader();
-            this.ddValmeVanFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddValmeVanFormat = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblValmeVanFormat = new Infragistics.Win.Misc.UltraLabel();
             this.pnlValmeVan.ClientArea.SuspendLayout();
             this.pnlValmeVan.SuspendLayout();

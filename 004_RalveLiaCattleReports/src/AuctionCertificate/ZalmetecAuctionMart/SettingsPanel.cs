@@ -18,7 +18,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalmetecAuctionMart
         private IContainer components;
         private Infragistics.Win.Misc.UltraPanel pnlNorthEastLivestock;
         private DevTool.Controls.DialogSectionHeader dialogSectionHeader6;
-        private DevTool.Controls.DropDowns.IntDropDown ddFormat;
+        private RalveLia.Cattle.Reports.IntDropDown ddFormat;
         private Infragistics.Win.Misc.UltraLabel lblNorthEastLivestockFormat;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkFci;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
@@ -104,7 +104,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalmetecAuctionMart
         {
             this.pnlNorthEastLivestock = new Infragistics.Win.Misc.UltraPanel();
             this.dialogSectionHeader6 = new DevTool.Controls.DialogSectionHeader();
-            this.ddFormat = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddFormat = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblNorthEastLivestockFormat = new Infragistics.Win.Misc.UltraLabel();
             this.chkFci = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();

@@ -91,7 +91,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
             this.txtZalteriaAbmNumber = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel33 = new Infragistics.Win.Misc.UltraLabel();
             this.txtZalteriaProducerCode = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.ddZalteriaCategory = new DevTool.Controls.DropDowns.IntDropDown();
+            this.ddZalteriaCategory = new RalveLia.Cattle.Reports.IntDropDown();
             this.lblZalteriaCategory = new Infragistics.Win.Misc.UltraLabel();
             this.pnlZalteria.ClientArea.SuspendLayout();
             this.pnlZalteria.SuspendLayout();

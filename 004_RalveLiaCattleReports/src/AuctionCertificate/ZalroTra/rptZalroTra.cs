@@ -34,7 +34,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
 			txtProducerCph.Text = HoldingNumber.Format(BusinessDetails.HoldingNumber, '/');
 
 			// Haulier details come from the first sale only; an empty list throws here.
-			txtHaulierName.Text = Contacts.FindContactName(sales[0].Haulier);
+			txtHaulierName.Text = RalveLia.Data.Globals.Contacts.FindContactName(sales[0].Haulier);
 			txtHaulierRegNo.Text = sales[0].HaulierRegNo;
 			// Reset here so running the report again starts from the first sale.
 			record = 0;
