@@ -4,3 +4,4 @@ using System.Reflection;
 [assembly: AssemblyTitle("RalveLia")]
 [assembly: AssemblyProduct("RalveLia")]
 [assembly: AssemblyVersion("3.5.1.0")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("RalveLia.Tests")]

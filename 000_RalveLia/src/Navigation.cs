@@ -66,6 +66,12 @@ namespace RalveLia
 
         private static readonly Dictionary<int, Func<FormLoadArgs, SubForm>> Screens = new Dictionary<int, Func<FormLoadArgs, SubForm>>
         {
+            { MenuSections.Contacts_Holdings_Index, args => new Contacts.HoldingItems.frmHolding(args) },
+            { MenuSections.Contacts_Locations_Index, args => new Contacts.LocationItems.frmLocation(args) },
+            { MenuSections.Contacts_Persons_Index, args => new Contacts.PersonItems.frmPerson(args) },
+            { MenuSections.Contacts_Training_Index, args => new Contacts.TrainingItems.frmTraining(args) },
+            { MenuSections.Contacts_Duties_Index, args => new Contacts.DutyItems.frmDuty(args) },
+            { MenuSections.Contacts_Complaints_Index, args => new Contacts.ComplaintItems.frmComplaint(args) },
         };
     }
 }

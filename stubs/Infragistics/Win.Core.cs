@@ -171,11 +171,17 @@ namespace Infragistics.Win
     {
         readonly List<ValueListItem> list = new List<ValueListItem>();
         internal event EventHandler Changed;
+        internal event Action<ValueListItem> Added;
         void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
         public int Count { get { return list.Count; } }
         public ValueListItem this[int index] { get { return list[index]; } }
-        public ValueListItem Add(ValueListItem item) { list.Add(item); OnChanged(); return item; }
+        public ValueListItem Add(ValueListItem item)
+        {
+            list.Add(item);
+            if (Added != null) Added(item); else OnChanged();
+            return item;
+        }
         public ValueListItem Add(object dataValue) { return Add(new ValueListItem(dataValue)); }
         public ValueListItem Add(object dataValue, string displayText) { return Add(new ValueListItem(dataValue, displayText)); }
         public void AddRange(ValueListItem[] items) { list.AddRange(items); OnChanged(); }
@@ -212,11 +218,32 @@ namespace Infragistics.Win
     public class ValueList : KeyedSubObjectBase, IValueList, IDisposable
     {
         readonly ValueListItemsCollection items = new ValueListItemsCollection();
-        public ValueList() { }
-        public ValueList(int key) { Key = key.ToString(); }
+        ValueListSortStyle sortStyle;
+        bool sorting;
+        public ValueList() { items.Added += item => Sort(); items.Changed += (s, e) => Sort(); }
+        public ValueList(int key) : this() { Key = key.ToString(); }
         public ValueListItemsCollection ValueListItems { get { return items; } }
         public ValueListDisplayStyle DisplayStyle { get; set; }
-        public ValueListSortStyle SortStyle { get; set; }
+        /// <summary>Keeps the items in this order (by text or by value) as they are added.</summary>
+        public ValueListSortStyle SortStyle { get { return sortStyle; } set { sortStyle = value; Sort(); } }
+
+        void Sort()
+        {
+            if (sorting) return;
+            sorting = true;
+            try { SortItems(); } finally { sorting = false; }
+        }
+
+        void SortItems()
+        {
+            switch (sortStyle)
+            {
+                case ValueListSortStyle.Ascending: items.Sort((a, b) => string.Compare(a.DisplayText, b.DisplayText, StringComparison.CurrentCultureIgnoreCase)); break;
+                case ValueListSortStyle.Descending: items.Sort((a, b) => string.Compare(b.DisplayText, a.DisplayText, StringComparison.CurrentCultureIgnoreCase)); break;
+                case ValueListSortStyle.AscendingByValue: items.Sort((a, b) => Comparer.Default.Compare(a.DataValue, b.DataValue)); break;
+                case ValueListSortStyle.DescendingByValue: items.Sort((a, b) => Comparer.Default.Compare(b.DataValue, a.DataValue)); break;
+            }
+        }
         public virtual void Dispose() { }
 
         public string GetText(object dataValue, ref int index)

@@ -35,12 +35,24 @@ namespace Infragistics.Win.FormattedLinkLabel
         public IUIElementDrawFilter DrawFilter { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool WrapText { get; set; } = true;
-        /// <summary>Space between the border and the content, the same on both sides (width) and top and bottom (height).</summary>
+        /// <summary>Space between the border and the content, the same on both sides (width) and top and bottom (height).
+        /// Kept here and applied by shifting the drawing and the mouse, since Mono's LinkLabel moves its text the wrong way.</summary>
         public new Size Padding
         {
-            get { return new Size(base.Padding.Left, base.Padding.Top); }
-            set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); }
+            get { return padding; }
+            set { padding = value; Invalidate(); }
         }
+        Size padding;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (padding.Width > 0 || padding.Height > 0) OnPaintBackground(e); // the strip the shifted drawing leaves
+            e.Graphics.TranslateTransform(padding.Width, padding.Height);
+            base.OnPaint(e);
+            e.Graphics.ResetTransform();
+        }
+        MouseEventArgs Shift(MouseEventArgs e) { return new MouseEventArgs(e.Button, e.Clicks, e.X - padding.Width, e.Y - padding.Height, e.Delta); }
+
         public AppearanceBase Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; appearance?.ApplyTo(this); } }
         public new event LinkClickedEventHandler LinkClicked;
 
@@ -80,9 +92,9 @@ namespace Infragistics.Win.FormattedLinkLabel
         static string Plain(string markup) { return System.Net.WebUtility.HtmlDecode(Regex.Replace(markup, "<[^>]+>", string.Empty)); }
 
         // Mono's LinkLabel has no link pieces while its text is empty, and its mouse handlers then throw.
-        protected override void OnMouseMove(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseMove(e); }
-        protected override void OnMouseDown(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseDown(e); }
-        protected override void OnMouseUp(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseUp(e); }
+        protected override void OnMouseMove(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseMove(Shift(e)); }
+        protected override void OnMouseDown(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseDown(Shift(e)); }
+        protected override void OnMouseUp(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseUp(Shift(e)); }
 
         protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
         {

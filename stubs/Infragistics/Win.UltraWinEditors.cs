@@ -163,6 +163,7 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraComboEditor()
         {
             items.Changed += (s, e) => FillItems();
+            items.Added += item => base.Items.Add(item);
         }
 
         public string StyleSetName { get; set; }
