@@ -6,9 +6,7 @@ using RalveLia.Data;
 using RalveLia.Data.Db;
 using DevTool.Forms;
 using DevTool.Tiler;
-using RalveLia.Data.User;
 using RalveLia.Common;
-using RalveLia.Common.DataEntry;
 using DevTool;
 
 namespace RalveLia.Home

@@ -1,11 +1,7 @@
 using RalveLia.Common.Controls.TrafficLight;
-using RalveLia.Data.Cattle.Beef;
-using RalveLia.Data.Cattle.Dairy;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.WebServices.Cts;
 using System.Windows.Forms;
-using DevTool.Maintenance;
-using DevTool.Maintenance.Forms;
 using DevTool.Forms;
 using GridTool.Filter;
 using Infragistics.Win.UltraWinGrid;

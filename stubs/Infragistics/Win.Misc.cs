@@ -220,7 +220,7 @@ namespace Infragistics.Win.Misc
         {
             if (appearance == null) return;
             appearance.ApplyTo(this);
-            if (appearance.Image is Image image) { BackgroundImage = image; BackgroundImageLayout = ImageLayout.Center; }
+            if (appearance.Image is Image image) { clientArea.BackgroundImage = image; clientArea.BackgroundImageLayout = ImageLayout.Center; }
         }
 
         protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); }

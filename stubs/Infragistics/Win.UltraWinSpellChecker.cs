@@ -44,6 +44,8 @@ namespace Infragistics.Win.UltraWinSpellChecker
         public void AddWordToUserDictionary(string word)
         {
             if (string.IsNullOrEmpty(UserDictionary) || string.IsNullOrEmpty(word)) return;
+            string folder = Path.GetDirectoryName(Path.GetFullPath(UserDictionary));
+            if (!Directory.Exists(folder)) Directory.CreateDirectory(folder);
             File.AppendAllText(UserDictionary, word + Environment.NewLine);
         }
 

@@ -7,7 +7,7 @@ using Xunit;
 using Cattle = RalveLia.Data.Cattle;
 using Land = RalveLia.Data.Land;
 using Settings = RalveLia.Data.Settings;
-using Sheep = RalveLia.Data.Sheep;
+using SheepData = RalveLia.Data.Sheep;
 
 namespace RalveLia.Tests
 {
@@ -128,16 +128,16 @@ namespace RalveLia.Tests
         [Fact]
         public void SheepOnFarmFollowsPurchasesAndSales()
         {
-            Sheep.Flock flock = new Sheep.Flock { FlockName = "Main flock", DateCreated = new DateTime(2024, 1, 1) };
+            SheepData.Flock flock = new SheepData.Flock { FlockName = "Main flock", DateCreated = new DateTime(2024, 1, 1) };
             flock.Update();
-            Sheep.SheepType ewes = new Sheep.SheepType { TypeName = "Ewes" };
+            SheepData.SheepType ewes = new SheepData.SheepType { TypeName = "Ewes" };
             ewes.Update();
-            int before = Sheep.Events.OnFarmAt(new DateTime(2024, 3, 2));
-            new Sheep.Purchase { FlockId = flock.FlockId, SheepTypeId = ewes.TypeId, EventDate = new DateTime(2024, 2, 1), QtyChange = 450, Price = 60 }.Update();
-            new Sheep.Sale { FlockId = flock.FlockId, SheepTypeId = ewes.TypeId, EventDate = new DateTime(2024, 3, 1), QtyChange = -50 }.Update();
+            int before = SheepData.Events.OnFarmAt(new DateTime(2024, 3, 2));
+            new SheepData.Purchase { FlockId = flock.FlockId, SheepTypeId = ewes.TypeId, EventDate = new DateTime(2024, 2, 1), QtyChange = 450, Price = 60 }.Update();
+            new SheepData.Sale { FlockId = flock.FlockId, SheepTypeId = ewes.TypeId, EventDate = new DateTime(2024, 3, 1), QtyChange = -50 }.Update();
 
-            Assert.Equal(before + 450, Sheep.Events.OnFarmAt(new DateTime(2024, 2, 15)));
-            Assert.Equal(before + 400, Sheep.Events.OnFarmAt(new DateTime(2024, 3, 2)));
+            Assert.Equal(before + 450, SheepData.Events.OnFarmAt(new DateTime(2024, 2, 15)));
+            Assert.Equal(before + 400, SheepData.Events.OnFarmAt(new DateTime(2024, 3, 2)));
         }
 
         [Fact]

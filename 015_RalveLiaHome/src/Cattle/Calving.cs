@@ -13,7 +13,6 @@ using RalveLia.Common.Images.Size16x16;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Interop.Agri5;
-using RalveLia.Data.Interop.Cts;
 using RalveLia.Home.Cattle.Dialogs;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

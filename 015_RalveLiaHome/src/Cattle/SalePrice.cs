@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using RalveLia.Common.Images.Size16x16;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Common.Convert;
 
 namespace RalveLia.Home.Cattle
 {

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinSpellChecker;
 
 using RalveLia.Data;
-using RalveLia.Data.Component;
 using RalveLia.Common;
 
 namespace RalveLia.Home.General

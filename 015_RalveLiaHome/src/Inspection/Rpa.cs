@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DevTool;
 using DevTool.Tiler;
-using Ext = DevTool.Extensions;
 
 using PrintTool.Reports;
 
@@ -13,6 +12,9 @@ using RalveLia.Common;
 
 namespace RalveLia.Home.Inspection
 {
+    using Cattle = RalveLia.Cattle;
+    using Sheep = RalveLia.Sheep;
+
     public partial class Rpa : Tile
     {
         /// <summary>

@@ -25,7 +25,6 @@ using DevTool.Controls.Extensions;
 using DataTool.Extensions;
 
 using DataTool;
-using DataTool.Item;
 
 using RalveLia.Data;
 using RalveLia.Data.Db;

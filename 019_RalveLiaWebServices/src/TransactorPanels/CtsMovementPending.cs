@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinToolTip;
 using RalveLia.WebServices.Reports;
 using RalveLia.WebServices.Cts;
 using RalveLia.Data.WebServices.Cts;
-using RalveLia.Data.Bovine;
 using DataTool;
 using DevTool;
 using DevTool.Controls;

@@ -26,7 +26,6 @@ namespace RalveLia.WebServices.TransactorPanels
     using System.Diagnostics;
     using System.Net;
     using RalveLia.WebServices.Reports;
-    using RalveLia.WebServices.Cts.Reports;
     using PrintTool;
     using PrintTool.Reports;
 
