@@ -13,6 +13,7 @@ using RalveLia.Contacts.PersonItems;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.WebServices.Cts;
+using Settings = RalveLia.Data.Settings;
 using RalveLia.Exchange.Importer.RalveLia2;
 using RalveLia.WebServices.Cts;
 using DrawingTool;
@@ -249,7 +250,7 @@ namespace RalveLia.Business
       this.chkCntJewittMeat.Tag = DefaultableLocations.JewittMeat;
       
       // Blank is the starting method until another button is chosen.
-      method = (int)Methods.Blank;
+      method = (int)Method.Blank;
 
       // Save current organisation
       orgId = Globals.UserId;
@@ -268,9 +269,9 @@ namespace RalveLia.Business
       this.pnlSheepDefaults.Visible = Settings.Sheep.Enabled;
 
       // Wizard options
-      this.wizard.AddPanel((int)Page.Type, this.pnlCreateType);
-      this.wizard.AddPanel((int)Page.Details, this.pnlBusinessDetails);
-      this.wizard.AddPanel((int)Page.Livestock, this.pnlLivestockDefaults);
+      this.wizard.AddPanel((int)Page.SelectType, this.pnlCreateType);
+      this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBusinessDetails);
+      this.wizard.AddPanel((int)Page.LivestockDefaults, this.pnlLivestockDefaults);
       this.wizard.AddPanel((int)Page.Save, this.pnlSave);
     }
 
@@ -292,27 +293,27 @@ namespace RalveLia.Business
 
     private void btnBlank_Click(object sender, System.EventArgs e)
     {
-      this.method = (int)Methods.Blank;
+      this.method = (int)Method.Blank;
 
       // Pages are re-added because an earlier choice, such as quick start, may have removed them.
       // The cattle list page only belongs to the CTS routes.
-      this.wizard.AddPanel((int)Page.Details, this.pnlBusinessDetails);
-      this.wizard.AddPanel((int)Page.Livestock, this.pnlLivestockDefaults);
+      this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBusinessDetails);
+      this.wizard.AddPanel((int)Page.LivestockDefaults, this.pnlLivestockDefaults);
       this.wizard.AddPanel((int)Page.Save, this.pnlSave);
 
-      this.wizard.RemovePanel((int)Page.BcmsCattle);
+      this.wizard.RemovePanel((int)Page.CattleOnHolding);
 
       this.wizard.Next();
     }
 
     private void btnQuickStart_Click(object sender, System.EventArgs e)
     {
-      this.method = (int)Methods.QuickStart;
+      this.method = (int)Method.QuickStart;
       // Quick start skips the details and livestock pages and goes straight to saving.
       this.wizard.AddPanel((int)Page.Save, this.pnlSave);
-      this.wizard.RemovePanel((int)Page.Details);
-      this.wizard.RemovePanel((int)Page.Livestock);
-      this.wizard.RemovePanel((int)Page.BcmsCattle);
+      this.wizard.RemovePanel((int)Page.BusinessDetails);
+      this.wizard.RemovePanel((int)Page.LivestockDefaults);
+      this.wizard.RemovePanel((int)Page.CattleOnHolding);
 
       this.wizard.Next();
     }
@@ -360,10 +361,10 @@ namespace RalveLia.Business
 
       gridBcmsCattle.DataSource = this.cts.OnFarm;
 
-      method = (int)Methods.BcmsWebServices;
-      this.wizard.AddPanel((int)Page.Details, this.pnlBusinessDetails);
-      this.wizard.AddPanel((int)Page.Livestock, this.pnlLivestockDefaults);
-      this.wizard.AddPanel((int)Page.BcmsCattle, this.pnlBcmsCattle);
+      method = (int)Method.Ctws;
+      this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBusinessDetails);
+      this.wizard.AddPanel((int)Page.LivestockDefaults, this.pnlLivestockDefaults);
+      this.wizard.AddPanel((int)Page.CattleOnHolding, this.pnlBcmsCattle);
       this.wizard.AddPanel((int)Page.Save, this.pnlSave);
 
       wizard.Next();
@@ -405,10 +406,10 @@ namespace RalveLia.Business
 
       // A CSV import is given the same method as the web service route, so later steps treat both
       // sources alike.
-      method = (int)Methods.BcmsWebServices;
-      this.wizard.AddPanel((int)Page.Details, this.pnlBusinessDetails);
-      this.wizard.AddPanel((int)Page.Livestock, this.pnlLivestockDefaults);
-      this.wizard.AddPanel((int)Page.BcmsCattle, this.pnlBcmsCattle);
+      method = (int)Method.Ctws;
+      this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBusinessDetails);
+      this.wizard.AddPanel((int)Page.LivestockDefaults, this.pnlLivestockDefaults);
+      this.wizard.AddPanel((int)Page.CattleOnHolding, this.pnlBcmsCattle);
       this.wizard.AddPanel((int)Page.Save, this.pnlSave);
 
       wizard.Next();

@@ -7,7 +7,6 @@ namespace RalveLia.Business
     using System.Windows.Forms;
     using RalveLia.Cattle.AnimalItems;
     using RalveLia.Common.Forms;
-    using RalveLia.Common.Inputs;
     using RalveLia.Contacts.LocationItems;
     using RalveLia.Contacts.PersonItems;
     using RalveLia.Data.Contacts;

@@ -6,12 +6,13 @@ using System.Data.Common;
 
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Cattle.Services;
+using Constants = RalveLia.Data.Constants;
+using Db = RalveLia.Data.Db;
+using Settings = RalveLia.Data.Settings;
 
 using DataTool;
 using DevTool;
 
-using RalveLia.Data.DBFolder;
 using RalveLia.Common;
 
 using DataTool.Eartag;
@@ -510,12 +511,12 @@ namespace RalveLia.Business
                     {
                         Data.Cattle.Transport transport = new Data.Cattle.Transport();
                         transport.EventDate = animal.ArrivalDate;
-                        transport.EventType = Data.Cattle.Enums.EventType.TRANSPORT.id;
+                        transport.EventType = Data.Cattle.Enums.EventType.MovementOn;
                         transport.AnimalId = animal.AnimalId;
                         transport.EventNotes = "Created from CTS data import";
                         transport.MovedTo = animal.Location;
                         transport.MovementDate = animal.ArrivalDate;
-                        transport.MovementDirection = LocusEffect.Arrival;
+                        transport.MovementDirection = (int)Data.Cattle.Event.MovementDirectionType.Arrival;
 
                         transport.Update();
                     }

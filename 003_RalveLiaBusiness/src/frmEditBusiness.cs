@@ -7,6 +7,7 @@ using DevTool.Controls;
 
 using RalveLia.Data.Business;
 using RalveLia.Data.Common;
+using Enums = RalveLia.Data.Common.Enums;
 
 namespace RalveLia.Business
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using RalveLia.Common.Data;
-using RalveLia.Common.Bindings;
 using RalveLia.Common;
 using RalveLia.Common.Forms;
-using RalveLia.Common.Log;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Business
 {

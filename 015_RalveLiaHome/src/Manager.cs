@@ -29,6 +29,7 @@ namespace RalveLia.Home {
                 case "Medical"     : return Defaults.Medical();
                 case "Land"        : return Defaults.Land();
                 case "Nvz"         : return Defaults.Nvz();
+                case "Stock"       :
                 case "Products"    : return Defaults.Stock();
                 case "Contacts"    : return Defaults.Contacts();
                 default : return Defaults.Home();

@@ -21,6 +21,7 @@ namespace RalveLia.WebServices
     using System.IO;
     using System.Windows.Forms;
     using Excel = GridTool.Excel;
+    using Constants = RalveLia.Data.Constants;
 
     public partial class frmCattle : SubForm, IAnimalListing
     {

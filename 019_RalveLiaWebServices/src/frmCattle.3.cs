@@ -13,6 +13,7 @@ using RalveLia.Data.WebServices;
 using RalveLia.Data.WebServices.Cts;
 using Tuple = System.Tuple;
 using CtsCredentials = RalveLia.Data.WebServices.Cts.CtsCredentials;
+using Logs = RalveLia.Data.Logs;
 
 namespace RalveLia.WebServices
 

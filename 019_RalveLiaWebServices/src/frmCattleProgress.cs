@@ -59,15 +59,15 @@ namespace RalveLia.WebServices
                     this.pnlTransactors.ClientArea.Controls.Add( panel );
                     panel.Dock = DockStyle.Top;
                 }
-                else if( transactor is MovementSend )
-                {
-                    CtsMovementSend panel = new CtsMovementSend( transactor as MovementSend );
-                    this.pnlTransactors.ClientArea.Controls.Add( panel );
-                    panel.Dock = DockStyle.Top;
-                }
                 else if( transactor is DeathSend )
                 {
                     CtsDeathSend panel = new CtsDeathSend( transactor as DeathSend );
+                    this.pnlTransactors.ClientArea.Controls.Add( panel );
+                    panel.Dock = DockStyle.Top;
+                }
+                else if( transactor is MovementSend )
+                {
+                    CtsMovementSend panel = new CtsMovementSend( transactor as MovementSend );
                     this.pnlTransactors.ClientArea.Controls.Add( panel );
                     panel.Dock = DockStyle.Top;
                 }
@@ -77,15 +77,15 @@ namespace RalveLia.WebServices
                     this.pnlTransactors.ClientArea.Controls.Add( panel );
                     panel.Dock = DockStyle.Top;
                 }
-                else if( transactor is MovementResults )
-                {
-                    CtsMovementPending panel = new CtsMovementPending( transactor as MovementResults );
-                    this.pnlTransactors.ClientArea.Controls.Add( panel );
-                    panel.Dock = DockStyle.Top;
-                }
                 else if( transactor is DeathResults )
                 {
                     CtsDeathPending panel = new CtsDeathPending( transactor as DeathResults );
+                    this.pnlTransactors.ClientArea.Controls.Add( panel );
+                    panel.Dock = DockStyle.Top;
+                }
+                else if( transactor is MovementResults )
+                {
+                    CtsMovementPending panel = new CtsMovementPending( transactor as MovementResults );
                     this.pnlTransactors.ClientArea.Controls.Add( panel );
                     panel.Dock = DockStyle.Top;
                 }

@@ -63,11 +63,21 @@ namespace System.Data.OleDb
             {
                 int? done = JetDdl.TryRun(connection, command.CommandText);
                 if (done.HasValue) return done.Value;
-                using (SqliteCommand inner = Prepare(connection, command))
+                HashSet<string> unknown = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                while (true)
                 {
-                    int count = inner.ExecuteNonQuery();
-                    KeepIdentity(connection, command);
-                    return count;
+                    try
+                    {
+                        using (SqliteCommand inner = Prepare(connection, command, unknown))
+                        {
+                            int count = inner.ExecuteNonQuery();
+                            KeepIdentity(connection, command);
+                            return count;
+                        }
+                    }
+                    catch (SqliteException exception) when (TakeUnknownName(exception, command.CommandText, unknown))
+                    {
+                    }
                 }
             }
             catch (SqliteException exception)
@@ -82,10 +92,21 @@ namespace System.Data.OleDb
             try
             {
                 int? done = JetDdl.TryRun(connection, command.CommandText);
-                SqliteCommand inner = done.HasValue ? NewCommand(connection, command, "SELECT 1 WHERE 0") : Prepare(connection, command);
-                SqliteDataReader reader = inner.ExecuteReader(behavior & ~CommandBehavior.CloseConnection);
-                KeepIdentity(connection, command);
-                return new OleDbDataReader(reader, inner, command, behavior);
+                HashSet<string> unknown = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                while (true)
+                {
+                    SqliteCommand inner = done.HasValue ? NewCommand(connection, command, "SELECT 1 WHERE 0") : Prepare(connection, command, unknown);
+                    try
+                    {
+                        SqliteDataReader reader = inner.ExecuteReader(behavior & ~CommandBehavior.CloseConnection);
+                        KeepIdentity(connection, command);
+                        return new OleDbDataReader(reader, inner, command, behavior);
+                    }
+                    catch (SqliteException exception) when (TakeUnknownName(exception, command.CommandText, unknown))
+                    {
+                        inner.Dispose();
+                    }
+                }
             }
             catch (SqliteException exception)
             {
@@ -132,12 +153,12 @@ namespace System.Data.OleDb
         /// The SQLite command for the Jet text: parameter markers (? and @name) become @p0, @p1, ... in the order
         /// of their first appearance, and take the command's parameters by position, as OLE DB binds them.
         /// </summary>
-        private static SqliteCommand Prepare(SqliteConnection connection, OleDbCommand command)
+        private static SqliteCommand Prepare(SqliteConnection connection, OleDbCommand command, ISet<string> unknown)
         {
             string text = command.CommandText;
             if (command.CommandType == CommandType.TableDirect) text = "SELECT * FROM [" + text + "]";
             List<string> markers;
-            string sql = Translate(text, out markers);
+            string sql = Translate(text, out markers, unknown);
             if (markers.Count > command.Parameters.Count) throw new OleDbException("No value given for one or more required parameters.");
             SqliteCommand inner = NewCommand(connection, command, sql);
             for (int i = 0; i < markers.Count; i++)
@@ -164,7 +185,7 @@ namespace System.Data.OleDb
         /// True/False -1/0 (Jet's values), &amp; ||, @@IDENTITY the connection's last counter value, TOP n a LIMIT at the end of its
         /// SELECT, DELETE * FROM DELETE FROM, DISTINCTROW DISTINCT, and Jet's functions their SQLite counterparts.
         /// </summary>
-        public static string Translate(string text, out List<string> markers)
+        public static string Translate(string text, out List<string> markers, ISet<string> unknown = null)
         {
             markers = new List<string>();
             StringBuilder sql = new StringBuilder(text.Length + 16);
@@ -285,6 +306,16 @@ namespace System.Data.OleDb
                         if (EndOfWord(text, after) - after == 7 && string.Equals(text.Substring(after, 7), "PERCENT", StringComparison.OrdinalIgnoreCase)) i = after + 7;
                         continue;
                     }
+                    if (unknown != null && !call && unknown.Contains(word) && previousWord != ".")
+                    {
+                        // A name Jet can't resolve is a parameter, bound by position like the others.
+                        string key = "@" + upper;
+                        if (!markers.Contains(key)) markers.Add(key);
+                        sql.Append("@p").Append(markers.IndexOf(key).ToString(CultureInfo.InvariantCulture));
+                        i = end;
+                        previousWord = "0";
+                        continue;
+                    }
                     if (upper == "TRUE" && !call) sql.Append("-1");
                     else if (upper == "FALSE" && !call) sql.Append('0');
                     else if (upper == "DISTINCTROW") sql.Append("DISTINCT");
@@ -316,6 +347,22 @@ namespace System.Data.OleDb
             }
             CloseLimits(sql, limits, 0);
             return UnqualifySetList(sql.ToString());
+        }
+
+        private static readonly Regex noSuchColumn = new Regex(@"no such column: (?<name>\w+)$", RegexOptions.Multiline);
+
+        /// <summary>
+        /// Jet reads a bare name that is no column as a parameter: SQLite's "no such column: X" for a bare word X
+        /// of the command's text adds X to the names to bind, and the command is prepared again.
+        /// </summary>
+        private static bool TakeUnknownName(SqliteException exception, string text, ISet<string> unknown)
+        {
+            Match match = noSuchColumn.Match(exception.Message);
+            if (!match.Success) return false;
+            string name = match.Groups["name"].Value;
+            if (unknown.Contains(name) || !Regex.IsMatch(text, @"(?<![\w\.\[@])" + Regex.Escape(name) + @"(?![\w\]])", RegexOptions.IgnoreCase)) return false;
+            unknown.Add(name);
+            return true;
         }
 
         /// <summary>

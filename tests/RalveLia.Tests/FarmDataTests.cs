@@ -119,6 +119,12 @@ namespace RalveLia.Tests
             Assert.Equal(1.6667m, Math.Round(loaded.DailyLiveWeightGain, 4));
             Assert.Equal(2m, loaded.RecentDailyLiveWeightGain);
 
+            Cattle.Animal calf = new Cattle.Animal { Eartag = "UK123456700023", EartagStyle = 10, DateOfBirth = new DateTime(2023, 4, 2), CattleStatus = Cattle.Enums.CattleStatus.Heifer, Breed = "AA" };
+            calf.Update();
+            new Cattle.Birth { Animal = calf, EventDate = calf.DateOfBirth }.Update();
+            Assert.Contains(Cattle.Animals.LoadCalvesBornOnFarmBetween(new DateTime(2023, 4, 1), new DateTime(2023, 4, 30)), a => a.AnimalId == calf.AnimalId);
+            Assert.DoesNotContain(Cattle.Animals.LoadCalvesBornOnFarmBetween(new DateTime(2023, 5, 1), new DateTime(2023, 5, 30)), a => a.AnimalId == calf.AnimalId);
+
             loaded.Delete();
             loaded.Update();
             Assert.Null(Cattle.Animals.Load(animal.AnimalId));

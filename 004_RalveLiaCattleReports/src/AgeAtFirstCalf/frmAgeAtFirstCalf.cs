@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
 using DevTool.Controls;
-using DevTool.Controls;
 using DevTool.Forms;
 
 #endregion

@@ -8,7 +8,6 @@ using DevTool;
 using DevTool.Controls;
 using DevTool.Controls.DropDowns;
 using DevTool.Forms;
-using DevTool;
 using RalveLia.Data.Settings;
 using CertificateFormat = RalveLia.Data.Cattle.Enums.AuctionCertificate;
 

@@ -8,12 +8,9 @@ using RalveLia.Data.Cattle.Enums.Reports;
 using Infragistics.Win.Misc;
 using DevTool.Controls;
 using DevTool.Controls.DropDowns;
-using DevTool.Controls;
-using DevTool.Controls;
 using DevTool.Forms;
 using DevTool;
 using ValidationItem = DevTool.ValidationItem;
-using DevTool;
 using DataTool;
 
 namespace RalveLia.Cattle.Reports.CalfCollection

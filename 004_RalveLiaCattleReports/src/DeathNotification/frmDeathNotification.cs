@@ -1,6 +1,5 @@
 using DevTool;
 using DevTool.Forms;
-using DevTool;
 using System.ComponentModel;
 using System.Windows.Forms;
 

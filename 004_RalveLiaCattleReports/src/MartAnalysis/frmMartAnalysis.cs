@@ -10,7 +10,6 @@ using DevTool.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using DevTool.Controls;
-using DevTool.Controls;
 
 namespace RalveLia.Cattle.Reports.MartAnalysis
 {

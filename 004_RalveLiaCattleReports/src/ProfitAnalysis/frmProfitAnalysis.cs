@@ -6,7 +6,6 @@ using RalveLia.Data.Settings;
 using DevTool;
 using DevTool.Controls.DropDowns;
 using DataTool;
-using DevTool;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Cattle.Enums.Reports;
 using DevTool;
 using DevTool.Controls;
-using DevTool;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -5,7 +5,6 @@ using RalveLia.Data.Settings;
 using DevTool;
 using DataTool;
 using DevTool.Forms;
-using DevTool;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

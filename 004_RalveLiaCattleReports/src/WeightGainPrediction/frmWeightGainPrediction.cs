@@ -13,10 +13,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSchedule.CalendarCombo;
 using Infragistics.Win.UltraWinToolTip;
 using DevTool.Controls;
-using DevTool.Controls;
-using DevTool.Controls;
 using DataTool;
-using DevTool.Forms;
 using DevTool.Forms;
 
 namespace RalveLia.Cattle.Reports.WeightGainPrediction

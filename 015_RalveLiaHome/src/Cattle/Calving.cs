@@ -17,6 +17,8 @@ using RalveLia.Home.Cattle.Dialogs;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
+using Settings = RalveLia.Data.Settings;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Cattle
 {
@@ -110,7 +112,7 @@ namespace RalveLia.Home.Cattle
         r.CowsDue = Services.CountToCalf();
         // The strict comparison mirrors the >= above, so a cow is never counted in both figures.
         r.CowsNotCalved = cows.Count(item => item.CattleStatus == StatusType.OnFarm && item.LastCalved < this.calveStart);
-        r.CalvesBorn = Events.CountSinceType(EventType.CalfBorn, this.calveStart);
+        r.CalvesBorn = Births.LoadBornSince(this.calveStart).Count;
         r.CalvesDied = Births.CountDeadBirthsSince(this.calveStart);
         // Integer arithmetic truncates before the result is stored as a decimal. With 40 born and
         // 3 died, 300 / 40 = 7, giving 93%. When no calves are born the rate shows 0 rather than

@@ -9,6 +9,7 @@ using DevTool.Tiler;
 using RalveLia.Common;
 using RalveLia.Common.Images.Size32x32;
 using RalveLia.Data;
+using Db = RalveLia.Data.Db;
 
 namespace RalveLia.Home.Cattle
 {
@@ -64,7 +65,7 @@ namespace RalveLia.Home.Cattle
     {
       base.OnLoad(e);
 
-      btnSection.Appearance.Image = Manager.FirstAidBox;
+      btnSection.Appearance.Image = Common.Images.Size32x32.Manager.FirstAidBox;
     }
 
     private void lblMeatWithdrawal_Click(object sender, EventArgs e)

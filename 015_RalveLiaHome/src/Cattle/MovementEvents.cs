@@ -10,6 +10,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using RalveLia.Common.Images;
 using RalveLia.Home.Cattle.Dialogs;
+using Settings = RalveLia.Data.Settings;
+using Size32x32 = RalveLia.Common.Images.Size32x32;
 
 namespace RalveLia.Home.Cattle
 {

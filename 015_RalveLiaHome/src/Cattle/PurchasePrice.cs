@@ -65,7 +65,7 @@ namespace RalveLia.Home.Cattle
     {
       base.OnLoad(e);
 
-      btnSection.Appearance.Image = Manager.BuyCow;
+      btnSection.Appearance.Image = Common.Images.Size32x32.Manager.BuyCow;
       btnSection.HotTrackAppearance.Image = Common.Images.Size32x32.Hot.Manager.BuyCow;
 
       // The tooltip text is built here because it shows the current PurchaseDays value.

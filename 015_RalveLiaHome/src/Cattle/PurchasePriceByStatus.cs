@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using RalveLia.Data;
 using RalveLia.Common;
+using Settings = RalveLia.Data.Settings;
 
 
 

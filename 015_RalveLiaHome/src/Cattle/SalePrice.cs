@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using RalveLia.Common.Images.Size16x16;
 using RalveLia.Data;
 using RalveLia.Data.Cattle;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Home.Cattle
 {

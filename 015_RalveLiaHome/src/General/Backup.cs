@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinSpellChecker;
 
 using RalveLia.Data;
 using RalveLia.Common;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Home.General
 {

@@ -36,7 +36,7 @@ namespace RalveLia.Home.Inspection
             this.hotPrinterButton = new Infragistics.Win.Appearance();
             this.hotPrinterButton.Image = RalveLia.Common.Images.Size32x32.Hot.Manager.PrinterGrey;
             
-            btnSection.Appearance.Image = Manager.Fabbl32x32;
+            btnSection.Appearance.Image = RalveLia.Common.Images.Logos.Manager.Fabbl32x32;
             DevTool.Controls.ImageButton[] buttons = { 
                 btnMovementBook, 
                 btnHoldingRegister, 
@@ -65,15 +65,15 @@ namespace RalveLia.Home.Inspection
         /// </summary>
         private void btnMovementBook_Click(object sender, EventArgs e)
         {
-            RalveLia.Cattle.Reports.MovementBook.Settings settings;
-            if (RalveLia.Cattle.Reports.Prepare.MovementBook(out settings))
+            using (RalveLia.Cattle.Reports.MovementBook.frmMovementBook frm = new RalveLia.Cattle.Reports.MovementBook.frmMovementBook())
+            if (frm.ShowDialog() == DialogResult.OK)
             {
                 // The delegate takes DoWorkEventArgs, and whatever it puts in args.Result is what
                 // the preview receives. The settings filled in by Prepare are captured by the
                 // closure.
                 new Preview(delegate(object o, DoWorkEventArgs args)
                 {
-                    args.Result = RalveLia.Cattle.Reports.Create.MovementBook(settings).RunReport();
+                    args.Result = new RalveLia.Cattle.Reports.MovementBook.rptMovementBook().RunReport();
                 });
             }
         }

@@ -13,6 +13,7 @@ using PrintTool.Reports;
 using RalveLia.WebServices.Cts;
 using RalveLia.WebServices.Reports;
 using RalveLia.Data.WebServices.Cts;
+using Images = DevTool.Images;
 
 namespace RalveLia.WebServices.TransactorPanels
 {

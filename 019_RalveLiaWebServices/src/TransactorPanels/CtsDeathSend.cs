@@ -38,6 +38,9 @@ using DevTool.Images.Size16x16;
 
 using RalveLia.WebServices;
 using RalveLia.WebServices.Cts;
+using IO = DataTool.IO;
+using Settings = RalveLia.Data.Settings;
+using Farm = RalveLia.Data.Db.Farm;
 
 using RalveLia.WebServices.Reports;
 

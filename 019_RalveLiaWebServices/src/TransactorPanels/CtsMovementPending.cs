@@ -26,6 +26,8 @@ using PrintTool.Reports;
 using Infragistics.Win.FormattedLinkLabel;
 using DevTool.Skins;
 using Skins = DevTool.Skins;
+using Size16x16 = DevTool.Images.Size16x16;
+using IO = DataTool.IO;
 
 namespace RalveLia.WebServices.TransactorPanels {
 	public class CtsMovementPending : TransactorPanel {

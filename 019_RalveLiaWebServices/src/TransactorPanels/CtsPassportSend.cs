@@ -22,6 +22,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 	using Reports = RalveLia.WebServices.Reports;
 	using PrintTool;
 	using PrintTool.Reports;
+	using Settings = RalveLia.Data.Settings;
 
 	public class CtsPassportSend: TransactorPanel {
 		private Mills.PassportSend send;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevTool;
-using DevTool;
 using RalveLia.Data.Cattle.Enums.Reports;
 using REnums = RalveLia.Data.Cattle.Enums.Reports;
 using RalveLia.Data.Contacts.Enums;

@@ -6,7 +6,6 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
-    using System.Linq;
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.SectionReportModel;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevTool;
 using DevTool.Controls;
-using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data.Cattle.Enums.Reports;
 using DevTool;
-using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.Linden
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums;
 using DevTool;
-using DevTool;
 using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.NorthEastLivestock

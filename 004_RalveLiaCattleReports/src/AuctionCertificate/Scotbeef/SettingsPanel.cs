@@ -2,7 +2,6 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Settings;
 using DevTool;
-using DevTool;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

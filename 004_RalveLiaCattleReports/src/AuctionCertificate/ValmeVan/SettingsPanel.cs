@@ -2,7 +2,6 @@ using RalveLia.Data;
 using RalveLia.Data.Cattle.Enums.Reports;
 using DevTool;
 using DevTool.Controls.DropDowns;
-using DevTool;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Settings;
 using DevTool;
-using DevTool;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

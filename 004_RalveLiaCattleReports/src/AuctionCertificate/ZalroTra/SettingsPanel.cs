@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using DevTool;
 using DevTool.Controls.DropDowns;
-using DevTool;
 
 namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra
 {

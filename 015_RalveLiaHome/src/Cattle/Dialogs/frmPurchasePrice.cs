@@ -4,6 +4,7 @@ using Infragistics.Win.Misc;
 using RalveLia.Data;
 using DevTool.Controls;
 using RalveLia.Common.Forms;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Home.Cattle.Dialogs
 {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalveLia.Data;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Home.Cattle.Dialogs
 {

@@ -1,1 +1,0 @@
-namespace RalveLia.Medical.Reports { }
