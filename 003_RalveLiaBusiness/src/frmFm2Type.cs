@@ -200,7 +200,7 @@ namespace RalveLia.Business
             this.Name = "frmFm2Type";
             this.Text = "RalveLia Version 2 Import";
             this.Controls.SetChildIndex(this.pnlButtons, 0);
-            this.Controls.SetChildIndex(this.lblHeader, 0);
+            this.Controls.SetChildIndex(this.pnlFormHeader, 0);
             this.Controls.SetChildIndex(this.lblStatus, 0);
             this.Controls.SetChildIndex(this.ultraFormattedLinkLabel1, 0);
             this.Controls.SetChildIndex(this.ultraFormattedLinkLabel2, 0);

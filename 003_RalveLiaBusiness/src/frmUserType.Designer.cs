@@ -273,7 +273,7 @@ namespace RalveLia.Business
             this.Name = "frmUserType";
             this.Text = "User Type";
             this.Controls.SetChildIndex(this.pnlButtons, 0);
-            this.Controls.SetChildIndex(this.lblHeader, 0);
+            this.Controls.SetChildIndex(this.pnlFormHeader, 0);
             this.Controls.SetChildIndex(this.lblStatus, 0);
             this.Controls.SetChildIndex(this.pnlBasicDetails, 0);
             this.pnlButtons.ClientArea.ResumeLayout(false);

@@ -25,5 +25,20 @@ namespace RalveLia.Tests
             Assert.Equal(MenuSections.Cattle_Menu.Count, Navigation.Menu(MenuSections.Cattle_Home_Index).Count);
             Assert.Null(Navigation.Create(Navigation.LoadArgs(MenuSections.Medical_MiscTreatments_Index)));
         }
+
+        [Fact]
+        public void ContactsListingShowsTheBusinessContacts()
+        {
+            new RalveLia.Data.Contacts.Person { ContactName = "Listed Vet", IsVet = true }.Update();
+            RalveLia.Data.Globals.Contacts = null;
+            using (var form = Navigation.Create(Navigation.LoadArgs(MenuSections.Contacts_Persons_Index)))
+            {
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(RalveLia.Common.Forms.Listing).GetField("gridMain", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                Assert.Equal(RalveLia.Data.Globals.Contacts.Count, grid.Rows.Count);
+                Assert.Contains(grid.Rows, row => (string)row.GetCellValue("ContactName") == "Listed Vet");
+            }
+        }
     }
 }
