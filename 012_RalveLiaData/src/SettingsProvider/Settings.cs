@@ -44,20 +44,27 @@ namespace RalveLia.Data.Settings
         internal static Provider.Eid EidFile { get { return eid ?? (eid = Provider.Eid.Load()); } }
         internal static Provider.WeighScale WeighScaleFile { get { return weighScale ?? (weighScale = Provider.WeighScale.Load()); } }
 
-        internal static Provider.Shared SharedFile { get { return shared ?? (shared = Provider.Shared.Load()); } }
-        internal static Provider.Cattle CattleFile { get { return cattle ?? (cattle = Provider.Cattle.Load()); } }
-        internal static Provider.Sheep SheepFile { get { return sheep ?? (sheep = Provider.Sheep.Load()); } }
-        internal static Provider.Land LandFile { get { return land ?? (land = Provider.Land.Load()); } }
-        internal static Provider.Medical MedicalFile { get { return medical ?? (medical = Provider.Medical.Load()); } }
-        internal static Provider.Nvz NvzFile { get { return nvz ?? (nvz = Provider.Nvz.Load()); } }
-        internal static Provider.Stock StockFile { get { return stock ?? (stock = Provider.Stock.Load()); } }
-        internal static Provider.WebServices WebServicesFile { get { return webServices ?? (webServices = Provider.WebServices.Load()); } }
+        internal static Provider.Shared SharedFile { get { return shared ?? (shared = Globals.UserId == null ? new Provider.Shared() : Provider.Shared.Load()); } }
+        internal static Provider.Cattle CattleFile { get { return cattle ?? (cattle = Globals.UserId == null ? new Provider.Cattle() : Provider.Cattle.Load()); } }
+        internal static Provider.Sheep SheepFile { get { return sheep ?? (sheep = Globals.UserId == null ? new Provider.Sheep() : Provider.Sheep.Load()); } }
+        internal static Provider.Land LandFile { get { return land ?? (land = Globals.UserId == null ? new Provider.Land() : Provider.Land.Load()); } }
+        internal static Provider.Medical MedicalFile { get { return medical ?? (medical = Globals.UserId == null ? new Provider.Medical() : Provider.Medical.Load()); } }
+        internal static Provider.Nvz NvzFile { get { return nvz ?? (nvz = Globals.UserId == null ? new Provider.Nvz() : Provider.Nvz.Load()); } }
+        internal static Provider.Stock StockFile { get { return stock ?? (stock = Globals.UserId == null ? new Provider.Stock() : Provider.Stock.Load()); } }
+        internal static Provider.WebServices WebServicesFile { get { return webServices ?? (webServices = Globals.UserId == null ? new Provider.WebServices() : Provider.WebServices.Load()); } }
 
         /// <summary>
         /// Reads the per-user files of the user now in Globals.UserId.
         /// </summary>
         public static void ChangeUser()
         {
+            // With no business chosen the per-user settings are the defaults, and nothing is read.
+            if (Globals.UserId == null)
+            {
+                shared = null; cattle = null; sheep = null; land = null; medical = null; nvz = null; stock = null; webServices = null;
+                return;
+            }
+
             Directory.CreateDirectory(Path.Combine(Constants.UserDataFolder, "Settings", "User", Globals.UserId, "Rollback"));
 
             shared = Provider.Shared.Load();
@@ -84,6 +91,10 @@ namespace RalveLia.Data.Settings
             if (eid != null) { eid.Save(); }
             if (weighScale != null) { weighScale.Save(); }
 
+            if (Globals.UserId == null)
+            {
+                return;
+            }
             if (shared != null) { shared.Save(); }
             if (cattle != null) { cattle.Save(); }
             if (sheep != null) { sheep.Save(); }
