@@ -59,6 +59,10 @@ namespace RalveLia
         public static SubForm Create(FormNavigationItem item)
         {
             Func<FormLoadArgs, SubForm> create;
+            if (IsLocked(item))
+            {
+                return null;
+            }
             return Screens.TryGetValue(MenuSections.GetSubSection(item.FormType), out create) || Screens.TryGetValue(item.FormType, out create)
                 ? create(item.FormArgs ?? new FormLoadArgs())
                 : null;
@@ -72,6 +76,16 @@ namespace RalveLia
             { MenuSections.Contacts_Training_Index, args => new Contacts.TrainingItems.frmTraining(args) },
             { MenuSections.Contacts_Duties_Index, args => new Contacts.DutyItems.frmDuty(args) },
             { MenuSections.Contacts_Complaints_Index, args => new Contacts.ComplaintItems.frmComplaint(args) },
+            { MenuSections.Nvz_Nfl_Index, args => new Nvz.FarmLimitItems.frmFarmLimit(args) },
+            { MenuSections.Nvz_ManureStorage_Index, args => new Nvz.ManureStorageItems.frmManureStorage(args) },
         };
+
+        /// <summary>
+        /// The NVZ screens are an add-on: they open only once it is activated (Settings.Nvz.Enabled).
+        /// </summary>
+        public static bool IsLocked(FormNavigationItem item)
+        {
+            return item.FormType / 10000 == MenuSections.Nvz_Index && !Data.Settings.Nvz.Enabled;
+        }
     }
 }

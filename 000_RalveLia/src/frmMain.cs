@@ -89,7 +89,9 @@ namespace RalveLia
             SubForm form = Navigation.Create(item);
             if (form == null)
             {
-                statusText.Text = MenuSections.GetSection(item.FormType) + ": this screen is not part of the program.";
+                statusText.Text = Navigation.IsLocked(item)
+                    ? "The NVZ add-on is not activated."
+                    : MenuSections.GetSection(item.FormType) + ": this screen is not part of the program.";
                 return;
             }
             if (record && navigator.CurrentNavigation != null)

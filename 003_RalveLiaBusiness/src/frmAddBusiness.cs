@@ -361,14 +361,14 @@ namespace RalveLia.Business
 
                 SaveBusinessDetails();
 
-                // The dummy locations and contacts are added to the global lists before
+                // The dummy locations and contacts are added to the wizard's lists before
                 // SaveContacts, so they are written with the rest of the contacts.
-                RalveLia.Data.Globals.Locations.Add(RalveLia.Contacts.LocationItems.DefaultableLocations.DummyFarm);
-                RalveLia.Data.Globals.Locations.Add(RalveLia.Contacts.LocationItems.DefaultableLocations.DummyMart);
+                this.locations.Add(RalveLia.Contacts.LocationItems.DefaultableLocations.DummyFarm);
+                this.locations.Add(RalveLia.Contacts.LocationItems.DefaultableLocations.DummyMart);
 
-                RalveLia.Data.Globals.Contacts.Add(RalveLia.Contacts.PersonItems.DefaultablePersons.DummyHaulier);
-                RalveLia.Data.Globals.Contacts.Add(RalveLia.Contacts.PersonItems.DefaultablePersons.DummyLivestockPurchaser);
-                RalveLia.Data.Globals.Contacts.Add(RalveLia.Contacts.PersonItems.DefaultablePersons.DummyLivestockSupplier);
+                this.contacts.Add(RalveLia.Contacts.PersonItems.DefaultablePersons.DummyHaulier);
+                this.contacts.Add(RalveLia.Contacts.PersonItems.DefaultablePersons.DummyLivestockPurchaser);
+                this.contacts.Add(RalveLia.Contacts.PersonItems.DefaultablePersons.DummyLivestockSupplier);
 
                 SaveContacts();
 

@@ -133,6 +133,17 @@ namespace RalveLia.Cattle.Reports
         /// <summary>
         /// Records each of the messages a settings panel returned on the given page.
         /// </summary>
+        protected void ClearError(params Control[] controls)
+        {
+            foreach (Control control in controls)
+                base.ClearError(control);
+        }
+
+        protected new void AddError(ValidationItem validation, Control control, UltraLabel message)
+        {
+            base.AddError(validation, control, message);
+        }
+
         protected void AddErrorRange(int page, List<ValidationItem> items)
         {
             foreach (ValidationItem item in items)
@@ -247,6 +258,15 @@ namespace RalveLia.Cattle.Reports
         public decimal AsDecimal
         {
             get { return this.Value; }
+            set { this.Value = value; }
+        }
+
+        /// <summary>
+        /// The value as a whole number; 0 when blank.
+        /// </summary>
+        public int AsInteger
+        {
+            get { return (int)this.Value; }
             set { this.Value = value; }
         }
 

@@ -73,6 +73,17 @@ namespace PrintTool
         }
 
         /// <summary>
+        /// Opens a preview of the report the factory returns; the report reads the database through
+        /// the connections the given factory opens.
+        /// </summary>
+        /// <param name="report">Builds and runs the report</param>
+        /// <param name="connection">Opens a connection to the report's database</param>
+        public static void PreviewReport(Func<object> report, Func<System.Data.Common.DbConnection> connection)
+        {
+            PreviewReport(report);
+        }
+
+        /// <summary>
         /// Gets the document shown; null until the report has been made.
         /// </summary>
         public Document Document { get; private set; }

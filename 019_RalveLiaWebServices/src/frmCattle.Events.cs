@@ -469,7 +469,8 @@ namespace RalveLia.WebServices
                 return;
             }
 
-            /*TEMP*/ System.Console.WriteLine("CROSSCHECK " + onHoldings.Count + " " + onHoldings[0].OnFarm.Count);
+            using (frmCtwsCrossCheck crossCheck = new frmCtwsCrossCheck(onHoldings))
+                crossCheck.ShowDialog();
 
             this.LoadSummary();
         }

@@ -7,7 +7,7 @@ using RalveLia.Data;
 using RalveLia.Data.WebServices.Cts;
 using RalveLia.WebServices.Reports;
 using Xunit;
-using Cattle = RalveLia.Data.Cattle;
+using CattleData = RalveLia.Data.Cattle;
 
 namespace RalveLia.Tests
 {
@@ -63,12 +63,12 @@ namespace RalveLia.Tests
         [Fact]
         public void MovementReceiptShowsTheSentAnimalsAndExports()
         {
-            Cattle.Animal cow = new Cattle.Animal { Eartag = "UK123456100033", ManagementTag = "M3", EartagStyle = 10, DateOfBirth = new DateTime(2025, 11, 2), CattleStatus = Cattle.Enums.CattleStatus.Cow, Breed = "AA" };
+            CattleData.Animal cow = new CattleData.Animal { Eartag = "UK123456100033", ManagementTag = "M3", EartagStyle = 10, DateOfBirth = new DateTime(2025, 11, 2), CattleStatus = CattleData.Enums.CattleStatus.Cow, Breed = "AA" };
             cow.Update();
             RalveLia.Data.Contacts.Location market = new RalveLia.Data.Contacts.Location { LocationName = "Market Mart" };
             market.Update();
             Globals.Locations = null;
-            Cattle.Sale sale = new Cattle.Sale { Animal = cow, EventDate = new DateTime(2026, 12, 1), MovementDate = new DateTime(2026, 12, 1), MovedTo = market.LocationId };
+            CattleData.Sale sale = new CattleData.Sale { Animal = cow, EventDate = new DateTime(2026, 12, 1), MovementDate = new DateTime(2026, 12, 1), MovedTo = market.LocationId };
             sale.Update();
             new CtsApplication { Event = sale, TransactionId = "TXM1", TransactionRow = 1, ReceiptNumber = "RCPT-M-88", ApplicationType = 100, Status = 300, SubmissionDate = DateTime.Now }.Update();
             string sent = Path.Combine(farm.Directory, "MovSubmission.xml");

@@ -4,7 +4,7 @@ using System.Linq;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using Xunit;
-using Cattle = RalveLia.Data.Cattle;
+using CattleData = RalveLia.Data.Cattle;
 using Land = RalveLia.Data.Land;
 using Settings = RalveLia.Data.Settings;
 using SheepData = RalveLia.Data.Sheep;
@@ -106,29 +106,29 @@ namespace RalveLia.Tests
         [Fact]
         public void CattleRecordsKeepTheirValuesAndGoWithTheAnimal()
         {
-            Cattle.Animal animal = new Cattle.Animal { Eartag = "UK123456700012", EartagStyle = 10, DateOfBirth = new DateTime(2023, 3, 15), CattleStatus = Cattle.Enums.CattleStatus.Cow, Breed = "AA" };
+            CattleData.Animal animal = new CattleData.Animal { Eartag = "UK123456700012", EartagStyle = 10, DateOfBirth = new DateTime(2023, 3, 15), CattleStatus = CattleData.Enums.CattleStatus.Cow, Breed = "AA" };
             animal.Update();
-            Cattle.Animal loaded = Cattle.Animals.Load(animal.AnimalId);
+            CattleData.Animal loaded = CattleData.Animals.Load(animal.AnimalId);
             Assert.Equal("123456", loaded.HerdNumber);
             Assert.Equal("F", loaded.Sex);
 
             foreach (var (day, kg) in new[] { (1, 300m), (11, 310m), (31, 350m) })
             {
-                new Cattle.Weight { Animal = loaded, EventDate = new DateTime(2024, 1, day), Weight = kg }.Update();
+                new CattleData.Weight { Animal = loaded, EventDate = new DateTime(2024, 1, day), Weight = kg }.Update();
             }
             Assert.Equal(1.6667m, Math.Round(loaded.DailyLiveWeightGain, 4));
             Assert.Equal(2m, loaded.RecentDailyLiveWeightGain);
 
-            Cattle.Animal calf = new Cattle.Animal { Eartag = "UK123456700023", EartagStyle = 10, DateOfBirth = new DateTime(2023, 4, 2), CattleStatus = Cattle.Enums.CattleStatus.Heifer, Breed = "AA" };
+            CattleData.Animal calf = new CattleData.Animal { Eartag = "UK123456700023", EartagStyle = 10, DateOfBirth = new DateTime(2023, 4, 2), CattleStatus = CattleData.Enums.CattleStatus.Heifer, Breed = "AA" };
             calf.Update();
-            new Cattle.Birth { Animal = calf, EventDate = calf.DateOfBirth }.Update();
-            Assert.Contains(Cattle.Animals.LoadCalvesBornOnFarmBetween(new DateTime(2023, 4, 1), new DateTime(2023, 4, 30)), a => a.AnimalId == calf.AnimalId);
-            Assert.DoesNotContain(Cattle.Animals.LoadCalvesBornOnFarmBetween(new DateTime(2023, 5, 1), new DateTime(2023, 5, 30)), a => a.AnimalId == calf.AnimalId);
+            new CattleData.Birth { Animal = calf, EventDate = calf.DateOfBirth }.Update();
+            Assert.Contains(CattleData.Animals.LoadCalvesBornOnFarmBetween(new DateTime(2023, 4, 1), new DateTime(2023, 4, 30)), a => a.AnimalId == calf.AnimalId);
+            Assert.DoesNotContain(CattleData.Animals.LoadCalvesBornOnFarmBetween(new DateTime(2023, 5, 1), new DateTime(2023, 5, 30)), a => a.AnimalId == calf.AnimalId);
 
             loaded.Delete();
             loaded.Update();
-            Assert.Null(Cattle.Animals.Load(animal.AnimalId));
-            Assert.DoesNotContain(Cattle.Weights.LoadAll(), w => w.AnimalId == animal.AnimalId);
+            Assert.Null(CattleData.Animals.Load(animal.AnimalId));
+            Assert.DoesNotContain(CattleData.Weights.LoadAll(), w => w.AnimalId == animal.AnimalId);
         }
 
         [Fact]

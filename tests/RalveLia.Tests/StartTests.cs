@@ -24,6 +24,9 @@ namespace RalveLia.Tests
             }
             Assert.Equal(MenuSections.Cattle_Menu.Count, Navigation.Menu(MenuSections.Cattle_Home_Index).Count);
             Assert.Null(Navigation.Create(Navigation.LoadArgs(MenuSections.Medical_MiscTreatments_Index)));
+            Assert.False(RalveLia.Data.Settings.Nvz.Enabled);
+            Assert.True(Navigation.IsLocked(Navigation.LoadArgs(MenuSections.Nvz_Nfl_Index)));
+            Assert.Null(Navigation.Create(Navigation.LoadArgs(MenuSections.Nvz_Nfl_Index)));
         }
 
         [Fact]

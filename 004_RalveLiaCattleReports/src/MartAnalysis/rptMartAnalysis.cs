@@ -10,6 +10,7 @@ using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.Contacts;
 using DataTool;
 using Settings = RalveLia.Data.Settings;
+using CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus;
 using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.MartAnalysis

@@ -76,6 +76,24 @@ namespace RalveLia.Cattle.Reports.MovementBook
         }
 
         /// <summary>
+        /// The choices made, for the older Prepare.MovementBook caller.
+        /// </summary>
+        public Settings Settings
+        {
+            get
+            {
+                return new Settings
+                {
+                    DateFrom = dtpFrom.Value, DateTo = dtpTo.Value,
+                    IncludeBirths = chkBirth.Checked, IncludePurchases = chkPurchase.Checked, IncludeMovements = chkMovement.Checked,
+                    IncludeRetags = chkRetag.Checked, IncludeSales = chkSale.Checked, IncludeDeaths = chkDeath.Checked,
+                    IncludeRelocates = chkRelocates.Checked, IncludeStillborn = chkStillborn.Checked, IncludeCulled = chkCulled.Checked,
+                    IncludeDiedNoTag = chkDiedNoTag.Checked
+                };
+            }
+        }
+
+        /// <summary>
         /// Runs as the form's save action, which InitializeComponent labels "Preview".
         /// </summary>
         protected override void Save()

@@ -7,6 +7,7 @@ using DevTool;
 using DevTool.Controls.DropDowns;
 using DataTool;
 using System;
+using RalveLia.Data;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -24,6 +25,19 @@ namespace RalveLia.Cattle.Reports.ProfitAnalysis
         #endregion
 
         #region Constructors
+        /// <summary>
+        /// The form for the older Prepare.ProfitAnalysis caller, which has no animals selected.
+        /// </summary>
+        public frmProfitAnalysis() : this(new List<Animal>()) { }
+
+        /// <summary>
+        /// The choices made, for the older Prepare.ProfitAnalysis caller.
+        /// </summary>
+        public Settings Settings
+        {
+            get { return new Settings { IncludeMedical = CattleReports.ProfitAnalysis.IncludeMedical2, IncludeDailyRate = CattleReports.ProfitAnalysis.IncludeDailyRate2 }; }
+        }
+
         public frmProfitAnalysis(List<Animal> animals)
         {
             InitializeComponent();

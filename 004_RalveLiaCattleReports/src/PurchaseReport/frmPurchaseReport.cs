@@ -1,4 +1,5 @@
 using System;
+using RalveLia.Data;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -27,8 +28,8 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
             SetHeader("Purchase Report");
             // The lists are filled before the saved settings are assigned, so the assigned values
             // have items to match.
-            ddAnimals.Populate<int>(PurchaseReportAnimals.ValuePairs());
-            ddSortOrder.Populate<int>(PurchaseReportSortOrder.ValuePairs());
+            ddAnimals.Populate(PurchaseReportAnimals.ValuePairs());
+            ddSortOrder.Populate(PurchaseReportSortOrder.ValuePairs());
 
             ddAnimals.Value = CattleReports.PurchaseReport.Animals;
             ddSortOrder.Value = CattleReports.PurchaseReport.SortOrder;

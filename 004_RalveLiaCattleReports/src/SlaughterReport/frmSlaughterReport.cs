@@ -4,6 +4,8 @@ using RalveLia.Data.Cattle.Enums.Reports;
 using DevTool;
 using DevTool.Controls;
 using System;
+using Settings = RalveLia.Data.Settings;
+using RalveLia.Data;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;

@@ -5,6 +5,7 @@ using DevTool.Controls.DropDowns;
 using DevTool.Controls;
 using DataTool;
 using System;
+using RalveLia.Data;
 using System.Windows.Forms;
 
 namespace RalveLia.Cattle.Reports.WeaningReport
@@ -50,9 +51,9 @@ namespace RalveLia.Cattle.Reports.WeaningReport
 
             CattleReports.WeaningReport.SortOrder = ddSortOrder.Value;
 
-            CattleReports.WeaningReport.GainHighColour = clrGainHigh.Color;
-            CattleReports.WeaningReport.GainMidColour = clrGainMid.Color;
-            CattleReports.WeaningReport.GainLowColour = clrGainLow.Color;
+            CattleReports.WeaningReport.GainHighColour = (System.Drawing.Color)clrGainHigh.Color;
+            CattleReports.WeaningReport.GainMidColour = (System.Drawing.Color)clrGainMid.Color;
+            CattleReports.WeaningReport.GainLowColour = (System.Drawing.Color)clrGainLow.Color;
 
             // The dates are stored even when the data type is not 2 and the date panel is hidden.
             CattleReports.WeaningReport.From = dtpFrom.Value;

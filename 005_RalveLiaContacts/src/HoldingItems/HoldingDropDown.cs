@@ -76,10 +76,12 @@ namespace RalveLia.Contacts.HoldingItems
         /// <summary>
         /// Selects the only holding when the farm has exactly one.
         /// </summary>
-        public void SelectFirstIfOnlyOne()
+        public bool SelectFirstIfOnlyOne()
         {
-            if (this.holdings != null && this.holdings.Count == 1)
-                this.HoldingId = this.holdings[0].HoldingId;
+            if (this.holdings == null || this.holdings.Count != 1)
+                return false;
+            this.HoldingId = this.holdings[0].HoldingId;
+            return true;
         }
 
         private void Bind()

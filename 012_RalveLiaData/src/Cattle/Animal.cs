@@ -886,6 +886,27 @@ namespace RalveLia.Data.Cattle
         }
 
         /// <summary>
+        /// The day count times the daily rate, as Event.TotalDailyRate.
+        /// </summary>
+        public decimal TotalDailyRate
+        {
+            get
+            {
+                if (departureDate == Constants.BLANK_FUTURE_DATE)
+                    return DaysOnFarm * dailyRate;
+                return (int)DateTime.Today.Subtract(departureDate).TotalDays * dailyRate;
+            }
+        }
+
+        /// <summary>
+        /// The daily-rate total plus the sale price less the purchase price, as Event.BasicProfit.
+        /// </summary>
+        public decimal BasicProfit
+        {
+            get { return TotalDailyRate + SalePrice - PurchasePrice; }
+        }
+
+        /// <summary>
         /// The weight recorded on the animal's birth event, 0 when none is recorded.
         /// </summary>
         public decimal BirthWeight

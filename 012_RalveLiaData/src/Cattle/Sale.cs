@@ -16,7 +16,7 @@ namespace RalveLia.Data.Cattle
    /// <summary>
    /// This class represents an individual sale of cattle.
    /// </summary>
-   public class Sale : Transport, IBatchableListItem
+   public partial class Sale : Transport, IBatchableListItem
    {
       #region Variables
 

@@ -55,14 +55,6 @@ namespace RalveLia.Nvz.BaseItems
 		}
 		#endregion
 
-		/// <summary>
-		/// A message for the whole page, with no editor or prompt to mark.
-		/// </summary>
-		protected void AddError(int page, DevTool.ValidationItem item)
-		{
-			AddError(page, item, null, null);
-		}
-
 		#region Constructors
 		/// <summary>
 		/// Adds no setup of its own. The layout and behaviour come from EditTabForm.

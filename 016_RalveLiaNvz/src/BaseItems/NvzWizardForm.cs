@@ -1,20 +1,13 @@
-using System.Windows.Forms;
-
-using DevTool;
-
 using RalveLia.Common.Forms;
 
 
 namespace RalveLia.Nvz.BaseItems
 {
 	/// <summary>
-	/// Base for the Nvz wizard forms. It adds a component container and ReSizeForm to WizardForm.
+	/// Base for the Nvz wizard forms. It adds ReSizeForm to WizardForm.
 	/// </summary>
 	public class NvzWizardForm:WizardForm
 	{
-		// Required designer variable.
-		private System.ComponentModel.IContainer components;
-
 		/* ............................................................. NvzWizardForm ..... */
 		public NvzWizardForm()
 		{
@@ -29,30 +22,5 @@ namespace RalveLia.Nvz.BaseItems
 			this.Left += (this.Width - width) / 2;
 			this.Width = width;
 		}
-
-		/* ............................................................. AddError .......... */
-		/// <summary>
-		/// A message for the whole page, with no editor or prompt to mark.
-		/// </summary>
-		protected void AddError(int page, ValidationItem item)
-		{
-			AddError(page, item, null, null);
-		}
-
-		#region - Windows form designer code -
-
-		/* ............................................................. Dispose ........... */
-		protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if (components != null) 
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
-		}
-		#endregion
 	}
 }

@@ -161,7 +161,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             // Both grids share this one list, so a single area in either zone is enough to pass.
             if (areas.Count == 0)
-                this.AddError(1, new ValidationItem("Please an at least one area of land", 0));
+                this.AddError(1, new ValidationItem("Please an at least one area of land", 0), null, null);
 
             return CheckValidation(1);
         }

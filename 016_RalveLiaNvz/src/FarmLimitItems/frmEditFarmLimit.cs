@@ -39,7 +39,7 @@ namespace RalveLia.Nvz.FarmLimitItems {
       ClearErrors((int)Page.Area);
 
       if (areas.Count == 0) {
-        AddError((int)Page.Area, new ValidationItem("Please an at least one area of land"));
+        AddError((int)Page.Area, new ValidationItem("Please an at least one area of land"), null, null);
       } 
 
       return CheckValidation((int)Page.Area);
@@ -71,7 +71,7 @@ namespace RalveLia.Nvz.FarmLimitItems {
         }
 
         Status = "Saving Livestock - Please Wait...";
-        foreach (Livestock livestock in livestocks) {
+        foreach (Livestock livestock in livestocks.ToList()) {
           // Rows with a zero Qty that are still IsFresh are not written at all. Every other row is
           // stamped with the calculation's id and written. A zero Qty row that is not IsFresh also
           // gets Delete before that Update.

@@ -1,6 +1,5 @@
 using RalveLia.Common.Images;
 using RalveLia.Data.Cattle;
-using RalveLia.Data.Cattle.Bases;
 using GrapeCity.ActiveReports.SectionReportModel;
 using DataTool;
 using System;

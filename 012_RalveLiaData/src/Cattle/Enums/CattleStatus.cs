@@ -8,7 +8,7 @@ namespace RalveLia.Data.Cattle.Enums
     /// <summary>
     /// Cattle status codes, where males sit below 100 and females above 100.
     /// </summary>
-    public class CattleStatus
+    public partial class CattleStatus
     {
         public const int BullBeef = 1;
         public const int BullCalf = 2;

@@ -1,0 +1,241 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GrapeCity.ActiveReports;
+using GrapeCity.ActiveReports.Document.Section;
+using RalveLia.Data.Db.Farm;
+using DevTool;
+using DataTool;
+using DevTool.RangeFinder;
+using PrintTool;
+using PrintTool.Reports;
+
+using RalveLia.Cattle.Charts.CalvingCycleCharts;
+using RalveLia.Cattle.Reports.CalvingMonths;
+using RalveLia.Cattle.Reports.Trader;
+using RalveLia.Data.Cattle;
+using RalveLia.Data.Cattle.Interfaces;
+using RalveLia.Data.Settings;
+using RalveLia.Data.WebServices.Abri;
+using RalveLia.Data.WebServices.Grassroots;
+using RalveLia.Data.WebServices.PedigreePlus;
+
+namespace RalveLia.Cattle.Reports
+{
+    /// <summary>
+    /// The entry points of Create whose reports are not yet in the build (see the project file).
+    /// </summary>
+    public static partial class Create
+    {
+        public static void AuctionCertificate(List<Sale> sales)
+        {
+            Reports.AuctionCertificate.CertificateCreator.PrintAuctionCertificate(sales);
+        }
+
+        /// <summary>
+        /// Creates a history  report
+        /// </summary>
+        /// <param name="animals"></param>
+        public static void HistoryReport(List<Animal> animals)
+        {
+            using (var frm = new HistoryReport.frmHistoryReport())
+            {
+                if (frm.ShowDialog() != DialogResult.OK) return;
+                Preview.PreviewReport(() => new HistoryReport.rptHistoryReport(animals).RunReport(),
+                    Connection.GetConnection);
+            }
+        }
+
+        /// <summary>
+        /// Creates a mart analysis report
+        /// </summary>
+        public static void MartAnalysis()
+        {
+            using (var frm = new MartAnalysis.frmMartAnalysis())
+            {
+                if (frm.ShowDialog() != DialogResult.OK) return;
+                Preview.PreviewReport(() => new MartAnalysis.rptMartAnalysis().RunReport(),
+                    Connection.GetConnection);
+            }
+        }
+
+        /// <summary>
+        ///  Runs the  Body Condition Card report
+        /// </summary>
+        /// <param name="animals"></param>
+        public static void BodyConditionCard(List<Animal> animals)
+        {
+            Preview.PreviewReport(() => new BodyConditionCard.rptBodyConditionCard(animals).RunReport(), Connection.GetConnection);
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with passport applications
+        /// </summary>
+        /// <param name="transactionId"></param>
+        public static void CtsPassportApplicationReceipt(string transactionId)
+        {
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsPassportResults(transactionId).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with movement notifications
+        /// </summary>
+        /// <param name="transactionId"></param>
+        public static void CtsMovementNotificationReceipt(string transactionId)
+        {
+            // The false flag selects movement notifications. The death receipt uses the same
+            // report with true.
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(transactionId, false).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with death notification
+        /// </summary>
+        /// <param name="transactionId"></param>
+        public static void CtsDeathNotificationReceipt(string transactionId)
+        {
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(transactionId, true).RunReport());
+
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt cross check of holding numbers
+        /// </summary>
+        /// <param name="counters"></param>
+        /// <param name="holdingNumbers"></param>
+        public static void CtsCrossCheckReceipt(Dictionary<int, int> counters, List<string> holdingNumbers)
+        {
+            Preview.PreviewReport(() => new CtsCrossCheck.rptCtsCrossCheckReceipt(counters,holdingNumbers).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with passport applications using the passage.dat file
+        /// </summary>
+        /// <param name="senderFilename"></param>
+        /// <param name="resultFilename"></param>
+        /// <param name="receiptNumber"></param>
+        public static void CtsPassportLegacyReceipt(string senderFilename, string resultFilename, string receiptNumber)
+        {
+            // Only the result file is checked before previewing. The sender file is passed on
+            // unchecked. A missing result file shows an error and no report.
+            if (!File.Exists(resultFilename))
+            {
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Passport Receipt","Error producing report: The results file is missing",MessageBoxButtons.OK,MessageBoxIcon.Error);
+                return;
+            }
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsPassportResults(senderFilename, resultFilename, receiptNumber).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with movement nofitications using the movemeb.dat file
+        /// </summary>
+        /// <param name="senderFilename"></param>
+        /// <param name="resultFilename"></param>
+        /// <param name="receiptNumber"></param>
+        public static void CtsMovementLegacyReceipt(string senderFilename, string resultFilename, string receiptNumber)
+        {
+            // Same rule as the passport receipt: a missing result file stops the report with an
+            // error message.
+            if (!File.Exists(resultFilename))
+            {
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Movement Receipt", "Error producing report: The results file is missing", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(senderFilename, resultFilename, receiptNumber, false).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with death notifications using the death.dat file
+        /// </summary>
+        /// <param name="senderFilename"></param>
+        /// <param name="resultFilename"></param>
+        /// <param name="receiptNumber"></param>
+        public static void CtsDeathLegacyReceipt(string senderFilename, string resultFilename, string receiptNumber)
+        {
+            // Same rule as the passport receipt, with true selecting the death layout.
+            if (!File.Exists(resultFilename))
+            {
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Death Receipt", "Error producing report: The results file is missing", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(senderFilename, resultFilename, receiptNumber, true).RunReport());
+        }
+
+        public static void AbriRegistratrionReceipt(AbriMessage message)
+        {
+            // A null message shows nothing and gives no error.
+            if (message == null) return;
+            Preview.PreviewReport(() => new AbriReceipt.rptRegistrationReceipt(message).RunReport());
+        }
+
+        public static void AbriWeightReceipt(AbriMessage message)
+        {
+            if (message == null) return;
+            Preview.PreviewReport(() => new AbriReceipt.rptWeightReceipt(message).RunReport());
+        }
+
+        public static void GrassrootsRegistratrionReceipt(GrassrootsMessage message)
+        {
+            if (message == null) return;
+            Preview.PreviewReport(() => new GrassrootsReceipt.rptRegistrationReceipt(message).RunReport());
+        }
+
+        public static void PedigreePlusRegistratrionReceipt(List<PedigreePlusApplication> apps)
+        {
+            // An empty list shows nothing. The society is taken from the first application only,
+            // so the whole list is printed in that society's layout.
+            if (!apps.Any()) return;
+            // Code 102 selects the Blonde layout, 101 the Highland layout and 104 the Sussex
+            // layout. Any other code previews nothing.
+            switch (apps[0].Society)
+            {
+                case 102:
+                    Preview.PreviewReport(() => new PedigreePlusReceipt.rptBlondeRegistration(apps).RunReport());
+                    break;
+                case 101:
+                    Preview.PreviewReport(() => new PedigreePlusReceipt.rptHighlandRegistration(apps).RunReport());
+                    break;
+                case 104:
+                    Preview.PreviewReport(() => new PedigreePlusReceipt.rptSussexRegistration(apps).RunReport());
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// The ScotMoves receipts are each built from the internal id alone, with no options
+        /// dialog.
+        /// </summary>
+        public static void ScotMovesBirthReceipt(string internalId)
+        {
+            Preview.PreviewReport(() => new ScotMovesReceipt.rptScotMovesBirthReceipt(internalId).RunReport());
+        }
+
+        public static void ScotMovesBirthDiedReceipt(string internalId)
+        {
+            Preview.PreviewReport(() => new ScotMovesReceipt.rptScotMovesBirthDiedReceipt(internalId).RunReport());
+        }
+
+        public static void ScotMovesMovementReceipt(string internalId)
+        {
+            Preview.PreviewReport(() => new ScotMovesReceipt.rptScotMovesMovementReceipt(internalId).RunReport());
+        }
+
+        public static void ScotMovesWithinBusinessReceipt(string internalId)
+        {
+            Preview.PreviewReport(() => new ScotMovesReceipt.rptScotMovesWithinBusinessReceipt(internalId).RunReport());
+        }
+
+        public static void ScotMovesDeathReceipt(string internalId)
+        {
+            Preview.PreviewReport(() => new ScotMovesReceipt.rptScotMovesDeathReceipt(internalId).RunReport());
+        }
+
+        public static void ScotMovesTradeReceipt(string internalId)
+        {
+            Preview.PreviewReport(() => new ScotMovesReceipt.rptScotMovesTradeReceipt(internalId).RunReport());
+        }
+    }
+}
