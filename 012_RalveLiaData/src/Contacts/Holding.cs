@@ -30,7 +30,7 @@ namespace RalveLia.Data.Contacts
     /// details. Every setter sets dirty only when the value actually changes, so assigning an equal
     /// value leaves the item unchanged.
     /// </summary>
-    public class Holding : DataItem, IBatchableListItem
+    public partial class Holding : DataItem, IBatchableListItem
     {
         #region Member variables
 

@@ -46,7 +46,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
 
         private void rptStandard_ReportStart(object sender, EventArgs e)
         {
-            picAbp.Image = picAbp2.Image = Logos.Normal.AbpUk90x84;
+            picAbp.Image = picAbp2.Image = Common.Images.Logos.Normal.AbpUk90x84;
             groups = sales.ChunkBy(GroupSize);
 
             // The last group is padded with nulls up to GroupSize, so FetchData can always read

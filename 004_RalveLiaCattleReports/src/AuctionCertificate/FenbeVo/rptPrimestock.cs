@@ -4,6 +4,7 @@ using System.Drawing;
 using RalveLia.Common.Images;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
+using CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus;
 using RalveLia.Data.Common;
 using RalveLia.Data.Contacts.Enums;
 using RalveLia.Data.Settings;

@@ -1,5 +1,6 @@
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
+using CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus;
 using RalveLia.Common.Images;
 using System;
 using System.Collections.Generic;

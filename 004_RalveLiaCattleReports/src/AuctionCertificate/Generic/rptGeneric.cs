@@ -51,7 +51,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
                 txtHaulierRegNo.Text = sale.HaulierRegNo;
             }
             // Values other than 1 to 4 leave all four test-period boxes empty.
-            switch (Globals.BusinessDetails.Cattle.TbTestPeriod)
+            switch (Settings.Cattle.TbTestPeriod)
             {
                 case 1:
                     // These boxes use Wingdings 2, so "P" prints as a tick, not a letter.
