@@ -70,6 +70,15 @@ namespace RalveLia
 
         private static readonly Dictionary<int, Func<FormLoadArgs, SubForm>> Screens = new Dictionary<int, Func<FormLoadArgs, SubForm>>
         {
+            { MenuSections.Home_Home_Index, args => new Home.frmHome(args) },
+            { MenuSections.Home_Inspection_Index, args => new Home.frmHome(args) },
+            { MenuSections.Cattle_Home_Index, args => new Home.frmHome(args) },
+            { MenuSections.Sheep_Home_Index, args => new Home.frmHome(args) },
+            { MenuSections.Contacts_Home_Index, args => new Home.frmHome(args) },
+            { MenuSections.Medical_Home_Index, args => new Home.frmHome(args) },
+            { MenuSections.Land_Home_Index, args => new Home.frmHome(args) },
+            { MenuSections.Stock_Home_Index, args => new Home.frmHome(args) },
+            { MenuSections.Nvz_Home_Index, args => new Home.frmHome(args) },
             { MenuSections.Contacts_Holdings_Index, args => new Contacts.HoldingItems.frmHolding(args) },
             { MenuSections.Contacts_Locations_Index, args => new Contacts.LocationItems.frmLocation(args) },
             { MenuSections.Contacts_Persons_Index, args => new Contacts.PersonItems.frmPerson(args) },

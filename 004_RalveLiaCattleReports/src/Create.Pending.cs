@@ -30,11 +30,6 @@ namespace RalveLia.Cattle.Reports
     /// </summary>
     public static partial class Create
     {
-        public static void AuctionCertificate(List<Sale> sales)
-        {
-            Reports.AuctionCertificate.CertificateCreator.PrintAuctionCertificate(sales);
-        }
-
         /// <summary>
         /// Creates a history  report
         /// </summary>

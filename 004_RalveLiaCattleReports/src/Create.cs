@@ -112,6 +112,11 @@ namespace RalveLia.Cattle.Reports
         }
 
 
+        public static void AuctionCertificate(List<Sale> sales)
+        {
+            Reports.AuctionCertificate.CertificateCreator.PrintAuctionCertificate(sales);
+        }
+
         /// <summary>
         /// Creates a death notification letter
         /// </summary>

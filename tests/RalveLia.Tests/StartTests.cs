@@ -18,6 +18,10 @@ namespace RalveLia.Tests
             {
                 Assert.IsType<RalveLia.Contacts.PersonItems.frmPerson>(form);
             }
+            using (var form = Navigation.Create(Navigation.LoadArgs(MenuSections.Home_Home_Index)))
+            {
+                Assert.IsType<RalveLia.Home.frmHome>(form);
+            }
             using (var form = Navigation.Create(Navigation.LoadArgs(MenuSections.Contacts_Complaints_Index)))
             {
                 Assert.IsType<RalveLia.Contacts.ComplaintItems.frmComplaint>(form);

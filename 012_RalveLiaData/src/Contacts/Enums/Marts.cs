@@ -24,4 +24,15 @@ namespace RalveLia.Data.Contacts.Enums
             return Globals.Locations.FindFullAddress(mart);
         }
     }
+
+    /// <summary>
+    /// The Scotbeef sites to choose from: the locations in the farm's own contacts.
+    /// </summary>
+    public class ScotBeefSite
+    {
+        public static List<IntegerStringPair> ValuePairs()
+        {
+            return Globals.Locations.ValuePairs();
+        }
+    }
 }

@@ -14,15 +14,4 @@ namespace RalveLia.Data.Cattle.Enums.Reports
             return Globals.Locations.ValuePairs();
         }
     }
-
-    /// <summary>
-    /// The Scotbeef sites to choose from: the locations in the farm's own contacts.
-    /// </summary>
-    public class ScotBeefSite
-    {
-        public static List<IntegerStringPair> ValuePairs()
-        {
-            return Globals.Locations.ValuePairs();
-        }
-    }
 }
