@@ -450,7 +450,7 @@ namespace RalveLia.Data
             medicine.WithdrawalOtherDairy = 20;
             medicine.Update();
 
-            // The ids are cast to long for the settings. They are only set in memory until
+            // The ids are cast to int for the settings. They are only set in memory until
             // Settings.Save below.
             Settings.Cattle.Farm = (int)farm.LocationId;
             Settings.Cattle.Mart = (int)mart.LocationId;

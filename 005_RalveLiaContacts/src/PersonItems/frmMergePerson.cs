@@ -93,8 +93,8 @@ namespace RalveLia.Contacts.PersonItems
                 master.Update();
 
                 Status = "Merging Contacts - Please Wait...";
-                // This runs before the duplicates are deleted, so their linked locations are moved
-                // to the kept contact while the duplicate records still exist.
+                // This runs before the duplicates are deleted, so the records that name them are
+                // moved to the kept contact while the duplicate records still exist.
                 Persons.Merge(master.ContactId, slaves.Select(item => item.ContactId));
 
                 Status = "Removing Duplicate Records - Please Wait...";

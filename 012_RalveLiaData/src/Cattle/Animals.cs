@@ -218,7 +218,7 @@ namespace RalveLia.Data.Cattle
         public static Animals LoadSbcsCandidates()
         {
             DbParameterList parameterList = new DbParameterList();
-            // Candidates are animals whose scheme is Unknown, Core or Enhanced. Any other scheme
+            // Candidates are animals whose scheme is Unknown, Eligible or TooYoung. Any other scheme
             // value is left out.
             return new Animals(Load(parameterList, DataFactory.CreateQuery(AnimalFactory.SELECT_ALL, "WHERE [CattleAnimal].[ScottishCalfScheme] IN (" + ((int)Enums.ScottishBeefCalfScheme.Unknown) + "," + ((int)Enums.ScottishBeefCalfScheme.Eligible) + "," + ((int)Enums.ScottishBeefCalfScheme.TooYoung) + ")", "", "")));
         }

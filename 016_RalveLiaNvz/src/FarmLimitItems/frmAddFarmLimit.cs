@@ -193,7 +193,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             var areasNvZone = areas.Where(item => item.NvZone == (int)NvzActionProgramme.CurrentNvz);
             // Inside-zone capacity uses the configured farm limit. For example, 12.50 inside at a
-            // limit of 170 gives 2,125.00. Areas whose NvZone is neither Inside nor Outside add to
+            // limit of 170 gives 2,125.00. Areas whose NvZone is neither CurrentNvz nor OutsideNvz add to
             // no capacity.
             decimal nvzcap = areasNvZone.Sum(item => item.AreaSize) * Settings.Nvz.NitrogenFarmLimit;
             lblSummaryNvzCapacity.Text = nvzcap.ToString("#,##0.00");
