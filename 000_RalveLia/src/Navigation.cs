@@ -79,6 +79,7 @@ namespace RalveLia
             { MenuSections.Land_Home_Index, args => new Home.frmHome(args) },
             { MenuSections.Stock_Home_Index, args => new Home.frmHome(args) },
             { MenuSections.Nvz_Home_Index, args => new Home.frmHome(args) },
+            { MenuSections.Cattle_WebServices_Index, args => new WebServices.frmCattle(args) },
             { MenuSections.Contacts_Holdings_Index, args => new Contacts.HoldingItems.frmHolding(args) },
             { MenuSections.Contacts_Locations_Index, args => new Contacts.LocationItems.frmLocation(args) },
             { MenuSections.Contacts_Persons_Index, args => new Contacts.PersonItems.frmPerson(args) },

@@ -37,6 +37,21 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void CattleWebServicesScreenListsTheUnsentBirths()
+        {
+            Animal calf = NewAnimal("UK123456100091", RalveLia.Data.Cattle.Enums.CattleStatus.BullCalf, DateTime.Today.AddDays(-3), "UK123456100001");
+            NewApplication(calf, 130, calf.DateOfBirth, 0);
+            using (var form = Navigation.Create(Navigation.LoadArgs(RalveLia.Common.MenuSections.Cattle_WebServices_Index)))
+            {
+                Assert.IsType<RalveLia.WebServices.frmCattle>(form);
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(RalveLia.WebServices.frmCattle).GetField("gridBcmsPassports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                Assert.Contains(grid.Rows, row => (string)row.GetCellValue("Animal_Eartag") == "UK123456100091");
+            }
+        }
+
+        [Fact]
         public void BirthsMovementsDeathsAndHoldingGoThroughTheService()
         {
             CtsService.CtsServer server = new CtsService.CtsServer();
