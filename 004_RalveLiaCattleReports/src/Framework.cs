@@ -366,3 +366,18 @@ namespace RalveLia.Cattle.Reports
         }
     }
 }
+
+namespace RalveLia.Cattle.Reports
+{
+    /// <summary>
+    /// The report dialogs' grid (the framework's older CyvirenGrid): the extended grid with the
+    /// column layout it was last shown with.
+    /// </summary>
+    public class CyvirenGrid : DevTool.Controls.Extensions.Grid
+    {
+        /// <summary>
+        /// The columns of the layout the grid shows; null for the grid's own.
+        /// </summary>
+        public System.Collections.Generic.List<GridTool.Layout.Column> CyvirenLayout { get; set; }
+    }
+}

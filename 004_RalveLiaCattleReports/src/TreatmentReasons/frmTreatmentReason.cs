@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using DevTool;
 using DataTool;
 using DevTool.Forms;
+using GridTool.Filter;
 
 namespace RalveLia.Cattle.Reports.TreatmentReasons
 {
