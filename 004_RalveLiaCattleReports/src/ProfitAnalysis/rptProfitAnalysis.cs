@@ -81,7 +81,7 @@ namespace RalveLia.Cattle.Reports.ProfitAnalysis
         protected override List<object[]> LoadRows()
         {
             return animals.GroupBy(animal => animal.Location)
-                .Select(group => new object[] { Globals.Contacts.FindContactName(group.Key), group.Count(),
+                .Select(group => new object[] { Globals.Locations.FindLocationName(group.Key), group.Count(),
                     group.Sum(animal => animal.PurchasePrice).ToString("0.00"), group.Sum(animal => animal.SalePrice).ToString("0.00"),
                     group.Sum(rptProfitAnalysis.Costs).ToString("0.00"), group.Sum(rptProfitAnalysis.Profit).ToString("0.00"),
                     (group.Sum(rptProfitAnalysis.Profit) / group.Count()).ToString("0.00") })

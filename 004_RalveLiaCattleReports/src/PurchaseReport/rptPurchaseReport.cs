@@ -38,10 +38,11 @@ namespace RalveLia.Cattle.Reports.PurchaseReport
             var rows = bought.Select(animal =>
             {
                 Purchase purchase = Purchases.LoadAnimalMostRecent(animal.AnimalId);
-                int from = settings.DisplayPreviousOwner && purchase != null ? purchase.PreviousOwner : animal.LocationPurchasedFrom;
+                string from = settings.DisplayPreviousOwner && purchase != null ? Globals.Contacts.FindContactName(purchase.PreviousOwner)
+                    : Globals.Locations.FindLocationName(animal.LocationPurchasedFrom);
                 return new object[] { animal.Eartag, animal.Breed, animal.Sex, ShortDate(animal.PurchaseDate), animal.PurchasePrice.ToString("0.00"),
                     animal.PurchasedWeight.ToString("0.0"), animal.PurchasedWeight == 0 ? string.Empty : (animal.PurchasePrice / animal.PurchasedWeight).ToString("0.00"),
-                    Globals.Contacts.FindContactName(from) };
+                    from };
             }).ToList();
             rows.Add(new object[] { "Total", bought.Count + " animals", string.Empty, string.Empty, bought.Sum(animal => animal.PurchasePrice).ToString("0.00"),
                 bought.Sum(animal => animal.PurchasedWeight).ToString("0.0") });

@@ -34,11 +34,11 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
         {
             var settings = Settings.CattleReports.SlaughterReport;
             var rows = new List<object[]>();
-            foreach (Animal animal in animals.Where(animal => animal.SaleDate.Date >= settings.From.Date && animal.SaleDate.Date <= settings.To.Date
-                && (settings.LocationTo == -1 || animal.LocationSaleTo == settings.LocationTo)).OrderBy(animal => animal.SaleDate))
+            foreach (Animal animal in animals)
             {
                 Sale sale = Sales.LoadAnimalMostRecent(animal.AnimalId);
-                if (sale == null) continue;
+                if (sale == null || sale.MovementDate.Date < settings.From.Date || sale.MovementDate.Date > settings.To.Date
+                    || (settings.LocationTo != -1 && sale.MovedTo != settings.LocationTo)) continue;
                 rows.Add(new object[] { animal.Eartag, animal.Breed, ShortDate(sale.KillDate == System.DateTime.MinValue ? sale.MovementDate : sale.KillDate),
                     sale.Weight.ToString("0.0"), sale.DeadWeight.ToString("0.0"), sale.BeefGrade, sale.KillingOutPercentage.ToString("0.0"),
                     sale.Price.ToString("0.00"), sale.PricePerDeadKg.ToString("0.00") });

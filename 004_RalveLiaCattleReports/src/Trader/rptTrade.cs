@@ -25,10 +25,10 @@ namespace RalveLia.Cattle.Reports.Trader
             AddColumn("Price", 1.3f);
         }
 
-        protected static Trade FromTransport(Transport transport, int party, decimal price)
+        protected static Trade FromTransport(Transport transport, string party, decimal price)
         {
             return new Trade { Date = transport.MovementDate, Eartag = transport.Eartag, Breed = transport.Breed,
-                Party = Globals.Contacts.FindContactName(party), Weight = transport.Weight, Price = price };
+                Party = party, Weight = transport.Weight, Price = price };
         }
 
         protected override List<object[]> LoadRows()
@@ -45,7 +45,7 @@ namespace RalveLia.Cattle.Reports.Trader
         public rptTradePurchase(List<Trade> trades) : base("Trade Purchases", "Bought From", trades) { }
 
         public rptTradePurchase(List<Purchase> purchases)
-            : this(purchases.Select(purchase => FromTransport(purchase, purchase.MovedFrom, purchase.Price)).ToList()) { }
+            : this(purchases.Select(purchase => FromTransport(purchase, Globals.Locations.FindLocationName(purchase.MovedFrom), purchase.Price)).ToList()) { }
     }
 
     public class rptTradeSale : rptTrade
@@ -53,6 +53,6 @@ namespace RalveLia.Cattle.Reports.Trader
         public rptTradeSale(List<Trade> trades) : base("Trade Sales", "Sold To", trades) { }
 
         public rptTradeSale(List<Sale> sales)
-            : this(sales.Select(sale => FromTransport(sale, sale.Purchaser, sale.Price)).ToList()) { }
+            : this(sales.Select(sale => FromTransport(sale, Globals.Contacts.FindContactName(sale.Purchaser), sale.Price)).ToList()) { }
     }
 }

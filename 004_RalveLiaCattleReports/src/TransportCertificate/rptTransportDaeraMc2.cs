@@ -38,7 +38,7 @@ namespace RalveLia.Cattle.Reports.TransportCertificate
                 int to = relocate != null ? relocate.MovedTo : ((Transport)movement).MovedTo;
                 var date = relocate != null ? relocate.MovementDate : ((Transport)movement).MovementDate;
                 rows.Add(new object[] { evnt.Eartag, ShortDate(evnt.DateOfBirth), evnt.Breed, evnt.Animal.Sex, ShortDate(date),
-                    Globals.Contacts.FindContactName(from), Globals.Contacts.FindContactName(to) });
+                    Globals.Locations.FindLocationName(from), Globals.Locations.FindLocationName(to) });
             }
             return rows;
         }
