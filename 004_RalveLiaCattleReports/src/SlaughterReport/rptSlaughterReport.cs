@@ -33,13 +33,19 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
         protected override List<object[]> LoadRows()
         {
             var settings = Settings.CattleReports.SlaughterReport;
-            var rows = new List<object[]>();
+            var killed = new List<Sale>();
             foreach (Animal animal in animals)
             {
                 Sale sale = Sales.LoadAnimalMostRecent(animal.AnimalId);
                 if (sale == null || sale.MovementDate.Date < settings.From.Date || sale.MovementDate.Date > settings.To.Date
                     || (settings.LocationTo != -1 && sale.MovedTo != settings.LocationTo)) continue;
-                rows.Add(new object[] { animal.Eartag, animal.Breed, ShortDate(sale.KillDate == System.DateTime.MinValue ? sale.MovementDate : sale.KillDate),
+                killed.Add(sale);
+            }
+            var rows = new List<object[]>();
+            foreach (Sale sale in settings.SortOrder == RalveLia.Data.Cattle.Enums.Reports.SlaughterReportSortOrder.Eartag
+                ? killed.OrderBy(sale => sale.Eartag) : killed.OrderBy(sale => sale.MovementDate))
+            {
+                rows.Add(new object[] { sale.Eartag, sale.Breed, ShortDate(sale.KillDate == System.DateTime.MinValue || sale.KillDate == DataTool.Constants.BLANK_DATE ? sale.MovementDate : sale.KillDate),
                     sale.Weight.ToString("0.0"), sale.DeadWeight.ToString("0.0"), sale.BeefGrade, sale.KillingOutPercentage.ToString("0.0"),
                     sale.Price.ToString("0.00"), sale.PricePerDeadKg.ToString("0.00") });
             }
