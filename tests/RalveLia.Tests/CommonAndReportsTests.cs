@@ -77,3 +77,33 @@ namespace RalveLia.Tests
         }
     }
 }
+
+namespace RalveLia.Tests
+{
+    [Collection("Farm")]
+    public class CattleReportsTests
+    {
+        public CattleReportsTests(FarmFixture farm)
+        {
+            Globals.UserId = farm.UserId;
+        }
+
+        [Fact]
+        public void MovementBookListsThePurchasesOfItsPeriod()
+        {
+            var animal = new RalveLia.Data.Cattle.Animal { Eartag = "UK123456100555", ManagementTag = "555", EartagStyle = 10, DateOfBirth = new DateTime(2017, 3, 1), CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus.Cow, Breed = "AA" };
+            animal.Update();
+            new RalveLia.Data.Cattle.Purchase { Animal = animal, EventDate = new DateTime(2018, 6, 1), MovementDate = new DateTime(2018, 6, 1), Price = 900m }.Update();
+            var settings = Settings.CattleReports.MovementBook;
+            settings.DateFrom = new DateTime(2018, 1, 1);
+            settings.DateTo = new DateTime(2018, 12, 31);
+            settings.Holding = -1;
+            settings.IncludePurchases = true;
+
+            var report = new RalveLia.Cattle.Reports.MovementBook.rptMovementBook().RunReport();
+            var texts = report.Document.Pages.SelectMany(page => page.Items).Select(item => item.Text).Where(text => !string.IsNullOrEmpty(text)).ToList();
+            Assert.Contains(texts, t => t.Contains("UK123456100555"));
+            Assert.Contains(texts, t => t.Contains("Purchased"));
+        }
+    }
+}
