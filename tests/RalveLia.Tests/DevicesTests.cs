@@ -39,3 +39,52 @@ namespace RalveLia.Tests
         }
     }
 }
+
+namespace RalveLia.Tests
+{
+    /// <summary>
+    /// The readers' emulators and file imports, through their Read, Parse and Erase.
+    /// </summary>
+    [Collection("Farm")]
+    public class DeviceReadsTests
+    {
+        public DeviceReadsTests(FarmFixture farm)
+        {
+            RalveLia.Data.Globals.UserId = farm.UserId;
+        }
+
+        [Fact]
+        public void EidEmulatorReadsTagsAndErases()
+        {
+            var reader = RalveLia.Eid.Reader.GetReader(4);
+            var result = reader.Read();
+            Assert.Equal(0, result.ResultType);
+            var tags = reader.Parse(result.Response).ToList();
+            Assert.NotEmpty(tags);
+            Assert.All(tags, tag => Assert.StartsWith("UK", tag.EarTag));
+            Assert.Equal(4, reader.Erase().ResultType);
+        }
+
+        [Fact]
+        public void StockTraceFileGivesTagsAndWeights()
+        {
+            var reader = RalveLia.Eid.Reader.GetReader(6);
+            Assert.True(reader.IsFileType);
+            var tags = reader.Parse("BioControl Stock Trace\nExport 13/12/2026\nSession 1\n\nEID,Weight,Date\n0826000123456789,412.5,13/12/2026\n0372000987654321,abc,13/12/2026\n").ToList();
+            Assert.Equal(new[] { "UK000123456789", "IE000987654321" }, tags.Select(t => t.EarTag));
+        }
+
+        [Fact]
+        public void WeighScaleEmulatorAndEziWeighGiveWeights()
+        {
+            var emulator = RalveLia.WeighScale.Reader.GetReader(0);
+            var result = emulator.Read();
+            Assert.Equal(0, result.ResultType);
+            Assert.All(emulator.Parse(result.Response), item => Assert.True(item.Weight > 0));
+
+            var ezi = RalveLia.WeighScale.Reader.GetReader(3).Parse("EziWeigh6\nFile,1\n\n\nEID,Weight,LID\n826000111111111,300.25,\n,280,UK999999900001\n").ToList();
+            Assert.Equal(300.25m, ezi[0].Weight);
+            Assert.Equal(280m, ezi[1].Weight);
+        }
+    }
+}
