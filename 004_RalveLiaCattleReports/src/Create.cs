@@ -13,6 +13,7 @@ using DataTool;
 using DevTool.RangeFinder;
 using PrintTool;
 using PrintTool.Reports;
+using CtsCrossCheck = RalveLia.WebServices.Reports;
 
 using RalveLia.Cattle.Charts.CalvingCycleCharts;
 using RalveLia.Cattle.Reports.CalvingMonths;
@@ -704,5 +705,98 @@ namespace RalveLia.Cattle.Reports
 
 
 
+
+        /// <summary>
+        /// Prints a CTS receipt with passport applications
+        /// </summary>
+        /// <param name="transactionId"></param>
+        public static void CtsPassportApplicationReceipt(string transactionId)
+        {
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsPassportResults(transactionId).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with movement notifications
+        /// </summary>
+        /// <param name="transactionId"></param>
+        public static void CtsMovementNotificationReceipt(string transactionId)
+        {
+            // The false flag selects movement notifications. The death receipt uses the same
+            // report with true.
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(transactionId, false).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with death notification
+        /// </summary>
+        /// <param name="transactionId"></param>
+        public static void CtsDeathNotificationReceipt(string transactionId)
+        {
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(transactionId, true).RunReport());
+
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt cross check of holding numbers
+        /// </summary>
+        /// <param name="counters"></param>
+        /// <param name="holdingNumbers"></param>
+        public static void CtsCrossCheckReceipt(Dictionary<int, int> counters, List<string> holdingNumbers)
+        {
+            Preview.PreviewReport(() => new CtsCrossCheck.rptCtsCrossCheckReceipt(counters,holdingNumbers).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with passport applications using the passage.dat file
+        /// </summary>
+        /// <param name="senderFilename"></param>
+        /// <param name="resultFilename"></param>
+        /// <param name="receiptNumber"></param>
+        public static void CtsPassportLegacyReceipt(string senderFilename, string resultFilename, string receiptNumber)
+        {
+            // Only the result file is checked before previewing. The sender file is passed on
+            // unchecked. A missing result file shows an error and no report.
+            if (!File.Exists(resultFilename))
+            {
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Passport Receipt","Error producing report: The results file is missing",MessageBoxButtons.OK,MessageBoxIcon.Error);
+                return;
+            }
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsPassportResults(senderFilename, resultFilename, receiptNumber).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with movement nofitications using the movemeb.dat file
+        /// </summary>
+        /// <param name="senderFilename"></param>
+        /// <param name="resultFilename"></param>
+        /// <param name="receiptNumber"></param>
+        public static void CtsMovementLegacyReceipt(string senderFilename, string resultFilename, string receiptNumber)
+        {
+            // Same rule as the passport receipt: a missing result file stops the report with an
+            // error message.
+            if (!File.Exists(resultFilename))
+            {
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Movement Receipt", "Error producing report: The results file is missing", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(senderFilename, resultFilename, receiptNumber, false).RunReport());
+        }
+
+        /// <summary>
+        /// Prints a CTS receipt with death notifications using the death.dat file
+        /// </summary>
+        /// <param name="senderFilename"></param>
+        /// <param name="resultFilename"></param>
+        /// <param name="receiptNumber"></param>
+        public static void CtsDeathLegacyReceipt(string senderFilename, string resultFilename, string receiptNumber)
+        {
+            // Same rule as the passport receipt, with true selecting the death layout.
+            if (!File.Exists(resultFilename))
+            {
+                RalveLia.Cattle.Reports.PhsMessageDialog.Show("CTS Death Receipt", "Error producing report: The results file is missing", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Preview.PreviewReport(() => new CtsApplicationResults.rptCtsMovementResults(senderFilename, resultFilename, receiptNumber, true).RunReport());
+        }
     }
 }

@@ -381,3 +381,17 @@ namespace RalveLia.Cattle.Reports
         public System.Collections.Generic.List<GridTool.Layout.Column> CyvirenLayout { get; set; }
     }
 }
+
+namespace RalveLia.Cattle.Reports
+{
+    /// <summary>
+    /// The message box of the report entry points (the framework's older PhsMessageDialog).
+    /// </summary>
+    public static class PhsMessageDialog
+    {
+        public static DialogResult Show(string caption, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageDialog.Show(caption, message, buttons, icon);
+        }
+    }
+}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using DataTool;
 using RalveLia.Data.Db.Farm;
 
 namespace RalveLia.Data.Communication
