@@ -71,6 +71,28 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void DemoBusinessIsFilledWithItsHerdAndContacts()
+        {
+            string demo = Guid.NewGuid().ToString();
+            Database.Create(demo);
+            Globals.UserId = demo;
+            try
+            {
+                Database.Build();
+                Database.PopulateDemo();
+                Globals.UserId = demo;
+                Assert.Single(Globals.Holdings);
+                Assert.Equal(49, CattleData.Animals.LoadAll().Count);
+                Assert.Contains(Globals.Locations, l => l.LocationName == "My Farm");
+                Assert.Equal(Globals.Locations.First(l => l.LocationName == "My Farm").LocationId, Settings.Cattle.Farm);
+            }
+            finally
+            {
+                Globals.UserId = farm.UserId;
+            }
+        }
+
+        [Fact]
         public void AddOnStaysLockedWithoutItsCode()
         {
             int before = Settings.Shared.Plugins;
