@@ -48,6 +48,15 @@ namespace RalveLia.Cattle.Reports
         }
 
         /// <summary>
+        /// The movement book for settings that Prepare.MovementBook confirmed; its dialog keeps
+        /// them in the cattle report settings the report reads.
+        /// </summary>
+        public static MovementBook.rptMovementBook MovementBook(MovementBook.Settings settings)
+        {
+            return new MovementBook.rptMovementBook();
+        }
+
+        /// <summary>
         /// Creates a transport certificate report
         /// </summary>
         /// <param name="movements"></param>

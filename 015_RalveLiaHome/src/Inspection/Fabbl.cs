@@ -65,15 +65,15 @@ namespace RalveLia.Home.Inspection
         /// </summary>
         private void btnMovementBook_Click(object sender, EventArgs e)
         {
-            using (RalveLia.Cattle.Reports.MovementBook.frmMovementBook frm = new RalveLia.Cattle.Reports.MovementBook.frmMovementBook())
-            if (frm.ShowDialog() == DialogResult.OK)
+            RalveLia.Cattle.Reports.MovementBook.Settings settings;
+            if (RalveLia.Cattle.Reports.Prepare.MovementBook(out settings))
             {
                 // The delegate takes DoWorkEventArgs, and whatever it puts in args.Result is what
                 // the preview receives. The settings filled in by Prepare are captured by the
                 // closure.
                 new Preview(delegate(object o, DoWorkEventArgs args)
                 {
-                    args.Result = new RalveLia.Cattle.Reports.MovementBook.rptMovementBook().RunReport();
+                    args.Result = RalveLia.Cattle.Reports.Create.MovementBook(settings).RunReport();
                 });
             }
         }

@@ -53,16 +53,16 @@ namespace RalveLia.Home.Inspection
 
         private void btnMovementBook_Click(object sender, EventArgs e)
         {
-            // Nothing is shown unless the movement book dialog is confirmed; the report reads the
-            // settings the dialog saved.
-            using (Cattle.Reports.MovementBook.frmMovementBook frm = new Cattle.Reports.MovementBook.frmMovementBook())
-            if(frm.ShowDialog() == DialogResult.OK)
+            Cattle.Reports.MovementBook.Settings settings;
+            // Nothing is shown when Prepare returns false; the report is built only from settings
+            // the user has confirmed.
+            if(Cattle.Reports.Prepare.MovementBook(out settings))
             {
-                // The report is built inside a DoWork handler whose Result is passed to the
-                // preview.
+                // The settings are captured by this delegate, and the report is built inside a
+                // DoWork handler whose Result is passed to the preview.
                 DoWorkEventHandler task = delegate (object o, DoWorkEventArgs args)
                 {
-                    args.Result = new Cattle.Reports.MovementBook.rptMovementBook().RunReport();
+                    args.Result = Cattle.Reports.Create.MovementBook(settings).RunReport();
                 };
 
                 new PrintTool.Preview(task);

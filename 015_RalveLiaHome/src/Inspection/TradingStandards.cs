@@ -50,12 +50,13 @@ namespace RalveLia.Home.Inspection
 
         private void btnMovementBook_Click( object sender, EventArgs e )
         {
-            // When the dialog is not confirmed, no preview is opened and nothing is printed.
-            using ( MovementBook.frmMovementBook frm = new MovementBook.frmMovementBook() )
-            if ( frm.ShowDialog() == System.Windows.Forms.DialogResult.OK )
+            MovementBook.Settings s;
+            // When Prepare returns false, no preview is opened and nothing is printed.
+            if ( RalveLia.Cattle.Reports.Prepare.MovementBook( out s ) )
             {
-                // The report is only created when the preview asks for its result.
-                new Preview( ( o, args ) => args.Result = new MovementBook.rptMovementBook().RunReport() );
+                // The settings from Prepare are captured by the lambda, so the report is only
+                // created when the preview asks for its result.
+                new Preview( ( o, args ) => args.Result = RalveLia.Cattle.Reports.Create.MovementBook( s ).RunReport() );
             }
         }
 
