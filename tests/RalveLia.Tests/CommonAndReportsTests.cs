@@ -89,6 +89,19 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void AuctionCertificateListsTheAnimalsSold()
+        {
+            var animal = new RalveLia.Data.Cattle.Animal { Eartag = "UK123456100666", ManagementTag = "666", EartagStyle = 10, DateOfBirth = new DateTime(2022, 3, 1), CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus.Steer, Breed = "AA" };
+            animal.Update();
+            var sale = new RalveLia.Data.Cattle.Sale { Animal = animal, EventDate = new DateTime(2024, 5, 1), MovementDate = new DateTime(2024, 5, 1), Price = 1500m };
+            sale.Update();
+
+            var report = new RalveLia.Cattle.Reports.AuctionCertificate.ZalroTra.rptAberdeenAngus(new System.Collections.Generic.List<RalveLia.Data.Cattle.Sale> { sale }).RunReport();
+            var texts = report.Document.Pages.SelectMany(page => page.Items).Select(item => item.Text).Where(text => !string.IsNullOrEmpty(text)).ToList();
+            Assert.Contains(texts, t => t.Contains("UK123456100666") || t.Contains("UK123456 100666") || t.Contains("100666"));
+        }
+
+        [Fact]
         public void MovementBookListsThePurchasesOfItsPeriod()
         {
             var animal = new RalveLia.Data.Cattle.Animal { Eartag = "UK123456100555", ManagementTag = "555", EartagStyle = 10, DateOfBirth = new DateTime(2017, 3, 1), CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus.Cow, Breed = "AA" };
