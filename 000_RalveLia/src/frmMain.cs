@@ -78,6 +78,17 @@ namespace RalveLia
         }
 
         /// <summary>
+        /// The options a screen asks for: the business details, saved into the current business.
+        /// </summary>
+        private static void ShowOptions()
+        {
+            using (Business.frmEditBusiness business = new Business.frmEditBusiness(Data.Globals.BusinessDetails))
+            {
+                business.ShowDialog();
+            }
+        }
+
+        /// <summary>
         /// Opens the screen of a menu entry; an entry whose screen the program doesn't hold says so.
         /// </summary>
         private void Open(FormNavigationItem item, bool record)
@@ -114,6 +125,7 @@ namespace RalveLia
             form.Dock = DockStyle.Fill;
             form.NavigatorCall += (sender, next) => Open(next, true);
             form.StatusBarChange += (sender, e) => statusText.Text = e.Message;
+            form.OptionsCall += (sender, e) => ShowOptions();
             content.Controls.Add(form);
             form.Show();
         }

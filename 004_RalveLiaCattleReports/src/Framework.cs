@@ -83,20 +83,11 @@ namespace RalveLia.Cattle.Reports
             }
         }
 
-        /// <summary>
-        /// The colour motifs a dialog can take.
-        /// </summary>
-        public enum MotifType
-        {
-            Default,
-            Orange,
-            Print
-        }
-
         private MotifType motif;
 
         /// <summary>
-        /// The colour motif; its name is the style set of the button panel.
+        /// The colour motif (DevTool's BaseDialog.MotifType); its name is the style set of the
+        /// button panel.
         /// </summary>
         protected MotifType Motif
         {

@@ -40,5 +40,29 @@ namespace RalveLia.Tests
                 Globals.UserId = before ?? farm.UserId;
             }
         }
+
+        [Fact]
+        public void BusinessDetailsEditedFromTheOptionsAreSaved()
+        {
+            Globals.UserId = farm.UserId;
+            using (Business.frmEditBusiness details = new Business.frmEditBusiness(Globals.BusinessDetails))
+            {
+                Control Field(string name) => (Control)typeof(Business.frmEditBusiness).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(details);
+                Timer guard = new Timer { Interval = 20000 };
+                guard.Tick += (sender, e) => { guard.Stop(); foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Close(); };
+                details.Shown += (sender, e) => details.BeginInvoke((MethodInvoker)(() =>
+                {
+                    Field("txtBusinessName").Text = "Renamed Farm Ltd";
+                    Field("txtAddress1").Text = "Hill Road";
+                    Field("txtTelephone").Text = "01234 567890";
+                    Field("txtEmail").Text = "farm@example.org";
+                    ((Infragistics.Win.Misc.UltraButton)typeof(Common.Forms.EditTabForm).GetField("btnSave", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(details)).PerformClick();
+                }));
+                guard.Start();
+                Assert.Equal(DialogResult.OK, details.ShowDialog());
+                guard.Stop();
+            }
+            Assert.Equal("Renamed Farm Ltd", RalveLia.Data.Business.Identity.Load().BusinessName);
+        }
     }
 }

@@ -108,7 +108,7 @@ namespace RalveLia.Cattle.Reports.CalvingMonths
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(768, 472);
             this.Controls.Add(this.chart);
-            this.Motif = RalveLia.Cattle.Reports.BaseDialog.MotifType.Orange;
+            this.Motif = DevTool.Forms.BaseDialog.MotifType.Orange;
             this.Name = "frmCalvingMonths";
             this.SaveText = "Preview";
             this.Text = "Print";

@@ -17,7 +17,7 @@ namespace DevTool.Forms
     /// ValidationContainer (validationDisplay); CheckValidation is true while a page has no error
     /// (warnings allowed). Save runs on saveWorker; the dialog closes with OK when it succeeds.
     /// </summary>
-    public class BaseDialog : Form
+    public partial class BaseDialog : Form
     {
         private IContainer components;
 

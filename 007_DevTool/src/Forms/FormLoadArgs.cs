@@ -14,7 +14,7 @@ namespace DevTool.Forms
     /// just set the stock parameters and allow the sub form to add
     /// others from there 
     /// </summary>
-    public class FormLoadArgs
+    public partial class FormLoadArgs
     {
         #region Private Variables
         private int loadType;
