@@ -9,6 +9,8 @@ using DevTool;
 using DataTool;
 using DevTool.Forms;
 using GridTool.Filter;
+using GridTool.Extensions;
+using Size24x24 = RalveLia.Common.Images.Size24x24;
 
 namespace RalveLia.Cattle.Reports.TreatmentReasons
 {
