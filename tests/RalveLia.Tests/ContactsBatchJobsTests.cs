@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using Xunit;
+using static RalveLia.Tests.Screens;
 using Contacts = RalveLia.Contacts;
 
 namespace RalveLia.Tests
@@ -26,16 +27,6 @@ namespace RalveLia.Tests
             Globals.UserId = farm.UserId;
         }
 
-        private static object F(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (field != null) return field.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         private static void Call(object o, string name)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
@@ -47,8 +38,6 @@ namespace RalveLia.Tests
         }
 
         private static void Text(Form f, string field, string value) => ((Control)F(f, field)).Text = value;
-
-        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>
         /// While the job runs, the top modal dialog of the given type is filled once, then its

@@ -9,6 +9,7 @@ using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.WebServices.Cts;
 using Xunit;
+using static RalveLia.Tests.Screens;
 using CattleData = RalveLia.Data.Cattle;
 using FL = RalveLia.Data.Nvz.FarmLimit;
 using MSC = RalveLia.Data.Nvz.ManureStorage;
@@ -33,16 +34,6 @@ namespace RalveLia.Tests
             Globals.UserId = farm.UserId;
         }
 
-        private static object F(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (field != null) return field.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         private static void Call(object o, string method, params object[] args)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
@@ -52,8 +43,6 @@ namespace RalveLia.Tests
             }
             throw new MissingMethodException(o.GetType().Name, method);
         }
-
-        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>
         /// Runs the job while a timer hands each new visible form to answer (message boxes get Yes

@@ -10,6 +10,7 @@ using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using RalveLia.Data.WebServices.Cts;
 using Xunit;
+using static RalveLia.Tests.Screens;
 using CattleData = RalveLia.Data.Cattle;
 
 namespace RalveLia.Tests
@@ -30,20 +31,8 @@ namespace RalveLia.Tests
             Globals.UserId = farm.UserId;
         }
 
-        private static object F(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (field != null) return field.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         private static void Call(object o, string method, params object[] args) =>
             o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-
-        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>
         /// Runs the job while a timer hands each new visible form to answer (message boxes get Yes

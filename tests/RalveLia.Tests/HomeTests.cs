@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevTool;
 using RalveLia.Data;
 using Xunit;
+using static RalveLia.Tests.Screens;
 
 namespace RalveLia.Tests
 {
@@ -14,16 +15,6 @@ namespace RalveLia.Tests
         public HomeTests(FarmFixture farm)
         {
             Globals.UserId = farm.UserId;
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
         }
 
         [Fact]

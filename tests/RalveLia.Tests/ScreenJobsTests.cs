@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using Xunit;
+using static RalveLia.Tests.Screens;
 
 namespace RalveLia.Tests
 {
@@ -24,65 +25,6 @@ namespace RalveLia.Tests
             this.farm = farm;
             Globals.UserId = farm.UserId;
         }
-
-        private static object F(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (field != null) return field.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        private static void Click(Form form, string button) => ((Button)F(form, button)).PerformClick();
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
-        /// <summary>
-        /// Runs the steps in order, one a tick, each on the top dialog when it is of the step's
-        /// type; message boxes get Yes or OK.
-        /// </summary>
-        private static Timer Answer(params (string form, Action<Form> step)[] steps)
-        {
-            Queue<(string form, Action<Form> step)> queue = new Queue<(string, Action<Form>)>(steps);
-            DateTime until = DateTime.Now.AddSeconds(30);
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (sender, e) =>
-            {
-                List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList();
-                if (DateTime.Now > until)
-                {
-                    timer.Stop();
-                    open.ForEach(f => f.Close());
-                    return;
-                }
-                Form top = open.LastOrDefault();
-                if (top == null) return;
-                if (top.GetType().Name == "MessageBoxForm")
-                {
-                    List<Button> buttons = All(top).OfType<Button>().ToList();
-                    (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "OK"))?.PerformClick();
-                }
-                else if (queue.Count > 0 && queue.Peek().form == top.GetType().Name)
-                {
-                    Action<Form> step = queue.Dequeue().step;
-                    top.BeginInvoke((MethodInvoker)(() => step(top)));
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         private static void Select(Form listing, params Func<object, bool>[] picks)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
 using GridTool.Filter;
 using RalveLia.Data.Contacts;
 
@@ -11,30 +10,13 @@ namespace RalveLia.Contacts.LocationItems
     /// Drop-down of the locations (Globals.Locations), with a find button that opens
     /// frmFindLocation. LocationId is -1 when nothing is selected.
     /// </summary>
-    public class LocationDropDown : UserControl
+    public class LocationDropDown : ItemDropDown
     {
-        private UltraCombo dropDown;
-        private DevTool.Controls.FindButton btnFind;
         private BindingListView<Location> locations;
 
         public LocationDropDown()
         {
-            this.dropDown = new UltraCombo();
-            this.btnFind = new DevTool.Controls.FindButton();
-            this.dropDown.Dock = DockStyle.Fill;
-            this.dropDown.DropDownStyle = UltraComboStyle.DropDownList;
-            this.btnFind.Dock = DockStyle.Right;
-            this.Controls.Add(this.dropDown);
-            this.Controls.Add(this.btnFind);
-            this.Size = new System.Drawing.Size(200, 23);
-            this.dropDown.KeyUp += new KeyEventHandler(this.dropDown_KeyUp);
             this.dropDown.ValueChanged += new EventHandler(this.dropDown_ValueChanged);
-            this.btnFind.Click += new EventHandler(this.btnFind_Click);
-
-            if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
-                return;
-
-            this.Bind();
         }
 
         public event EventHandler ValueChanged;
@@ -42,18 +24,8 @@ namespace RalveLia.Contacts.LocationItems
         [DefaultValue(-1)]
         public int LocationId
         {
-            get
-            {
-                if (this.dropDown.SelectedRow == null || !(this.dropDown.Value is int))
-                    return -1;
-                return (int)this.dropDown.Value;
-            }
-            set { this.dropDown.Value = value; }
-        }
-
-        public bool Empty
-        {
-            get { return this.LocationId < 0; }
+            get { return this.SelectedId; }
+            set { this.SelectedId = value; }
         }
 
         /// <summary>
@@ -66,7 +38,7 @@ namespace RalveLia.Contacts.LocationItems
             return this.dropDown.SelectedRow.ListObject as Location;
         }
 
-        private void Bind()
+        protected override void Bind()
         {
             this.locations = new BindingListView<Location>(Data.Globals.Locations);
             this.dropDown.ValueMember = "LocationId";
@@ -75,40 +47,16 @@ namespace RalveLia.Contacts.LocationItems
             this.dropDown.Value = null;
         }
 
-        public void Find()
+        protected override int ShowFind()
         {
             using (frmFindLocation frm = new frmFindLocation())
-            {
-                int original = this.LocationId;
-                DialogResult response = frm.ShowDialog();
-                this.Bind();
-                this.LocationId = original;
-                if (response == DialogResult.OK && frm.Selected != null)
-                {
-                    this.LocationId = frm.Selected.LocationId;
-                    this.OnValidating(new CancelEventArgs());
-                }
-            }
-        }
-
-        private void dropDown_KeyUp(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Delete)
-                this.LocationId = -1;
-            if (e.Control && e.KeyCode == Keys.F)
-                this.Find();
-            this.OnKeyUp(e);
+                return frm.ShowDialog() == DialogResult.OK && frm.Selected != null ? frm.Selected.LocationId : -1;
         }
 
         private void dropDown_ValueChanged(object sender, EventArgs e)
         {
             if (this.ValueChanged != null)
                 this.ValueChanged(this, EventArgs.Empty);
-        }
-
-        private void btnFind_Click(object sender, EventArgs e)
-        {
-            this.Find();
         }
     }
 }

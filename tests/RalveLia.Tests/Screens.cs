@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace RalveLia.Tests
+{
+    /// <summary>
+    /// Drives screens as a user would: fields by name, button clicks, and a timer that answers the
+    /// modal dialogs a job opens and closes whatever is still open after 30 seconds.
+    /// </summary>
+    internal static class Screens
+    {
+        public static object F(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null) return field.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        public static void Click(Form form, string button) => ((Button)F(form, button)).PerformClick();
+
+        public static void Pump(Func<bool> done, int seconds = 20)
+        {
+            DateTime until = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        public static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        /// <summary>
+        /// Runs the steps in order, one a tick, each on the top dialog when it is of the step's
+        /// type; message boxes get Yes or OK. Dispose the timer when the job is done.
+        /// </summary>
+        public static Timer Answer(params (string form, Action<Form> step)[] steps)
+        {
+            Queue<(string form, Action<Form> step)> queue = new Queue<(string, Action<Form>)>(steps);
+            DateTime until = DateTime.Now.AddSeconds(30);
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList();
+                if (DateTime.Now > until)
+                {
+                    timer.Stop();
+                    open.ForEach(f => f.Close());
+                    return;
+                }
+                Form top = open.LastOrDefault();
+                if (top == null) return;
+                if (top.GetType().Name == "MessageBoxForm")
+                {
+                    List<Button> buttons = All(top).OfType<Button>().ToList();
+                    (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "OK"))?.PerformClick();
+                }
+                else if (queue.Count > 0 && queue.Peek().form == top.GetType().Name)
+                {
+                    Action<Form> step = queue.Dequeue().step;
+                    top.BeginInvoke((MethodInvoker)(() => step(top)));
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+    }
+}
