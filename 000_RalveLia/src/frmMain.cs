@@ -12,7 +12,8 @@ namespace RalveLia
 {
     /// <summary>
     /// The main window: the sections, the menu of the section shown, the back and forward
-    /// history and the screen the menu opened.
+    /// history, the toolbar of the screen shown (print, Excel, select all, layout) and the
+    /// screen the menu opened.
     /// </summary>
     internal class frmMain : Form
     {
@@ -22,6 +23,11 @@ namespace RalveLia
         private readonly Panel content = new Panel();
         private readonly StatusStrip status = new StatusStrip();
         private readonly ToolStripStatusLabel statusText = new ToolStripStatusLabel();
+        private readonly ToolStrip tools = new ToolStrip();
+        private readonly ToolStripButton printButton = new ToolStripButton("Print");
+        private readonly ToolStripButton excelButton = new ToolStripButton("Export to Excel");
+        private readonly ToolStripButton selectAllButton = new ToolStripButton("Select All");
+        private readonly ToolStripButton layoutButton = new ToolStripButton("Change Layout");
         private SubForm current;
 
         public frmMain()
@@ -41,7 +47,15 @@ namespace RalveLia
             sections.Dock = DockStyle.Fill;
             top.Controls.Add(sections);
             top.Controls.Add(navigator);
+            tools.Dock = DockStyle.Top;
+            tools.Items.AddRange(new ToolStripItem[] { printButton, excelButton, selectAllButton, layoutButton });
+            printButton.Click += (sender, e) => current.Print();
+            excelButton.Click += (sender, e) => current.ExcelExport();
+            selectAllButton.Click += (sender, e) => current.SelectAll();
+            layoutButton.Click += (sender, e) => current.ChangeLayout();
+            EnableTools();
             Controls.Add(content);
+            Controls.Add(tools);
             Controls.Add(menu);
             Controls.Add(top);
             Controls.Add(status);
@@ -89,6 +103,17 @@ namespace RalveLia
         }
 
         /// <summary>
+        /// The toolbar offers what the screen shown allows.
+        /// </summary>
+        private void EnableTools()
+        {
+            printButton.Enabled = current != null && current.AllowPrint;
+            excelButton.Enabled = current != null && current.AllowExcelExport;
+            selectAllButton.Enabled = current != null && current.AllowSelectAll;
+            layoutButton.Enabled = current != null && current.AllowChangeLayout;
+        }
+
+        /// <summary>
         /// Opens the screen of a menu entry; an entry whose screen the program doesn't hold says so.
         /// </summary>
         private void Open(FormNavigationItem item, bool record)
@@ -120,6 +145,7 @@ namespace RalveLia
                 current.Dispose();
             }
             current = form;
+            EnableTools();
             form.TopLevel = false;
             form.FormBorderStyle = FormBorderStyle.None;
             form.Dock = DockStyle.Fill;

@@ -67,6 +67,7 @@ namespace RalveLia.Data
 
             // Identity tables come first, ahead of every domain group.
             RalveLia.Data.Business.Identity.DbTableSetup();
+            Communication.Log.DbTableSetup();
             
             /* Contacts */
             HoldingFactory.DbTableSetup();
@@ -109,6 +110,8 @@ namespace RalveLia.Data
             Cattle.RelocateFactory.DbTableSetup();
             Cattle.SbcsFactory.DbTableSetup();
             Cattle.SbcsClaimFactory.DbTableSetup();
+            Cattle.TbTestFactory.DbTableSetup();
+            Cattle.BodyConditionFactory.DbTableSetup();
 
             /* Sheep */
             Sheep.FlockFactory.DbTableSetup();
@@ -227,6 +230,8 @@ namespace RalveLia.Data
             Cattle.RelocateFactory.DbRelationshipSetup();
             Cattle.SbcsFactory.DbRelationshipSetup();
             Cattle.SbcsClaimFactory.DbRelationshipSetup();
+            Cattle.TbTestFactory.DbRelationshipSetup();
+            Cattle.BodyConditionFactory.DbRelationshipSetup();
 
             /* Sheep */
             Sheep.FlockFactory.DbRelationshipSetup();

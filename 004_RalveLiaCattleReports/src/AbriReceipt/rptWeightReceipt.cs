@@ -5,7 +5,7 @@ using GrapeCity.ActiveReports;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Message = RalveLia.Cattle.Reports.Message;
+using Message = RalveLia.Data.Communication.Message;
 
 namespace RalveLia.Cattle.Reports.AbriReceipt
 {

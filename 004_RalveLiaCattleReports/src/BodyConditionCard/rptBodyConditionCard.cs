@@ -7,6 +7,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Images = RalveLia.Common.Images;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.BodyConditionCard
 {

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 
 using RalveLia.Data.Settings;
 using static RalveLia.Data.Globals;
-using RalveLia.Data.Contacts;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.Cattle.Enums;
+using CattleStatus = RalveLia.Data.Cattle.Enums.CattleStatus;
 
 namespace RalveLia.Cattle.Reports.HistoryReport
 {

@@ -6,6 +6,7 @@ namespace RalveLia.Cattle.Reports.PedigreePlusReceipt
     using System.Resources;
     using GrapeCity.ActiveReports;
     using GrapeCity.ActiveReports.SectionReportModel;
+    using RalveLia.Data.WebServices.PedigreePlus;
     using SectionReport = GrapeCity.ActiveReports.SectionReport;
 
     // ReSharper restore PartialTypeWithSinglePart

@@ -1,6 +1,9 @@
 using DDCssLib;
 using RalveLia.Data;
-using RalveLia.Data.Cattle.Bases;
+using Communication = RalveLia.Data.Communication;
+using Message = RalveLia.Data.Communication.Message;
+using Settings = RalveLia.Data.Settings;
+using Constants = RalveLia.Data.Constants;
 using RalveLia.Data.Cattle.Enums;
 using RalveLia.Data.WebServices.PedigreePlus;
 using RalveLia.Data.WebServices.PedigreePlus.Enums;
@@ -211,7 +214,7 @@ namespace RalveLia.Cattle.Reports.PedigreePlusReceipt
                     Fields["TwinCode"].Value = request.TwinCode.ToString();
                     // A birth weight of zero is printed as "-" rather than "0".
                     Fields["BirthWeight"].Value = request.BirthWeight == 0 ? "-" : request.BirthWeight.ToString();
-                    Fields["CalvingEase"].Value = CalvingEase.ToString(request.CalvingEase);
+                    Fields["CalvingEase"].Value = CalvingEase.ToLongString(request.CalvingEase);
                 }
             }
 
@@ -241,7 +244,7 @@ namespace RalveLia.Cattle.Reports.PedigreePlusReceipt
 
                     // A reference is only meaningful when the society accepted the record. Any
                     // other status prints "-", and a missing record leaves the cell blank.
-                    Fields["SubmissionId"].Value = response.RegistrationStatus == RegistrationStatus.OK ? response.SubmissionId.ToString() : "-";
+                    Fields["SubmissionId"].Value = response.RegistrationStatus == PedigreePlusOperationResult.Success ? response.SubmissionId.ToString() : "-";
                 }
             }
 

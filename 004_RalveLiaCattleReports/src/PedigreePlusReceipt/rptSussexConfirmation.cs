@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Resources;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
+using RalveLia.Data.WebServices.PedigreePlus;
 
 namespace RalveLia.Cattle.Reports.PedigreePlusReceipt
 {

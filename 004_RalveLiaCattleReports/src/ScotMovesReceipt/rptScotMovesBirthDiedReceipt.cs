@@ -1,4 +1,3 @@
-using RalveLia.Common.Static;
 using RalveLia.Data;
 using RalveLia.Data.Communication;
 using RalveLia.Data.ScotEid.Api;
@@ -47,9 +46,9 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
         {
             // Newest first, so the FirstOrDefault calls below pick the latest message of each
             // type. new Guid throws if internalId is not in a GUID format.
-            List<RalveLia.Cattle.Reports.Message> logs = RalveLia.Data.Communication.Log.Get(301, new Guid(internalId)).OrderByDescending(item => item.Timestamp).ToList();
-            RalveLia.Cattle.Reports.Message request = logs.FirstOrDefault(item => item.MessageType == 701);
-            RalveLia.Cattle.Reports.Message response = logs.FirstOrDefault(item => item.MessageType == 702);
+            List<Message> logs = RalveLia.Data.Communication.Log.Get(301, new Guid(internalId)).OrderByDescending(item => item.Timestamp).ToList();
+            Message request = logs.FirstOrDefault(item => item.MessageType == 701);
+            Message response = logs.FirstOrDefault(item => item.MessageType == 702);
 
             // A missing log entry leaves the designer text "File Not Found" and turns the box red,
             // so an absent message stands out on the printout.
@@ -67,7 +66,7 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
             record = 0;
         }
 
-        private void ParseRequest(RalveLia.Cattle.Reports.Message request)
+        private void ParseRequest(Message request)
         {
             // Reset first so a request without a Body yields no rows rather than old ones.
             requests = new List<UnregisteredCalfDeath_Structure>();
@@ -105,7 +104,7 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
             }
         }
 
-        private void ParseResponse(RalveLia.Cattle.Reports.Message request)
+        private void ParseResponse(Message request)
         {
             // An empty list, not null, when a response exists but has no Body, so every row
             // matches nothing and shows yellow.

@@ -12,8 +12,11 @@ using RalveLia.Common;
 using RalveLia.Common.Controls;
 using RalveLia.Data;
 using Infragistics.Win;
+using RalveLia.Data.Communication;
 using Log = RalveLia.Data.Communication.Log;
 using ScotEid = RalveLia.Data.ScotEid;
+using Images = RalveLia.Common.Images;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.ScotMovesReceipt
 {

@@ -8,6 +8,8 @@ using System.Xml.Serialization;
 using GrapeCity.ActiveReports;
 using RalveLia.Common;
 using RalveLia.Data.ScotEid.Api;
+using RalveLia.Data.Communication;
+using Images = RalveLia.Common.Images;
 
 namespace RalveLia.Cattle.Reports.ScotMovesReceipt
 {

@@ -1,4 +1,5 @@
 using RalveLia.Data.ScotEid.Api;
+using RalveLia.Data.Communication;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -115,10 +116,10 @@ namespace RalveLia.Cattle.Reports.ScotMovesReceipt
             // Newest first, so the FirstOrDefault calls below pick the latest logged request and
             // reply of each type. The constructor's internalId must be in Guid format or this
             // throws.
-            var messages = RalveLia.Data.Communication.Log.Get(RalveLia.Common.Enumerators.Application.ScotMoves, new Guid(internalId)).OrderByDescending(item => item.Timestamp).ToList();
+            var messages = RalveLia.Data.Communication.Log.Get(301, new Guid(internalId)).OrderByDescending(item => item.Timestamp).ToList();
 
-            Message request = messages.FirstOrDefault(item => item.MessageType == RalveLia.Cattle.Reports.MessageType.ScotMoves_MovementRequest);
-            Message response = messages.FirstOrDefault(item => item.MessageType == RalveLia.Cattle.Reports.MessageType.ScotMoves_MovementResponse);
+            Message request = messages.FirstOrDefault(item => item.MessageType == MessageType.ScotMoves_MovementRequest);
+            Message response = messages.FirstOrDefault(item => item.MessageType == MessageType.ScotMoves_MovementResponse);
 
           
             // A missing message leaves the designer's "File Not Found" text in the box and flags

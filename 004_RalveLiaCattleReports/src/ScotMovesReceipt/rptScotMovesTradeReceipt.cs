@@ -1,5 +1,6 @@
 using RalveLia.Common;
 using RalveLia.Data.ScotEid.Api;
+using RalveLia.Data.Communication;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document;
 using System;

@@ -14,6 +14,8 @@ using System.Linq;
 using System.Resources;
 using System.Xml;
 using System.Xml.Serialization;
+using Images = RalveLia.Common.Images;
+using Settings = RalveLia.Data.Settings;
 
 namespace RalveLia.Cattle.Reports.ScotMovesReceipt
 {

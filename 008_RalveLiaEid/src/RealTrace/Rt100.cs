@@ -29,7 +29,6 @@ namespace RalveLia.Eid.RealTrace
 		private int baudRate = 9600;
 		
         int pollDelay = RalveLia.Data.Settings.Eid.RealTraceRt100.PollDelay;
-		int initialDelay = RalveLia.Data.Settings.Eid.RealTraceRt100.InitialDelay;
 
 		private CommStudio.Connections.SerialConnection sport;
 		private System.Text.StringBuilder output;
@@ -52,41 +51,26 @@ namespace RalveLia.Eid.RealTrace
 				{
 					this.Open();
 
-					// The first data may take as long as initialDelay, giving the user time to
-					// start sending; after that a gap of pollDelay with nothing new ends the
-					// download.
-					sport.ReadTimeOut = initialDelay;
-
-					if (ReportProgress != null)
-						ReportProgress(this, new StringEventArgs("Send data now…"));
-
+					int linesRead = -1;
+					
 					while (true)
 					{
-						try
-						{
-							output.Append(sport.Read(256));
-						}
-						catch (TimeoutException)
-						{
-							// Nothing at all means the reader never sent.
-							if (output.Length == 0)
-							{
-								return new ReadResults(ResultState.Timeout);
-							}
+						// What the reader has sent since the last pass.
+						output.Append(sport.Read(sport.Available));
 
-							break;
-						}
-
-						if (ReportProgress != null)
-							ReportProgress(this, new StringEventArgs("Downloading tags…"));
-
-						sport.ReadTimeOut = pollDelay;
-
-                        // A final byte of 1 ends the transfer.
-                        if (DataTool.Value.ConvertToByte(output[output.Length - 1]) == 1)
+                        // A final byte of 1 or 13 ends the transfer.
+                        if (output.Length > 0 && (DataTool.Value.ConvertToByte(output[output.Length - 1]) == 1 || DataTool.Value.ConvertToByte(output[output.Length - 1]) == 13))
                         {
                             break;
                         }
+                        
+						if (linesRead == output.Length)
+						{
+                            return new ReadResults(ResultState.Timeout);
+						}
+						
+						linesRead = output.Length;
+						System.Threading.Thread.Sleep(200);
 					}
 				}
 				finally

@@ -20,8 +20,8 @@ using DataTool.CustomHandlers;
 namespace RalveLia.Eid.SysScanId
 {
     /// <summary>
-    /// Downloads from the LiveTrack wand over a serial port. Data arrives through DataReceived into
-    /// a shared buffer that Read polls.
+    /// Downloads from the LiveTrack wand over a serial port. Read's wait loop takes what has arrived
+    /// into a shared buffer through sport_DataReceived.
     /// </summary>
     public class LiveTrackWandReader : BaseReader, IReader
     {
@@ -64,6 +64,8 @@ namespace RalveLia.Eid.SysScanId
                     while (output.Length == 0 || output[output.Length - 1] != (char)3)
                     {
                         Thread.Sleep(pollDelay);
+                        // Mono's SerialPort never raises DataReceived, so the bytes are fetched here.
+                        sport_DataReceived(sport, null);
 
                         if (linesRead != output.Length)
                         {
@@ -205,7 +207,6 @@ namespace RalveLia.Eid.SysScanId
             sport = new SerialPort(FindComPort(), baudRate, Parity.None, 8, StopBits.One);
 
             sport.Handshake = Handshake.None;
-            sport.DataReceived += new SerialDataReceivedEventHandler(sport_DataReceived);
 
             sport.Open();
         }
@@ -234,7 +235,7 @@ namespace RalveLia.Eid.SysScanId
 
         void sport_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // Runs on the serial port's worker thread, not the UI thread.
+            // Called from Read's wait loop, on the thread that reads.
             output.Append(sport.ReadExisting());
         }
 

@@ -163,6 +163,17 @@ namespace RalveLia.Data.Cattle
       }
 
       /// <summary>
+      /// The locations an event moved the animal from and to, as its CattleTransport or
+      /// CattleRelocate row holds them (EventFactory.LoadAnimal fills them in); -1 when the event
+      /// is no move. Transport and Relocate keep their own properties of these names: these are
+      /// fields so that the location merge, which skips properties a base class also has, still
+      /// updates theirs.
+      /// </summary>
+      public int MovedFrom = -1;
+
+      public int MovedTo = -1;
+
+      /// <summary>
       /// Direction of a transport, as stored in CattleTransport.MovementDirection.
       /// </summary>
       public enum MovementDirectionType

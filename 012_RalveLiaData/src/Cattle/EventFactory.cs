@@ -176,7 +176,22 @@ namespace RalveLia.Data.Cattle
 			{
 				DbParameterList parameters = new DbParameterList();
 				parameters.Add("@fkAnimalId", DbType.Int32, animalId);
-				return new List<Event>(Load(parameters, CreateQuery(SELECT_ALL, WHERE_ANIMAL, ORDER_EVENTDATE_DESC, "")));
+				List<Event> events = new List<Event>(Load(parameters, CreateQuery(SELECT_ALL, WHERE_ANIMAL, ORDER_EVENTDATE_DESC, "")));
+
+				// The moves of the events are kept in the transport and relocate rows that share
+				// the event's key.
+				foreach (string table in new[] { TransportFactory.TABLE_NAME, RelocateFactory.TABLE_NAME })
+				{
+					var moves = LoadValuesCollection(parameters, "SELECT [" + table + "].[fkEventId], [" + table + "].[MovedFrom], [" + table + "].[MovedTo] FROM [" + table + "] "
+						+ "WHERE [" + table + "].[fkEventId] IN (SELECT [CattleEvent].[EventId] FROM [CattleEvent] " + WHERE_ANIMAL + ")", "fkEventId");
+					foreach (Event item in events)
+					{
+						if (!moves.TryGetValue(item.EventId, out var move)) continue;
+						item.MovedFrom = (int)move["MovedFrom"];
+						item.MovedTo = (int)move["MovedTo"];
+					}
+				}
+				return events;
 			}
 		}
 

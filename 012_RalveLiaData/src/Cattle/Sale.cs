@@ -30,6 +30,7 @@ namespace RalveLia.Data.Cattle
       protected int killNumber;
       protected DateTime killDate;
       protected bool directToSlaughter;
+      protected decimal saleFees;
 
       #endregion
 
@@ -56,6 +57,7 @@ namespace RalveLia.Data.Cattle
          killNumber = 0;
          killDate = Constants.BLANK_DATE;
          directToSlaughter = false;
+         saleFees = 0;
       }
 
       #endregion
@@ -224,6 +226,22 @@ namespace RalveLia.Data.Cattle
       }
 
       /// <summary>
+      /// The fees the mart charged for the sale (commission, yardage).
+      /// </summary>
+      public decimal SaleFees
+      {
+         get { return saleFees; }
+         set
+         {
+            if ( saleFees != value )
+            {
+               saleFees = value;
+               dirty = true;
+            }
+         }
+      }
+
+      /// <summary>
       /// This is the rate per kilogram of the sale.
       /// </summary>
       public decimal PricePerLiveKg
@@ -345,6 +363,7 @@ namespace RalveLia.Data.Cattle
          killNumber = (int)reader["KillNumber"];
          killDate = (DateTime)reader["KillDate"];
          directToSlaughter = (bool)reader["DirectToSlaughter"];
+         saleFees = (decimal)reader["SaleFees"];
 
       }
 
@@ -362,6 +381,7 @@ namespace RalveLia.Data.Cattle
          DbParamaterExtension.AddParameter( cmd, "@KillNumber", DbType.Int32 ).Value = killNumber;
          DbParamaterExtension.AddParameter( cmd, "@KillDate", DbType.DateTime ).Value = killDate;
          DbParamaterExtension.AddParameter( cmd, "@DirectToSlaughter", DbType.Boolean ).Value = directToSlaughter;
+         DbParamaterExtension.AddParameter( cmd, "@SaleFees", DbType.Decimal ).Value = saleFees;
 
       }
 

@@ -38,7 +38,8 @@ namespace RalveLia.Data.Cattle
                 "GradersComment",
                 "KillNumber",
                 "KillDate",
-                "DirectToSlaughter"
+                "DirectToSlaughter",
+                "SaleFees"
             };
             }
         }
@@ -208,6 +209,11 @@ namespace RalveLia.Data.Cattle
                 if (!OleDbBuilder.ExistsColumn(SaleFactory.TABLE_NAME, "DirectToSlaughter", Connection))
                 {
                     OleDbBuilder.AddColumn(SaleFactory.TABLE_NAME, "DirectToSlaughter", "BIT", OleDbType.Boolean, false, Connection);
+                }
+
+                if (!OleDbBuilder.ExistsColumn(SaleFactory.TABLE_NAME, "SaleFees", Connection))
+                {
+                    OleDbBuilder.AddColumn(SaleFactory.TABLE_NAME, "SaleFees", "DECIMAL(24, 6)", OleDbType.Decimal, 0m, Connection);
                 }
             }
         }

@@ -43,6 +43,7 @@ namespace RalveLia.Data.Cattle
         protected DateTime dairyCheckDate;
         protected string dairyCheckResults;
         protected decimal treatmentCost;
+        protected decimal antibioticAmount;
         /// <summary>
         /// Bit flags for udder quarters: 1 front left, 2 front right, 4 rear left, 8 rear right.
         /// Example: 5 means front left and rear left.
@@ -73,6 +74,7 @@ namespace RalveLia.Data.Cattle
             this.dairyCheckDate = Constants.BLANK_FUTURE_DATE;
             this.dairyCheckResults = string.Empty;
             this.treatmentCost = 0;
+            this.antibioticAmount = 0;
             this.quarters = 0;
             this.treatmentMedicineName = string.Empty;
             this.treatmentBatchNumber = string.Empty;
@@ -266,6 +268,26 @@ namespace RalveLia.Data.Cattle
                     return;
 
                 this.treatmentCost = value;
+                this.dirty = true;
+            }
+        }
+
+        /// <summary>
+        /// How much antibiotic the treatment gave (ml); 0 when the medicine is no antibiotic.
+        /// </summary>
+        public decimal AntibioticAmount
+        {
+            get
+            {
+                return this.antibioticAmount;
+            }
+
+            set
+            {
+                if (this.antibioticAmount == value)
+                    return;
+
+                this.antibioticAmount = value;
                 this.dirty = true;
             }
         }
@@ -503,6 +525,7 @@ namespace RalveLia.Data.Cattle
             this.quarters = (int)reader["Quarters"];
             this.treatmentMedicineName = (string)reader["TreatmentMedicineName"];
             this.treatmentBatchNumber = (string)reader["TreatmentBatchNumber"];
+            this.antibioticAmount = (decimal)reader["AntibioticAmount"];
         }
 
         public void Parameters(DbCommand cmd)
@@ -522,6 +545,7 @@ namespace RalveLia.Data.Cattle
             cmd.AddParameter("@Quarters", DbType.Int32).Value = this.quarters;
             cmd.AddParameter("@TreatmentMedicineName", DbType.String).Value = this.treatmentMedicineName;
             cmd.AddParameter("@TreatmentBatchNumber", DbType.String).Value = this.treatmentBatchNumber;
+            cmd.AddParameter("@AntibioticAmount", DbType.Decimal).Value = this.antibioticAmount;
         }
         #endregion
 

@@ -33,7 +33,8 @@ namespace RalveLia.Data.Cattle {
 "TreatmentCost",
 "Quarters",
 "TreatmentMedicineName",
-"TreatmentBatchNumber"};
+"TreatmentBatchNumber",
+"AntibioticAmount"};
 			}
 		}
 		
@@ -196,6 +197,9 @@ namespace RalveLia.Data.Cattle {
 							")" +
 							"", connection);
 				}				
+				// The antibiotic amount came after the table; it is added to new and existing tables alike.
+				if (!OleDbBuilder.ExistsColumn("CattleTreatment", "AntibioticAmount", connection))
+					OleDbBuilder.AddColumn("CattleTreatment", "AntibioticAmount", "DECIMAL(24, 6)", System.Data.OleDb.OleDbType.Decimal, 0m, connection);
 			}
 		}
 

@@ -48,5 +48,18 @@ namespace RalveLia.Data.Communication
             }
             return messages;
         }
+
+        /// <summary>
+        /// Makes the communication log's table when the farm database has none.
+        /// </summary>
+        public static void DbTableSetup()
+        {
+            using (OleDbConnection conn = Connection.DbConnection as OleDbConnection)
+            {
+                conn.Open();
+                if (!OleDbBuilder.ExistsTable(TABLE_NAME, conn))
+                    OleDbBuilder.RunCommand("CREATE TABLE [" + TABLE_NAME + "] ([CommunicationLogId] COUNTER PRIMARY KEY, [Application] LONG, [TransactionId] TEXT(36), [Timestamp] DATETIME, [MessageType] LONG, [Contents] MEMO)", conn);
+            }
+        }
     }
 }

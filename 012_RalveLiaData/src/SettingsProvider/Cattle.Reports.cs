@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using EventType = RalveLia.Data.Cattle.Enums.EventType;
 
 namespace RalveLia.Data.SettingsProvider
 {
@@ -249,9 +250,22 @@ namespace RalveLia.Data.SettingsProvider
                 /// </summary>
                 public List<int> ExcludedEvents { get; set; } = new List<int>();
 
+                /// <summary>
+                /// The event types the history report has details for; any other type (weights,
+                /// plain moves on and off) is left out, as the movement book leaves out the types it
+                /// does not list.
+                /// </summary>
+                private static readonly int[] ReportedEvents =
+                {
+                    EventType.Birth, EventType.Death, EventType.DummyOn, EventType.DummyOff,
+                    EventType.Purchase, EventType.Sale, EventType.Cull, EventType.TagUpdate,
+                    EventType.Relocate, EventType.MiscCost, EventType.Retag, EventType.ScottishBeefCalf,
+                    EventType.Service, EventType.Treatment, EventType.TbTestCompleted
+                };
+
                 public bool IncludeEvent(int eventType)
                 {
-                    return !ExcludedEvents.Contains(eventType);
+                    return Array.IndexOf(ReportedEvents, eventType) >= 0 && !ExcludedEvents.Contains(eventType);
                 }
             }
 

@@ -330,6 +330,15 @@ namespace ARStandIn
 
             Bind(section, values);
             section.OnFormat();
+            foreach (CoreControl c in section.Controls)
+            {
+                if (c.kind != ControlKind.SubReport) continue;
+                subPages[c] = null;
+                if (c.subReport == null) continue;
+                c.subReport.embedded = true;
+                c.subReport.Run();
+                subPages[c] = c.subReport.CoreDocument.Pages.Count > 0 ? c.subReport.CoreDocument.Pages[0] : null;
+            }
             if (!section.Visible) return;
 
             if ((section.newPage & 1) != 0 && !isPageBand && page.Items.Count > 0 && y > margins.Top + (pageHeader != null ? pageHeader.Height : 0) + 0.001f)
@@ -368,12 +377,6 @@ namespace ARStandIn
         {
             foreach (CoreControl c in section.Controls)
             {
-                if (c.kind == ControlKind.SubReport && c.subReport != null)
-                {
-                    c.subReport.embedded = true;
-                    c.subReport.Run();
-                    subPages[c] = c.subReport.CoreDocument.Pages.Count > 0 ? c.subReport.CoreDocument.Pages[0] : null;
-                }
                 if (c.summaryType != 0 || string.IsNullOrEmpty(c.DataField)) continue;
                 if (c.kind != ControlKind.TextBox && c.kind != ControlKind.Label) continue;
                 if (report.Fields[c.DataField] == null) continue;

@@ -35,20 +35,38 @@ namespace DevTool.Controls.Extensions
         }
 
         /// <summary>
-        /// Hides the base Value. An empty box reads as Constants.BLANK_DATE instead of DBNull, so
-        /// use Empty to tell a blank date apart.
+        /// Hides the base Value. An empty box reads as EmptyValue (Constants.BLANK_DATE unless set)
+        /// instead of DBNull, and EmptyValue written here empties the box; use Empty to tell a
+        /// blank date apart.
         /// </summary>
         public new DateTime Value
         {
             get 
             {
                 if (base.Value == System.DBNull.Value)
-                    return Constants.BLANK_DATE;
+                    return emptyValue;
                 else
                     return (DateTime)base.Value; 
                     
             }
-            set { base.Value = value; }
+            set
+            {
+                if (value == emptyValue)
+                    base.Value = System.DBNull.Value;
+                else
+                    base.Value = value;
+            }
+        }
+
+        private DateTime emptyValue = Constants.BLANK_DATE;
+
+        /// <summary>
+        /// The date an empty box stands for, for example Constants.BLANK_FUTURE_DATE for an open end.
+        /// </summary>
+        public DateTime EmptyValue
+        {
+            get { return emptyValue; }
+            set { emptyValue = value; }
         }
 
         public DateTime Original

@@ -17,6 +17,9 @@ namespace RalveLia.Data.Cattle.Enums
         public const int Sale = 120;
         public const int MovementOff = 121;
         public const int MovementOffOwned = 122;
+        public const int DummyOff = 123;
+        public const int Cull = 124;
+        public const int TagUpdate = 125;
         public const int Birth = 130;
 
         public const int BCMS = 901;
@@ -28,6 +31,13 @@ namespace RalveLia.Data.Cattle.Enums
         public const int Retag = 909;
         public const int Relocate = 910;
         public const int Sbcs = 911;
+        public const int TbTestCompleted = 912;
+        public const int BodyCondition = 913;
+
+        /// <summary>
+        /// The Scottish Beef Calf Scheme claim is the Sbcs event under its longer name.
+        /// </summary>
+        public const int ScottishBeefCalf = Sbcs;
 
         /// <summary>
         /// Falls back to "Unknown" for any code not listed, so stored codes outside this set still
@@ -57,6 +67,11 @@ namespace RalveLia.Data.Cattle.Enums
                 case Retag: return "Re-Tag";
                 case Relocate: return "Movement (Internal)";
                 case Sbcs: return "Scottish Calf Beef Scheme Claim";
+                case DummyOff: return "Dummy Off";
+                case Cull: return "Cull";
+                case TagUpdate: return "Tag Update";
+                case TbTestCompleted: return "TB Test";
+                case BodyCondition: return "Body Condition";
             }
 
             return "Unknown";
