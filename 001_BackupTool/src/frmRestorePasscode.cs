@@ -190,7 +190,7 @@ namespace BackupTool
                     DataTool.Cryptology.AES aes = new DataTool.Cryptology.AES();
                 
                     // If File Exists on the FTP server
-                    if (DevTool.Net.Ftp.FileExists("ftp://" + Profile.Instance.FtpAddress + "/" + Profile.Instance.FtpFolder + "outgoing/" + txtPassCode.Text + ".zip",
+                    if (DevTool.Net.Ftp.FileExists("ftp://" + Profile.Instance.FtpAddress + ":" + Profile.Instance.FtpPort + "/" + Profile.Instance.FtpFolder + "outgoing/" + txtPassCode.Text + ".zip",
                                             aes.DecryptString(Profile.Instance.FtpUsername),
                                             aes.DecryptString(Profile.Instance.FtpPassword)))
                     {

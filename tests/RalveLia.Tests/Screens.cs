@@ -8,7 +8,7 @@ namespace RalveLia.Tests
 {
     /// <summary>
     /// Drives screens as a user would: fields by name, button clicks, and a timer that answers the
-    /// modal dialogs a job opens and closes whatever is still open after 30 seconds.
+    /// modal dialogs a job opens and, after 30 seconds, closes whatever is still open.
     /// </summary>
     internal static class Screens
     {
@@ -50,8 +50,9 @@ namespace RalveLia.Tests
                 List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList();
                 if (DateTime.Now > until)
                 {
-                    timer.Stop();
-                    open.ForEach(f => f.Close());
+                    // The top dialog first, a tick each, until none is left open.
+                    if (open.Count == 0) timer.Stop();
+                    else open.Last().Close();
                     return;
                 }
                 Form top = open.LastOrDefault();

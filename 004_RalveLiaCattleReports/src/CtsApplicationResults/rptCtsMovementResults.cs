@@ -36,7 +36,7 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
                 this.submission = RalveLia.Data.WebServices.Cts.CtsSubmission.Read(100, senderFilename);
             }
 
-            this.results = RalveLia.Data.WebServices.Cts.CtsResults.Read(System.IO.File.ReadAllText(resultFilename), "http://defra.bcms.ctws/register_movements_request_results");
+            this.results = RalveLia.Data.WebServices.Cts.CtsResults.Read(resultFilename, "http://defra.bcms.ctws/register_movements_request_results");
 
             // Applications are matched to result rows through TransactionRow in the fetch
             // handlers.
@@ -72,7 +72,7 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
                 this.submission = RalveLia.Data.WebServices.Cts.CtsSubmission.ReadText(100, submitted.Contents);
             
             if(responded != null)
-                this.results = RalveLia.Data.WebServices.Cts.CtsResults.Read(responded.Contents, "http://defra.bcms.ctws/register_movements_request_results");
+                this.results = RalveLia.Data.WebServices.Cts.CtsResults.ReadText(responded.Contents, "http://defra.bcms.ctws/register_movements_request_results");
 
             this.lblTitle.Text = "CTWS " + (isDeath ? "Death" : "Movement") + " Notification Receipt";
         }

@@ -96,7 +96,7 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
                 // to database values for the animal columns.
                 submission = CtsSubmission.Read(0, senderFilename);
             }
-            results = CtsResults.Read(System.IO.File.ReadAllText(resultFilename), "http://defra.bcms.ctws/register_births_request_results");
+            results = CtsResults.Read(resultFilename, "http://defra.bcms.ctws/register_births_request_results");
 
             // Load applications
             applications = CtsApplicationFactory.LoadReceiptNumber(receitpNumber);
@@ -122,7 +122,7 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
 
             // Parse
             if (sender != null) submission = CtsSubmission.ReadText(0, sender.Contents);
-            if (result != null) results = CtsResults.Read(result.Contents, "http://defra.bcms.ctws/register_births_request_results");
+            if (result != null) results = CtsResults.ReadText(result.Contents, "http://defra.bcms.ctws/register_births_request_results");
         }
 
         private void CtsApplicationReceipt_ReportStart(object sender, EventArgs e)

@@ -194,7 +194,7 @@ namespace RalveLia.Data.Cattle
         /// <summary>
         /// Where item is within date of birth
         /// </summary>
-        public static string WHERE_BORN_BETWEEN { get { return "WHERE [" + TABLE_NAME + "].[DateOfBirth] >= @From AND [" + TABLE_NAME + "].[DateOfBirth] <= @To)"; } }
+        public static string WHERE_BORN_BETWEEN { get { return "WHERE [" + TABLE_NAME + "].[DateOfBirth] >= @From AND [" + TABLE_NAME + "].[DateOfBirth] <= @To"; } }
 
         /// <summary>
         /// Where item is within date of birth from dam = @GeneticDam

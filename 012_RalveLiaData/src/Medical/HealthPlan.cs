@@ -207,6 +207,7 @@ using RalveLia.Data.Logs;
             this.wormers = (string)reader["Wormers"];
             this.others = (string)reader["Others"];
             this.comments = (string)reader["Comments"];
+            this.AcceptChanges();
         }
 
         /// <summary>

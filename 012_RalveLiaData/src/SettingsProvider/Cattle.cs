@@ -626,6 +626,7 @@ namespace RalveLia.Data.SettingsProvider
             private int purchaseBreakdownDays;
             private int saleDays;
             private int saleBreakdownDays;
+            private int arrivalDays;
 
             public TilesSettings()
             {
@@ -635,6 +636,7 @@ namespace RalveLia.Data.SettingsProvider
                 purchaseBreakdownDays = 365;
                 saleDays = 365;
                 saleBreakdownDays = 365;
+                arrivalDays = 365;
             }
 
             [DefaultValue(60)]
@@ -677,6 +679,13 @@ namespace RalveLia.Data.SettingsProvider
             {
                 get { return saleBreakdownDays; }
                 set { saleBreakdownDays = value; }
+            }
+
+            [DefaultValue(365)]
+            public int ArrivalDays
+            {
+                get { return arrivalDays; }
+                set { arrivalDays = value; }
             }
         }
 

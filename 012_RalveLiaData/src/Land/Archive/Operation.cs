@@ -241,6 +241,7 @@ namespace RalveLia.Data.Land.Archive {
             productName = (string)reader["ProductName"];
             productBatchNumber = (string)reader["ProductBatchNumber"];
             productCost = (decimal)reader["ProductCost"];
+            AcceptChanges();
         }
 		/// <summary>
 		/// OleDb binds parameters by position, so this order must match the statement built from

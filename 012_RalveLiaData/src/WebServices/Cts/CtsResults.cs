@@ -201,5 +201,22 @@ namespace RalveLia.Data.WebServices.Cts
 
             return ctsResults;
         }
+
+        /// <summary>
+        /// As Read, for results held as text (the communication log) rather than in a file.
+        /// </summary>
+        public static CtsResults ReadText(string text, string xmlnamespace)
+        {
+            string filename = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(filename, text);
+                return Read(filename, xmlnamespace);
+            }
+            finally
+            {
+                File.Delete(filename);
+            }
+        }
     }
 }
