@@ -522,7 +522,7 @@ namespace RalveLia.Tests
         /// A RalveLia version 2 database: the tables and columns the importer reads, empty but for
         /// the business row.
         /// </summary>
-        private string Version2Database(string businessName)
+        internal string Version2Database(string businessName)
         {
             string[] tables =
             {

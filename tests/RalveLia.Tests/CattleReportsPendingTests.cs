@@ -151,6 +151,8 @@ namespace RalveLia.Tests
                 Assert.Equal(2, pneumonia.Quantity);
                 Assert.Equal(35.5m, pneumonia.Antibiotic);
                 Assert.Equal(0m, Assert.Single(reasons, r => r.Reason == "Fluke 4414").Antibiotic);
+                string footer = ((Control)F(form, "gridStats")).Controls.Cast<Control>().Single(c => c.GetType().Name == "SummaryFooter").Text;
+                Assert.Equal("3" + Environment.NewLine + "35.50", footer);
 
                 List<string> texts = Preview(() => Click(form, "btnSave"));
                 Assert.Contains("Pneumonia 4414", texts);

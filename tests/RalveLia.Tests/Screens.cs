@@ -50,9 +50,8 @@ namespace RalveLia.Tests
                 List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList();
                 if (DateTime.Now > until)
                 {
-                    // The top dialog first, a tick each, until none is left open.
-                    if (open.Count == 0) timer.Stop();
-                    else open.Last().Close();
+                    // The top dialog first, a tick each, until the timer is disposed.
+                    open.LastOrDefault()?.Close();
                     return;
                 }
                 Form top = open.LastOrDefault();

@@ -48,6 +48,7 @@ namespace DevTool.Piracy
 
         public string ComputerId { get => computerId; set => computerId = value; }
 
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Include)]
         public int Priviledge { get => priviledge; set => priviledge = value; }
 
         /// <summary>
