@@ -162,7 +162,8 @@ namespace Infragistics.Win
         public object DataValue { get; set; }
         string displayText;
         public string DisplayText { get { return displayText ?? Convert.ToString(DataValue); } set { displayText = value; } }
-        public AppearanceBase Appearance { get; set; }
+        AppearanceBase appearance;
+        public AppearanceBase Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
         public CheckState CheckState { get; set; }
         public override string ToString() { return DisplayText; }
     }

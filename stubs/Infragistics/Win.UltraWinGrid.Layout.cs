@@ -108,7 +108,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly ColumnsCollection columns;
         readonly UltraGridOverride over;
         readonly GroupsCollection groups = new GroupsCollection();
-        readonly SummarySettingsCollection summaries = new SummarySettingsCollection();
+        readonly SummarySettingsCollection summaries;
         readonly ColumnFiltersCollection columnFilters = new ColumnFiltersCollection();
         bool colHeadersVisible = true;
 
@@ -117,6 +117,7 @@ namespace Infragistics.Win.UltraWinGrid
             this.layout = layout;
             columns = new ColumnsCollection(this);
             over = new UltraGridOverride(layout);
+            summaries = new SummarySettingsCollection(this);
         }
 
         public UltraGridLayout Layout { get { return layout; } }
@@ -317,10 +318,15 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class SummarySettingsCollection : KeyedSubObjectsCollectionBase<SummarySettings>
     {
+        readonly UltraGridBand band;
+        internal SummarySettingsCollection(UltraGridBand band) { this.band = band; }
+
+        /// <summary>Adds a summary of the column's cells; the grid shows it in a footer under the rows.</summary>
         public SummarySettings Add(SummaryType type, UltraGridColumn column)
         {
             var summary = new SummarySettings(type, column);
             List.Add(summary);
+            (band.Layout.Owner as UltraGrid)?.ShowSummaries();
             return summary;
         }
     }

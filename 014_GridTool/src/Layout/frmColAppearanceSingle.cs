@@ -12,10 +12,12 @@ namespace GridTool.Layout
 		public frmColAppearanceSingle(string caption) : base(caption)
 		{
 			txtHeader = new TextBox { Width = 160 };
+			// The header goes first, above the colours; the table is laid out once, in that order.
+			table.SuspendLayout();
 			AddRow("Header", txtHeader);
-			// The header goes first, above the colours.
 			table.Controls.SetChildIndex(table.Controls[table.Controls.Count - 1], 0);
 			table.Controls.SetChildIndex(table.Controls[table.Controls.Count - 1], 0);
+			table.ResumeLayout();
 		}
 
 		public string Header

@@ -66,7 +66,7 @@ namespace RalveLia.Home.General
 				// exit is still reported.
 				this.process.Exited += new EventHandler(this.Process_Exited);
 				this.process.EnableRaisingEvents = true;
-				this.process.StartInfo.FileName = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\wyUpdate.exe";
+				this.process.StartInfo.FileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "wyUpdate.exe");
 				this.process.StartInfo.Arguments = arguments;
 
 				//Start the process
