@@ -167,6 +167,37 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void SettingsExportWritesTheKeyItsValuesAndSubKeysAsARegFile()
+        {
+            string name = @"SOFTWARE\RalveLia Tests\Export" + Guid.NewGuid().ToString("N");
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(name))
+            {
+                key.SetValue("FtpAddress", "127.0.0.1");
+                key.SetValue("FtpPort", 2121);
+                key.CreateSubKey("Profile").SetValue("Name", "Hill Farm");
+                string file = Maintenance.BackupRegistry(key);
+                string flat = Maintenance.BackupRegistry(key, false);
+                try
+                {
+                    string[] lines = File.ReadAllLines(file);
+                    Assert.Equal("Windows Registry Editor Version 5.00", lines[0]);
+                    Assert.Contains(lines, line => string.Equals(line, "[" + key.Name + "]", StringComparison.OrdinalIgnoreCase));
+                    Assert.Contains("\"FtpAddress\" = \"127.0.0.1\"", lines);
+                    Assert.Contains("\"FtpPort\" = dword:00000849", lines);
+                    Assert.Contains(lines, line => string.Equals(line, "[" + key.Name + "\\Profile]", StringComparison.OrdinalIgnoreCase));
+                    Assert.Contains("\"Name\" = \"Hill Farm\"", lines);
+                    Assert.DoesNotContain(File.ReadAllLines(flat), line => line.EndsWith("\\Profile]", StringComparison.OrdinalIgnoreCase));
+                }
+                finally
+                {
+                    File.Delete(file);
+                    File.Delete(flat);
+                    Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(name);
+                }
+            }
+        }
+
+        [Fact]
         public void BackupToAChosenFileWritesTheZipThere()
         {
             new Holding { HoldingNumber = "790000001", HoldingName = "Chosen Folder Farm" }.Update();
