@@ -61,18 +61,8 @@ namespace RalveLia.Tests
         /// </summary>
         private static List<string> Preview(Action entry, params (string form, Action<Form> step)[] answers)
         {
-            foreach (var old in Application.OpenForms.OfType<PrintTool.Preview>().ToList()) old.Close();
             using (Answer(answers))
-                entry();
-            PrintTool.Preview preview = null;
-            Pump(() => (preview = Application.OpenForms.OfType<PrintTool.Preview>().FirstOrDefault())?.Document != null, 30);
-            using (preview)
-            {
-                Assert.NotNull(preview?.Document);
-                List<string> texts = preview.Document.Pages.SelectMany(page => page.Items).Select(item => item.Text).Where(text => !string.IsNullOrEmpty(text)).ToList();
-                preview.Close();
-                return texts;
-            }
+                return Previewed(entry);
         }
 
         [Fact]

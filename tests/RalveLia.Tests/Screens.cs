@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace RalveLia.Tests
 {
@@ -31,6 +32,25 @@ namespace RalveLia.Tests
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Runs the job, waits for the print preview it opens and gives the texts of its pages,
+        /// closing it.
+        /// </summary>
+        public static List<string> Previewed(Action job)
+        {
+            PrintTool.Preview[] before = Application.OpenForms.OfType<PrintTool.Preview>().ToArray();
+            job();
+            PrintTool.Preview preview = null;
+            Pump(() => (preview = Application.OpenForms.OfType<PrintTool.Preview>().Except(before).FirstOrDefault())?.Document != null, 30);
+            using (preview)
+            {
+                Assert.NotNull(preview?.Document);
+                List<string> texts = preview.Document.Pages.SelectMany(page => page.Items).Select(item => item.Text).Where(text => !string.IsNullOrEmpty(text)).ToList();
+                preview.Close();
+                return texts;
             }
         }
 

@@ -25,22 +25,6 @@ namespace RalveLia.Tests
             RalveLia.Data.Globals.UserId = farm.UserId;
         }
 
-        /// <summary>Runs a Create entry point and hands back the texts of the preview it opens.</summary>
-        private static List<string> Previewed(Action job)
-        {
-            PrintTool.Preview[] before = Application.OpenForms.OfType<PrintTool.Preview>().ToArray();
-            job();
-            PrintTool.Preview preview = null;
-            Pump(() => (preview = Application.OpenForms.OfType<PrintTool.Preview>().Except(before).FirstOrDefault())?.Document != null);
-            using (preview)
-            {
-                Assert.NotNull(preview?.Document);
-                List<string> texts = preview.Document.Pages.SelectMany(page => page.Items).Select(item => item.Text).Where(text => !string.IsNullOrEmpty(text)).ToList();
-                preview.Close();
-                return texts;
-            }
-        }
-
         [Fact]
         public void AbriReceiptsShowTheBulkInsertsAnimalsAndWeights()
         {
