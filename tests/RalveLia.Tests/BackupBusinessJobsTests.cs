@@ -12,6 +12,7 @@ using RalveLia.Data;
 using RalveLia.Data.Contacts;
 using Xunit;
 using static RalveLia.Tests.Screens;
+using static RalveLia.Tests.LocalServers;
 
 namespace RalveLia.Tests
 {
@@ -35,34 +36,6 @@ namespace RalveLia.Tests
             string folder = Path.Combine(farm.Directory, name + "-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
-        }
-
-        /// <summary>
-        /// Screens.Answer with a guard: should a broken job leave dialogs open, from 20 s on they
-        /// are closed one a tick, the top one first, so the test ends before Answer's own cut-off.
-        /// </summary>
-        private sealed class Answered : IDisposable
-        {
-            private readonly System.Windows.Forms.Timer answer;
-            private readonly System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer { Interval = 250 };
-
-            public Answered(params (string form, Action<Form> step)[] steps)
-            {
-                answer = Answer(steps);
-                DateTime from = DateTime.Now.AddSeconds(20);
-                guard.Tick += (sender, e) =>
-                {
-                    if (DateTime.Now > from)
-                        Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal)?.Close();
-                };
-                guard.Start();
-            }
-
-            public void Dispose()
-            {
-                guard.Dispose();
-                answer.Dispose();
-            }
         }
 
         /// <summary>
@@ -101,49 +74,10 @@ namespace RalveLia.Tests
             return "NBRRYNLGPTVC"[today.Month - 1] + (today.Year - 2000).ToString("00") + ((int)today.DayOfWeek == 0 ? 7 : (int)today.DayOfWeek).ToString("00");
         }
 
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         /// <summary>Debian's pyftpdlib on 127.0.0.1 serving the folder to farm/secret.</summary>
         private static Process StartFtp(string root, int port)
         {
-            Process process = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + root + " -u farm -P secret")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            });
-            process.OutputDataReceived += (s, e) => { };
-            process.ErrorDataReceived += (s, e) => { };
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-            Stopwatch wait = Stopwatch.StartNew();
-            while (true)
-            {
-                try
-                {
-                    using (TcpClient client = new TcpClient())
-                    {
-                        client.Connect(IPAddress.Loopback, port);
-                        return process;
-                    }
-                }
-                catch (SocketException)
-                {
-                    if (process.HasExited || wait.ElapsedMilliseconds > 15000)
-                    {
-                        if (!process.HasExited) process.Kill();
-                        throw new InvalidOperationException("FTP server did not listen");
-                    }
-                    Thread.Sleep(100);
-                }
-            }
+            return Start("-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + root + " -u farm -P secret", port, new System.Text.StringBuilder());
         }
 
         /// <summary>
@@ -203,7 +137,7 @@ namespace RalveLia.Tests
             new Holding { HoldingNumber = "790000001", HoldingName = "Chosen Folder Farm" }.Update();
             string target = Path.Combine(NewFolder("chosen"), "farm-copy.zip");
             bool result;
-            using (new Answered(("frmBackup", f => Click(f, "btnFile")),
+            using (Answer(("frmBackup", f => Click(f, "btnFile")),
                           ("DialogForm", f => ChooseFile(f, target, "Save")),
                           ("frmBackup", CloseWhenDone)))
                 result = RalveLia.Common.DataSecurity.Backup();
@@ -225,7 +159,7 @@ namespace RalveLia.Tests
             string target = Path.Combine(NewFolder("existing"), "taken.zip");
             File.WriteAllText(target, "not a backup");
             bool result = true;
-            using (new Answered(("frmBackup", f => Click(f, "btnFile")),
+            using (Answer(("frmBackup", f => Click(f, "btnFile")),
                           ("DialogForm", f => ChooseFile(f, target, "Save")),
                           ("frmBackup", CloseWhenDone)))
                 result = RalveLia.Common.DataSecurity.Backup();
@@ -243,7 +177,7 @@ namespace RalveLia.Tests
             bool result;
             try
             {
-                using (new Answered(("frmBackup", f =>
+                using (Answer(("frmBackup", f =>
                               {
                                   Profile.Instance.ExternalLocation = store;
                                   Click(f, "btnOptions");
@@ -289,7 +223,7 @@ namespace RalveLia.Tests
                 UseLocalFtp(port);
                 string refused = null;
                 bool result;
-                using (new Answered(("frmBackup", f => Click(f, "btnWeb")),
+                using (Answer(("frmBackup", f => Click(f, "btnWeb")),
                               ("frmBackupPasscode", f =>
                               {
                                   ((Control)F(f, "txtPassCode")).Text = "A" + TodaysBackupPasscode().Substring(1);
@@ -374,7 +308,7 @@ namespace RalveLia.Tests
                     UseLocalFtp(port);
                     string refused = null;
                     bool restored;
-                    using (new Answered(("frmRestore", f => Click(f, "btnWeb")),
+                    using (Answer(("frmRestore", f => Click(f, "btnWeb")),
                                   ("frmRestorePasscode", f =>
                                   {
                                       ((Control)F(f, "txtPassCode")).Text = "7A3F09C2";
@@ -429,7 +363,7 @@ namespace RalveLia.Tests
             {
                 using (var wizard = new RalveLia.Business.frmAddBusiness())
                 {
-                    using (new Answered(("frmAddBusiness", f => Click(f, "btnCtsOnHoldingFile")),
+                    using (Answer(("frmAddBusiness", f => Click(f, "btnCtsOnHoldingFile")),
                                   ("DialogForm", f => ChooseFile(f, csv, "Open")),
                                   ("frmAddBusiness", f => BusinessDetails(f, "Csv Farm 7430", "74/300/1001")),
                                   ("frmAddBusiness", f => { herd = ((Control)F(f, "txtHerdNumber")).Text; Click(f, "btnNext"); }),
@@ -490,7 +424,7 @@ namespace RalveLia.Tests
 
                 using (var wizard = new RalveLia.Business.frmAddBusiness())
                 {
-                    using (new Answered(("frmAddBusiness", f => Click(f, "btnCtsWebServices")),
+                    using (Answer(("frmAddBusiness", f => Click(f, "btnCtsWebServices")),
                                   ("frmCreateCredentials", f =>
                                   {
                                       ((DevTool.Controls.HoldingEditor)F(f, "txtHoldingNumber")).Formatted = "74/200/1001";
@@ -533,7 +467,7 @@ namespace RalveLia.Tests
                 bool restartAsked = false;
                 using (var wizard = new RalveLia.Business.frmAddBusiness())
                 {
-                    using (new Answered(("frmAddBusiness", f =>
+                    using (Answer(("frmAddBusiness", f =>
                                   {
                                       try { Click(f, "btnBackupV3"); }
                                       catch (NotSupportedException) { restartAsked = true; }
@@ -630,7 +564,7 @@ namespace RalveLia.Tests
             {
                 using (var wizard = new RalveLia.Business.frmAddBusiness())
                 {
-                    using (new Answered(("frmAddBusiness", f =>
+                    using (Answer(("frmAddBusiness", f =>
                                   {
                                       try { Click(f, "btnDatabaseV2"); }
                                       catch (NotSupportedException) { restartAsked = true; }

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using DevTool.Net;
 using Xunit;
+using static RalveLia.Tests.LocalServers;
 
 namespace RalveLia.Tests
 {
@@ -71,62 +72,6 @@ namespace RalveLia.Tests
             {
                 server.Kill();
                 Directory.Delete(root, true);
-            }
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        private static string Text(StringBuilder output)
-        {
-            lock (output) return output.ToString();
-        }
-
-        /// <summary>
-        /// Starts Debian's python3 with the arguments and waits up to 15 s for the port to listen.
-        /// </summary>
-        private static Process Start(string arguments, int port, StringBuilder output)
-        {
-            ProcessStartInfo info = new ProcessStartInfo("/usr/bin/python3", arguments)
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            };
-            Process process = Process.Start(info);
-            DataReceivedEventHandler collect = (s, e) => { lock (output) output.AppendLine(e.Data); };
-            process.OutputDataReceived += collect;
-            process.ErrorDataReceived += collect;
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-
-            Stopwatch wait = Stopwatch.StartNew();
-            while (true)
-            {
-                try
-                {
-                    using (TcpClient client = new TcpClient())
-                    {
-                        client.Connect(IPAddress.Loopback, port);
-                        return process;
-                    }
-                }
-                catch (SocketException)
-                {
-                    if (process.HasExited || wait.ElapsedMilliseconds > 15000)
-                    {
-                        if (!process.HasExited)
-                            process.Kill();
-                        throw new InvalidOperationException("server did not listen: " + Text(output));
-                    }
-                    Thread.Sleep(100);
-                }
             }
         }
 
