@@ -251,24 +251,6 @@ namespace RalveLia.Tests
             }
         }
 
-        /// <summary>Runs the job on a business database of its own, the fixture's made active again after.</summary>
-        private void OnOwnBusiness(Action job)
-        {
-            string user = Guid.NewGuid().ToString();
-            Database.Create(user);
-            Globals.UserId = user;
-            try
-            {
-                Database.Build();
-                job();
-            }
-            finally
-            {
-                Globals.UserId = farm.UserId;
-                Globals.Holdings = null;
-            }
-        }
-
         /// <summary>A backup of the active business's database, as the backup tool writes it.</summary>
         private string BackupZip()
         {
@@ -293,7 +275,7 @@ namespace RalveLia.Tests
         [Fact]
         public void RestoreFromTheSupportFtpFetchesTheBackupItsPasscodeNames()
         {
-            OnOwnBusiness(() =>
+            farm.OnOwnBusiness(() =>
             {
                 new Holding { HoldingNumber = "790000002", HoldingName = "Support Restore Farm" }.Update();
                 string root = NewFolder("ftp");
@@ -406,7 +388,7 @@ namespace RalveLia.Tests
             try
             {
                 // The register learns of two calves born on the holding, as the farm sent them.
-                OnOwnBusiness(() =>
+                farm.OnOwnBusiness(() =>
                 {
                     var credential = new RalveLia.Data.WebServices.Cts.CtsCredential { HoldingNumber = "742001001", Username = "742-001-001", Password = "moorpass" };
                     credential.Update();
@@ -458,7 +440,7 @@ namespace RalveLia.Tests
             // In the test's AppDomain there is no entry assembly, so the wizard's
             // Application.Restart after a successful restore refuses instead of starting a process.
             Assert.Null(System.Reflection.Assembly.GetEntryAssembly());
-            OnOwnBusiness(() =>
+            farm.OnOwnBusiness(() =>
             {
                 new Holding { HoldingNumber = "790000003", HoldingName = "Wizard Restore Farm" }.Update();
                 string zip = BackupZip();

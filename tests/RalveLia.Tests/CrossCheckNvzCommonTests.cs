@@ -87,10 +87,7 @@ namespace RalveLia.Tests
         /// </summary>
         private static void CrossCheck(string holdingNumber, string tag, Action<Form> answer)
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = LocalServers.FreePort();
             CtsService.CtsServer server = new CtsService.CtsServer();
             server.Start(port);
             string url = RalveLia.WebServices.Cts.Properties.Settings.Default.CtsServiceUrl;
@@ -222,28 +219,10 @@ namespace RalveLia.Tests
             Assert.DoesNotContain(MSC.Calculations.LoadAll(), c => c.CalculationYear == 2052);
         }
 
-        /// <summary>Runs the job on a business database of its own, the fixture's made active again after.</summary>
-        private void OnOwnBusiness(Action job)
-        {
-            string user = Guid.NewGuid().ToString();
-            Database.Create(user);
-            Globals.UserId = user;
-            try
-            {
-                Database.Build();
-                job();
-            }
-            finally
-            {
-                Globals.UserId = farm.UserId;
-                Globals.Holdings = null;
-            }
-        }
-
         [Fact]
         public void RestoreBringsBackTheBackedUpHolding()
         {
-            OnOwnBusiness(() =>
+            farm.OnOwnBusiness(() =>
             {
                 new Holding { HoldingNumber = "760000003", HoldingName = "Restored Farm" }.Update();
                 string store = Path.Combine(farm.Directory, "restore-" + Guid.NewGuid().ToString("N"));
@@ -298,7 +277,7 @@ namespace RalveLia.Tests
         [Fact]
         public void CompactAndRepairReportsSuccessAndKeepsTheData()
         {
-            OnOwnBusiness(() =>
+            farm.OnOwnBusiness(() =>
             {
                 new Holding { HoldingNumber = "760000004", HoldingName = "Compacted Farm" }.Update();
                 List<string> messages = Answering(form => { }, () => RalveLia.Common.DataSecurity.DbCompactRepair());

@@ -119,11 +119,7 @@ namespace RalveLia.Tests
         [Fact]
         public void BirthsSentFromTheCattleScreenArePendingWithAReceiptThatPreviews()
         {
-            int port;
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = LocalServers.FreePort();
             CtsService.CtsServer server = new CtsService.CtsServer();
             server.Register.AddAccount("screen74", "pass74");
             server.Start(port);

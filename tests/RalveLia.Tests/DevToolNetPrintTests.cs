@@ -37,10 +37,7 @@ namespace RalveLia.Tests
             public LoggingService(params string[] replies)
             {
                 this.replies = new Queue<string>(replies);
-                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
+                int port = LocalServers.FreePort();
                 listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
                 listener.Start();
                 new Thread(Serve) { IsBackground = true }.Start();

@@ -30,6 +30,32 @@ namespace RalveLia.Tests
             Database.Build();
         }
 
+        /// <summary>
+        /// Runs the job on a new business database of its own, filled with the demo data when
+        /// asked; the fixture's business is made active again after.
+        /// </summary>
+        public void OnOwnBusiness(Action job, bool demo = false)
+        {
+            string user = Guid.NewGuid().ToString();
+            Database.Create(user);
+            Globals.UserId = user;
+            try
+            {
+                Database.Build();
+                if (demo)
+                {
+                    Database.PopulateDemo();
+                    Globals.UserId = user;
+                }
+                job();
+            }
+            finally
+            {
+                Globals.UserId = UserId;
+                Globals.Holdings = null;
+            }
+        }
+
         public void Dispose()
         {
             try { System.IO.Directory.Delete(Directory, true); } catch (IOException) { }
@@ -73,23 +99,13 @@ namespace RalveLia.Tests
         [Fact]
         public void DemoBusinessIsFilledWithItsHerdAndContacts()
         {
-            string demo = Guid.NewGuid().ToString();
-            Database.Create(demo);
-            Globals.UserId = demo;
-            try
+            farm.OnOwnBusiness(() =>
             {
-                Database.Build();
-                Database.PopulateDemo();
-                Globals.UserId = demo;
                 Assert.Single(Globals.Holdings);
                 Assert.Equal(49, CattleData.Animals.LoadAll().Count);
                 Assert.Contains(Globals.Locations, l => l.LocationName == "My Farm");
                 Assert.Equal(Globals.Locations.First(l => l.LocationName == "My Farm").LocationId, Settings.Cattle.Farm);
-            }
-            finally
-            {
-                Globals.UserId = farm.UserId;
-            }
+            }, demo: true);
         }
 
         [Fact]

@@ -31,20 +31,8 @@ namespace RalveLia.Tests
         }
 
         /// <summary>Runs the Create entry point and hands back the text items of the preview's pages.</summary>
-        private static List<ARStandIn.PageItem> Preview(Action create)
-        {
-            List<PrintTool.Preview> before = Application.OpenForms.OfType<PrintTool.Preview>().ToList();
-            create();
-            PrintTool.Preview preview = null;
-            Pump(() => (preview = Application.OpenForms.OfType<PrintTool.Preview>().Except(before).FirstOrDefault()) != null && preview.Document != null);
-            using (preview)
-            {
-                Assert.NotNull(preview?.Document);
-                List<ARStandIn.PageItem> items = preview.Document.Pages.SelectMany(page => page.Items).Where(item => item.Kind == ARStandIn.ItemKind.Text).ToList();
-                preview.Close();
-                return items;
-            }
-        }
+        private static List<ARStandIn.PageItem> Preview(Action create) =>
+            PreviewedItems(create).Where(item => item.Kind == ARStandIn.ItemKind.Text).ToList();
 
         private static ARStandIn.PageItem ResultCell(List<ARStandIn.PageItem> items, string eartag)
         {

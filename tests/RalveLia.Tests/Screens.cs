@@ -36,10 +36,10 @@ namespace RalveLia.Tests
         }
 
         /// <summary>
-        /// Runs the job, waits for the print preview it opens and gives the texts of its pages,
+        /// Runs the job, waits for the print preview it opens and gives the items of its pages,
         /// closing it.
         /// </summary>
-        public static List<string> Previewed(Action job)
+        public static List<ARStandIn.PageItem> PreviewedItems(Action job)
         {
             PrintTool.Preview[] before = Application.OpenForms.OfType<PrintTool.Preview>().ToArray();
             job();
@@ -48,11 +48,17 @@ namespace RalveLia.Tests
             using (preview)
             {
                 Assert.NotNull(preview?.Document);
-                List<string> texts = preview.Document.Pages.SelectMany(page => page.Items).Select(item => item.Text).Where(text => !string.IsNullOrEmpty(text)).ToList();
+                List<ARStandIn.PageItem> items = preview.Document.Pages.SelectMany(page => page.Items).ToList();
                 preview.Close();
-                return texts;
+                return items;
             }
         }
+
+        /// <summary>
+        /// The texts of the pages of the print preview the job opens.
+        /// </summary>
+        public static List<string> Previewed(Action job) =>
+            PreviewedItems(job).Select(item => item.Text).Where(text => !string.IsNullOrEmpty(text)).ToList();
 
         public static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 

@@ -63,10 +63,7 @@ namespace RalveLia.Tests
 
             public UpdateServer(Dictionary<string, byte[]> files)
             {
-                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-                free.Start();
-                int port = ((IPEndPoint)free.LocalEndpoint).Port;
-                free.Stop();
+                int port = LocalServers.FreePort();
                 listener.Prefixes.Add("http://127.0.0.1:" + port + "/updates/");
                 listener.Start();
                 new Thread(() =>
