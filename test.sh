@@ -2,7 +2,8 @@
 # Builds the solution and runs its tests under Mono and Xvfb; prints 'N passed, N failed'.
 set -uo pipefail
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
+# The program is written for the UK (dd/mm/yyyy, holding numbers): run it in its users' culture.
+export MONO_IOMAP=all LANG=en_GB.UTF-8
 log=$(mktemp)
 dotnet build RalveLia.sln 2>&1 | grep -E "error|Warn|Error|->" ; [ "${PIPESTATUS[0]}" -eq 0 ] || { echo "build failed"; exit 1; }
 # The tests keep their settings, logs and licence state in folders of their own, not the user's.

@@ -329,7 +329,11 @@ namespace BackupTool
                     {
                         case Operation.Copy:
                             if (Convert.ToBoolean(parts[3]))
-                                IO.CopyDirectory(destFile, tags.First(item => item.Tag == parts[1]).Destination, true, true);
+                            {
+                                // A folder goes into its tag's destination under its own name, unless the destination is that folder.
+                                string folder = tags.First(item => item.Tag == parts[1]).Destination;
+                                IO.CopyDirectory(destFile, Path.GetFileName(folder) == parts[0] ? folder : Path.Combine(folder, parts[0]), true, true);
+                            }
                             else
                                 File.Copy(destFile, Path.Combine(tags.First(item => item.Tag == parts[1]).Destination,
                                                                  Path.GetFileName(destFile)), true);

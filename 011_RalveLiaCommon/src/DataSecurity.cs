@@ -297,7 +297,7 @@ namespace RalveLia.Common
 
             // COMMON
             if (Data.Settings.Backup.RestoreSettingsCommon)
-                tags.Add(new BkTag("SettingsCommon", Path.Combine(Data.Constants.UserDataFolder, "Settings")));
+                tags.Add(new BkTag("SettingsCommon", Path.Combine(Data.Constants.UserDataFolder, "Settings", "Common")));
 
             // INDIVIDUAL
             if (Data.Settings.Backup.RestoreSettingsUser)
@@ -331,8 +331,8 @@ namespace RalveLia.Common
             
 
             // DOCUMENTS
-            tags.Add(new BkTag("ArchiveSheepDocumentsIndividual", DevTool.Controls.DropDowns.MemoryDropDown.MemoryDirectory));
-            tags.Add(new BkTag("ArchiveSheepDocumentsGroup", DevTool.Controls.DropDowns.MemoryDropDown.MemoryDirectory));
+            tags.Add(new BkTag("ArchiveSheepDocumentsIndividual", Data.Sheep.Documents.MasterFolder));
+            tags.Add(new BkTag("ArchiveSheepDocumentsGroup", Data.Sheep.Documents.MasterFolder));
 
 
             // Restore changes no settings afterwards. Only the dialog's result is returned.

@@ -195,6 +195,9 @@ namespace Infragistics.Win.Misc
         }
 
         public UltraPanelClientArea ClientArea { get { return clientArea; } }
+
+        /// <summary>The client area takes the panel's size at once, before layout docks it, so its children anchor against it.</summary>
+        protected override void OnClientSizeChanged(EventArgs e) { clientArea.Size = ClientSize; base.OnClientSizeChanged(e); }
         public string StyleSetName { get; set; }
         public bool UseAppStyling { get; set; } = true;
         public DefaultableBoolean UseOsThemes { get; set; }

@@ -27,7 +27,7 @@ namespace Infragistics.Win.FormattedLinkLabel
         AppearanceBase appearance;
         UIElementBorderStyle borderStyle;
 
-        public UltraFormattedLinkLabel() { LinkBehavior = LinkBehavior.HoverUnderline; }
+        public UltraFormattedLinkLabel() { LinkBehavior = LinkBehavior.HoverUnderline; UseMnemonic = false; }
 
         public string StyleSetName { get; set; }
         public bool UseAppStyling { get; set; } = true;
@@ -89,7 +89,7 @@ namespace Infragistics.Win.FormattedLinkLabel
             if (links.Count == 0) LinkArea = new LinkArea(0, 0);
         }
 
-        static string Plain(string markup) { return System.Net.WebUtility.HtmlDecode(Regex.Replace(markup, "<[^>]+>", string.Empty)); }
+        static string Plain(string markup) { return System.Net.WebUtility.HtmlDecode(Regex.Replace(markup, "<[^>]+>", string.Empty).Replace("&edsp;", " ")); }
 
         // Mono's LinkLabel has no link pieces while its text is empty, and its mouse handlers then throw.
         protected override void OnMouseMove(MouseEventArgs e) { if (Text.Length > 0) base.OnMouseMove(Shift(e)); }

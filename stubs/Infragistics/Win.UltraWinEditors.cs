@@ -349,7 +349,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
     }
 
-    /// <summary>A set of radio buttons, one per value-list item.</summary>
+    /// <summary>A row of radio buttons, one per value-list item.</summary>
     public class UltraOptionSet : Panel, UltraWinEditorBase, ISupportInitialize
     {
         readonly ValueListItemsCollection items = new ValueListItemsCollection();
@@ -389,14 +389,15 @@ namespace Infragistics.Win.UltraWinEditors
         {
             SuspendLayout();
             Controls.Clear();
-            int y = 0;
+            int x = 0;
             for (int i = 0; i < items.Count; i++)
             {
                 int index = i;
-                var radio = new RadioButton { Text = items[i].DisplayText, AutoSize = true, Location = new Point(0, y), Checked = i == checkedIndex };
+                var radio = new RadioButton { Text = items[i].DisplayText, AutoSize = true, Location = new Point(x, 0), Checked = i == checkedIndex };
                 radio.CheckedChanged += (s, e) => { if (((RadioButton)s).Checked) CheckedIndex = index; };
                 Controls.Add(radio);
-                y += radio.PreferredSize.Height + 2;
+                radio.Size = radio.PreferredSize; // Mono's RadioButton keeps its default size under AutoSize
+                x += radio.Width + 8;
             }
             ResumeLayout();
         }

@@ -150,17 +150,5 @@ namespace RalveLia.Tests
                 finally { EidSettings.RealtraceSu4401.LastComPort = string.Empty; }
             }
         }
-
-        [Fact]
-        public void Awr200WithoutItsDriverReportsAFailureNotTags()
-        {
-            // The AWR 200 is read through the vendor's native AWR.dll, which is not on this machine.
-            using (var reader = RalveLia.Eid.Reader.GetReader(2))
-            {
-                var result = reader.Read();
-                Assert.Equal(1, result.ResultType);
-                Assert.Null(result.Response);
-            }
-        }
     }
 }

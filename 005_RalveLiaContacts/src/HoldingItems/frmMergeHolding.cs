@@ -254,6 +254,9 @@ namespace RalveLia.Contacts.HoldingItems
                 if (h.SheepOtherUse == true) chkSheepOther.Checked = true;
             }
 
+            // Notes join as the master's notes, then each duplicate's non-blank notes on its own line.
+            pnlNotes.Notes = (master.HoldingNotes + Environment.NewLine + string.Join(Environment.NewLine, slaves.Where(item => !string.IsNullOrWhiteSpace(item.HoldingNotes)).Select(item => item.HoldingNotes))).Trim();
+
             #endregion
 
             // Give focus

@@ -250,7 +250,8 @@ namespace DevTool.Forms
         }
 
         /// <summary>
-        /// True when the page holds no error; warnings do not stop a save.
+        /// True when the page holds no error; warnings do not stop a save. When it holds one, the
+        /// messages with no editor, prompt or container to show them are listed in one MessageDialog.
         /// </summary>
         protected bool CheckValidation(int page)
         {
@@ -259,7 +260,13 @@ namespace DevTool.Forms
             {
                 return true;
             }
-            return !list.Exists(item => item.Severity == Severity.Error);
+            bool valid = !list.Exists(item => item.Severity == Severity.Error);
+            List<string> unshown = list.FindAll(item => item.Editor == null && item.Prompt == null).ConvertAll(item => item.Message);
+            if (!valid && unshown.Count > 0 && !this.validationDisplay.ContainsKey(page))
+            {
+                MessageDialog.Show("Validation", string.Join(Environment.NewLine, unshown), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            return valid;
         }
 
         /// <summary>

@@ -245,11 +245,11 @@ namespace RalveLia.Nvz.FarmLimitItems
         {
             using (frmAddFarmLimit form = new frmAddFarmLimit())
             {
-                if (form.ShowDialog() == DialogResult.OK)
+                if (form.ShowDialog(this) == DialogResult.OK)
                 {
-                    // The new calculation is added to the main view. Both views are refreshed so
-                    // each grid reflects the change.
-                    viewList.Add(form.Calculation);
+                    // The new calculation is added to the main collection, so a later delete drops
+                    // it from the list. Both views are refreshed so each grid reflects the change.
+                    calculations.Add(form.Calculation);
                     viewList.UpdateView();
                     batchList.UpdateView();
                 }

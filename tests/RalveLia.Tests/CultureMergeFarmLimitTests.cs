@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using RalveLia.Common;
+using RalveLia.Data;
+using RalveLia.Data.Contacts;
+using Xunit;
+using static RalveLia.Tests.Screens;
+
+namespace RalveLia.Tests
+{
+    /// <summary>
+    /// The UK dates of a CTS on-holding file, the notes of merged holdings, and deleting an N farm
+    /// limit calculation from its listing.
+    /// </summary>
+    [Collection("Farm")]
+    public class CultureMergeFarmLimitTests
+    {
+        private readonly FarmFixture farm;
+
+        public CultureMergeFarmLimitTests(FarmFixture farm)
+        {
+            this.farm = farm;
+            Globals.UserId = farm.UserId;
+        }
+
+        private static Form Open(int menuIndex)
+        {
+            Form listing = Navigation.Create(Navigation.LoadArgs(menuIndex));
+            listing.Show();
+            Application.DoEvents();
+            return listing;
+        }
+
+        /// <summary>Selects the picked rows and runs the listing's method, the timer answering its dialogs.</summary>
+        private static void Run(Form listing, string method, (string, Action<Form>) step, params Func<object, bool>[] picks)
+        {
+            UltraGrid grid = (UltraGrid)F(listing, "activegrid");
+            grid.Selected.Rows.Clear();
+            foreach (Func<object, bool> pick in picks)
+                grid.Rows.First(row => pick(row.ListObject)).Selected = true;
+            using (Answer(step))
+                listing.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(listing, null);
+        }
+
+        [Fact]
+        public void OnHoldingCsvReadsUkDates()
+        {
+            string csv = Path.Combine(farm.Directory, "onholding-uk.csv");
+            File.WriteAllLines(csv, new[] { "1,H,123456789,20240101,CHD", "2,A,123456789,UK123456700011,AA,F,01/03/2021,,,,15/06/2022", "3,T,1" });
+            var animal = RalveLia.WebServices.Cts.OnHolding.ReadCsv(csv, "", out string error).OnFarm.Single();
+            Assert.Equal(new DateTime(2021, 3, 1), animal.DateOfBirth);
+            Assert.Equal(new DateTime(2022, 6, 15), animal.OnDate);
+        }
+
+        [Fact]
+        public void MergedHoldingKeepsTheMasterNotes()
+        {
+            Holding keep = new Holding { HoldingName = "Keep 3301", HoldingNumber = "330100001", HoldingNotes = "Rented grazing" };
+            keep.Update();
+            Holding gone = new Holding { HoldingName = "Gone 3301", HoldingNumber = "330100002", HoldingNotes = "Wet" };
+            gone.Update();
+            Globals.Holdings = null;
+            using (Form listing = Open(MenuSections.Contacts_Holdings_Index))
+                Run(listing, "MergeItems", ("frmMergeHolding", f => Click(f, "btnSave")), o => ((Holding)o).HoldingId == keep.HoldingId, o => ((Holding)o).HoldingId == gone.HoldingId);
+            Assert.Equal("Rented grazing" + Environment.NewLine + "Wet", Holdings.Load(keep.HoldingId).HoldingNotes);
+        }
+
+        [Fact]
+        public void DeletedFarmLimitCalculationLeavesTheListing()
+        {
+            farm.OnOwnBusiness(() =>
+            {
+                // The add-on is turned on by the test itself, not through its code.
+                RalveLia.Data.Settings.Shared.Plugins |= (int)RalveLia.Data.Settings.Shared.PluginEnum.PlugIn1;
+                new RalveLia.Data.Land.Field { FieldName = "Meadow 3301", TotalArea = 2m }.Update();
+                using (Form listing = Open(MenuSections.Nvz_Nfl_Index))
+                {
+                    // The calculation is added through the listing's wizard, then deleted.
+                    Run(listing, "AddItem", ("frmAddFarmLimit", f => { Click(f, "btnBlank"); for (int page = 0; page < 4; page++) Click(f, "btnNext"); }));
+                    Run(listing, "DeleteItem", ("", null), o => true);
+                    Assert.Empty(((UltraGrid)F(listing, "gridMain")).Rows);
+                }
+            });
+        }
+    }
+}
