@@ -421,6 +421,7 @@ namespace RalveLia.Business
             this.ultraFormattedLinkLabel3.UseAppStyling = false;
             this.ultraFormattedLinkLabel3.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.ultraFormattedLinkLabel3.Value = resources.GetString("ultraFormattedLinkLabel3.Value");
+            this.ultraFormattedLinkLabel3.Click += new System.EventHandler(this.btnDatabaseV2_Click);
             // 
             // btnBackupV3
             // 
