@@ -228,6 +228,10 @@ namespace RalveLia.Tests
                 Assert.Contains(texts, t => t.Contains("Barley"));
                 Assert.Contains(texts, t => t.Contains("Oats"));
                 Assert.DoesNotContain(texts, t => t.Contains("HID-1"));
+                // The page header grows to hold the column captions placed below its designed height, so no row overlaps them.
+                var items = report.Document.Pages[0].Items;
+                var caption = items.Single(item => item.Text == "Name");
+                Assert.True(caption.Y + caption.Height <= items.Single(item => item.Text == "Barley").Y);
             }
         }
 

@@ -433,7 +433,10 @@ namespace ARStandIn
                     height = Math.Max(height, c.Top + Math.Max(c.Height, bottom));
                     continue;
                 }
-                if (!c.Visible || !c.CanGrow) continue;
+                if (!c.Visible) continue;
+                // A growing section holds the controls placed below its designed height.
+                if (c.kind != ControlKind.Line && c.kind != ControlKind.CrossSectionLine) height = Math.Max(height, c.Top + c.Height);
+                if (!c.CanGrow) continue;
                 if (c.kind != ControlKind.TextBox && c.kind != ControlKind.RichTextBox && c.kind != ControlKind.Label) continue;
                 StyleInfo st = Styles.Resolve(report, c);
                 float needed = Styles.TextHeight(ShownText(c), c.Width, st.Size);
