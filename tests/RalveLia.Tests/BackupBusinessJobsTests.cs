@@ -59,14 +59,6 @@ namespace RalveLia.Tests
             wait.Start();
         }
 
-        /// <summary>Types the path into a Mono file dialog and presses its Open or Save button.</summary>
-        private static void ChooseFile(Form dialog, string path, string button)
-        {
-            List<Control> controls = All(dialog).ToList();
-            controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
-        }
-
         /// <summary>The support passcode of today: month letter, two-digit year, day of the week.</summary>
         private static string TodaysBackupPasscode()
         {

@@ -68,21 +68,6 @@ namespace RalveLia.Tests
             }
         }
 
-        private static Form Open(Form listing)
-        {
-            listing.Show();
-            Application.DoEvents();
-            return listing;
-        }
-
-        private static void Select(Form form, string gridField, params Func<object, bool>[] picks)
-        {
-            UltraGrid grid = (UltraGrid)F(form, gridField);
-            grid.Selected.Rows.Clear();
-            foreach (Func<object, bool> pick in picks)
-                grid.Rows.First(row => pick(row.ListObject)).Selected = true;
-        }
-
         /// <summary>A cattle movement to the location by the haulier, for a merge to re-point.</summary>
         private static int Moved(string eartag, int movedTo, int haulier)
         {

@@ -162,13 +162,6 @@ namespace RalveLia.Tests
             Assert.True(pages > 0);
         }
 
-        private static Form Listing(Form listing)
-        {
-            listing.Show();
-            Application.DoEvents();
-            return listing;
-        }
-
         private static void SelectRows(Form listing, Func<object, bool> pick)
         {
             UltraGrid grid = (UltraGrid)F(listing, "gridMain");
@@ -185,7 +178,7 @@ namespace RalveLia.Tests
             new FL.Area { FarmLimitId = calculation.FarmLimitId, AreaName = "Meadow 2051", AreaSize = 10m, NvZone = 1 }.Update();
             new FL.Livestock(2, 100m, 29m) { FarmLimitId = calculation.FarmLimitId, Qty = 10 }.Update();
 
-            using (Form listing = Listing(new RalveLia.Nvz.FarmLimitItems.frmFarmLimit(new DevTool.Forms.FormLoadArgs())))
+            using (Form listing = Open(new RalveLia.Nvz.FarmLimitItems.frmFarmLimit(new DevTool.Forms.FormLoadArgs())))
             {
                 SelectRows(listing, o => ((FL.Calculation)o).FarmLimitId == calculation.FarmLimitId);
                 Answering(form =>
@@ -209,7 +202,7 @@ namespace RalveLia.Tests
         {
             MSC.Calculation calculation = new MSC.Calculation { CalculationYear = 2052 };
             calculation.Update();
-            using (Form listing = Listing(new RalveLia.Nvz.ManureStorageItems.frmManureStorage(new DevTool.Forms.FormLoadArgs())))
+            using (Form listing = Open(new RalveLia.Nvz.ManureStorageItems.frmManureStorage(new DevTool.Forms.FormLoadArgs())))
             {
                 SelectRows(listing, o => ((MSC.Calculation)o).CalculationYear == 2052);
                 Assert.Single(((UltraGrid)F(listing, "gridMain")).Selected.Rows);

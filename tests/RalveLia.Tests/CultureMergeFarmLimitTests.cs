@@ -27,21 +27,10 @@ namespace RalveLia.Tests
             Globals.UserId = farm.UserId;
         }
 
-        private static Form Open(int menuIndex)
-        {
-            Form listing = Navigation.Create(Navigation.LoadArgs(menuIndex));
-            listing.Show();
-            Application.DoEvents();
-            return listing;
-        }
-
         /// <summary>Selects the picked rows and runs the listing's method, the timer answering its dialogs.</summary>
         private static void Run(Form listing, string method, (string, Action<Form>) step, params Func<object, bool>[] picks)
         {
-            UltraGrid grid = (UltraGrid)F(listing, "activegrid");
-            grid.Selected.Rows.Clear();
-            foreach (Func<object, bool> pick in picks)
-                grid.Rows.First(row => pick(row.ListObject)).Selected = true;
+            Select(listing, "activegrid", picks);
             using (Answer(step))
                 listing.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(listing, null);
         }
@@ -64,7 +53,7 @@ namespace RalveLia.Tests
             Holding gone = new Holding { HoldingName = "Gone 3301", HoldingNumber = "330100002", HoldingNotes = "Wet" };
             gone.Update();
             Globals.Holdings = null;
-            using (Form listing = Open(MenuSections.Contacts_Holdings_Index))
+            using (Form listing = Open(Navigation.Create(Navigation.LoadArgs(MenuSections.Contacts_Holdings_Index))))
                 Run(listing, "MergeItems", ("frmMergeHolding", f => Click(f, "btnSave")), o => ((Holding)o).HoldingId == keep.HoldingId, o => ((Holding)o).HoldingId == gone.HoldingId);
             Assert.Equal("Rented grazing" + Environment.NewLine + "Wet", Holdings.Load(keep.HoldingId).HoldingNotes);
         }
@@ -77,7 +66,7 @@ namespace RalveLia.Tests
                 // The add-on is turned on by the test itself, not through its code.
                 RalveLia.Data.Settings.Shared.Plugins |= (int)RalveLia.Data.Settings.Shared.PluginEnum.PlugIn1;
                 new RalveLia.Data.Land.Field { FieldName = "Meadow 3301", TotalArea = 2m }.Update();
-                using (Form listing = Open(MenuSections.Nvz_Nfl_Index))
+                using (Form listing = Open(Navigation.Create(Navigation.LoadArgs(MenuSections.Nvz_Nfl_Index))))
                 {
                     // The calculation is added through the listing's wizard, then deleted.
                     Run(listing, "AddItem", ("frmAddFarmLimit", f => { Click(f, "btnBlank"); for (int page = 0; page < 4; page++) Click(f, "btnNext"); }));

@@ -27,17 +27,11 @@ namespace RalveLia.Tests
             new Person { ContactName = "Mark Vet 3201", IsVet = true }.Update();
             RalveLia.Data.Globals.Contacts = null;
             string file = Path.Combine(Path.GetTempPath(), "ralvelia-marks-" + Guid.NewGuid().ToString("N") + ".xls");
-            using (var listing = (RalveLia.Common.Forms.Listing)Navigation.Create(Navigation.LoadArgs(MenuSections.Contacts_Persons_Index)))
+            using (var listing = (RalveLia.Common.Forms.Listing)Open(Navigation.Create(Navigation.LoadArgs(MenuSections.Contacts_Persons_Index))))
             {
-                listing.Show();
-                Application.DoEvents();
                 UltraGrid grid = (UltraGrid)F(listing, "gridMain");
                 Assert.Equal("\u25A0", grid.Rows.Single(row => (string)row.GetCellValue("ContactName") == "Mark Vet 3201").Cells["IsVet"].Text);
-                using (Answer(("DialogForm", f =>
-                {
-                    All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                    All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                })))
+                using (Answer(("DialogForm", f => ChooseFile(f, file, "Save"))))
                     listing.ExcelExport();
             }
             string text = File.ReadAllText(file);
@@ -50,10 +44,8 @@ namespace RalveLia.Tests
         {
             foreach (string trainee in new[] { "Picked 3202 A", "Left 3202", "Picked 3202 B" })
                 new Training { TrainingDate = DateTime.Today, Trainee = trainee, Trainer = "Trainer 3202", Description = "Handling" }.Update();
-            using (Form listing = Navigation.Create(Navigation.LoadArgs(MenuSections.Contacts_Training_Index)))
+            using (Form listing = Open(Navigation.Create(Navigation.LoadArgs(MenuSections.Contacts_Training_Index))))
             {
-                listing.Show();
-                Application.DoEvents();
                 UltraGrid grid = (UltraGrid)F(listing, "gridMain");
                 byte[] keys = (byte[])F(typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), "key_state_table");
                 Point Click(string trainee, MouseButtons button, bool control)

@@ -31,13 +31,6 @@ namespace RalveLia.Tests
         private static object Start(string step) =>
             typeof(Navigation).Assembly.GetType("RalveLia.Program").GetMethod(step, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
 
-        /// <summary>Types the path into a Mono file dialog and presses its button.</summary>
-        private static void Choose(Form dialog, string path, string button)
-        {
-            All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
-        }
-
         [Fact]
         public void ABackupRestoredThroughTheWizardOnFreshSettingsOpensWithItsAnimals()
         {
@@ -61,7 +54,7 @@ namespace RalveLia.Tests
                     Data.Settings.Application.CurrentUserId = user;
                     Data.Settings.Cattle.GestationPeriod = 291;
                     Data.Settings.Settings.Save();
-                    using (Answer(("frmBackup", f => Click(f, "btnFile")), ("DialogForm", f => Choose(f, zip, "Save")), ("frmBackup", Close)))
+                    using (Answer(("frmBackup", f => Click(f, "btnFile")), ("DialogForm", f => ChooseFile(f, zip, "Save")), ("frmBackup", Close)))
                         Assert.True(Common.DataSecurity.Backup());
 
                     Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(farm.Directory, Guid.NewGuid().ToString()));
@@ -70,7 +63,7 @@ namespace RalveLia.Tests
                     using (Answer(("frmUserType", f => Click(f, "btnNewUser")),
                                   ("frmAddBusiness", f => { try { Click(f, "btnBackupV3"); } catch (NotSupportedException) { } f.Close(); }),
                                   ("frmRestore", f => Click(f, "btnFile")),
-                                  ("DialogForm", f => Choose(f, zip, "Open")),
+                                  ("DialogForm", f => ChooseFile(f, zip, "Open")),
                                   ("frmRestore", Close)))
                         Assert.False((bool)Start("ChooseBusiness"));
 

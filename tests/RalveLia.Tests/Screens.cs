@@ -25,6 +25,31 @@ namespace RalveLia.Tests
 
         public static void Click(Form form, string button) => ((Button)F(form, button)).PerformClick();
 
+        /// <summary>Shows the screen and lets it load.</summary>
+        public static Form Open(Form screen)
+        {
+            screen.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        /// <summary>Selects, in the screen's grid, the first row each pick takes.</summary>
+        public static void Select(Form form, string gridField, params Func<object, bool>[] picks)
+        {
+            Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)F(form, gridField);
+            grid.Selected.Rows.Clear();
+            foreach (Func<object, bool> pick in picks)
+                grid.Rows.First(row => pick(row.ListObject)).Selected = true;
+        }
+
+        /// <summary>Types the path into a Mono file dialog and presses its Open or Save button.</summary>
+        public static void ChooseFile(Form dialog, string path, string button)
+        {
+            List<Control> controls = All(dialog).ToList();
+            controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+        }
+
         public static void Pump(Func<bool> done, int seconds = 20)
         {
             DateTime until = DateTime.Now.AddSeconds(seconds);

@@ -260,13 +260,16 @@ namespace DevTool.Forms
             {
                 return true;
             }
-            bool valid = !list.Exists(item => item.Severity == Severity.Error);
+            if (!list.Exists(item => item.Severity == Severity.Error))
+            {
+                return true;
+            }
             List<string> unshown = list.FindAll(item => item.Editor == null && item.Prompt == null).ConvertAll(item => item.Message);
-            if (!valid && unshown.Count > 0 && !this.validationDisplay.ContainsKey(page))
+            if (unshown.Count > 0 && !this.validationDisplay.ContainsKey(page))
             {
                 MessageDialog.Show("Validation", string.Join(Environment.NewLine, unshown), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            return valid;
+            return false;
         }
 
         /// <summary>
