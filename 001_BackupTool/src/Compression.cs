@@ -51,8 +51,8 @@ namespace BackupTool
             // in the other case it's a folder
             else
             {
-                // add the whole directory
-                zip.AddDirectory(file.Source, @"\" + new DirectoryInfo(file.Source).Name);
+                // add the whole directory under its tag
+                zip.AddDirectory(file.Source, @"\" + file.Tag + @"\" + new DirectoryInfo(file.Source).Name);
             }
         }
 

@@ -118,14 +118,15 @@ namespace BackupTool
                 File.Delete(sourceFile);
             }
             // Each line is "name|Tag|Operation|IsFolder", with IsFolder written as True or False.
-            // Folders use their last directory name, and files use the file name only.
+            // Folders are kept under their tag as Tag\Name, so two folders of one name stay apart, and
+            // files use the file name only.
             using (var writer = File.CreateText(sourceFile))
             {
                 foreach (var item in this.files)
                 {
                     if (item.IsFolder)
                     {
-                        writer.Write(new DirectoryInfo(item.Source).Name);
+                        writer.Write(IOPath.Combine(item.Tag, new DirectoryInfo(item.Source).Name));
                     }
                     else
                     {

@@ -331,8 +331,8 @@ namespace BackupTool
                             if (Convert.ToBoolean(parts[3]))
                             {
                                 // A folder goes into its tag's destination under its own name, unless the destination is that folder.
-                                string folder = tags.First(item => item.Tag == parts[1]).Destination;
-                                IO.CopyDirectory(destFile, Path.GetFileName(folder) == parts[0] ? folder : Path.Combine(folder, parts[0]), true, true);
+                                string folder = tags.First(item => item.Tag == parts[1]).Destination, name = Path.GetFileName(parts[0]);
+                                IO.CopyDirectory(destFile, Path.GetFileName(folder) == name ? folder : Path.Combine(folder, name), true, true);
                             }
                             else
                                 File.Copy(destFile, Path.Combine(tags.First(item => item.Tag == parts[1]).Destination,

@@ -1,7 +1,8 @@
-// Stand-in for Infragistics.Win appearance objects (not served by any registry): plain data objects holding
-// colours, font and alignment that the replacement controls apply to their Windows Forms counterparts.
+// Stand-in for Infragistics.Win appearance objects (not served by any registry): objects holding colours, font and
+// alignment that the replacement controls apply to their Windows Forms counterparts, again whenever one changes.
 using System;
 using System.Drawing;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace Infragistics.Win
@@ -26,12 +27,17 @@ namespace Infragistics.Win
 
     public class FontData
     {
-        public DefaultableBoolean Bold { get; set; }
-        public DefaultableBoolean Italic { get; set; }
-        public DefaultableBoolean Strikeout { get; set; }
-        public DefaultableBoolean Underline { get; set; }
-        public string Name { get; set; }
-        public float SizeInPoints { get; set; }
+        DefaultableBoolean bold, italic, strikeout, underline;
+        string name;
+        float sizeInPoints;
+        /// <summary>Raised when a property changes, so the appearance holding this font tells its controls.</summary>
+        internal event Action Changed;
+        public DefaultableBoolean Bold { get { return bold; } set { bold = value; Changed?.Invoke(); } }
+        public DefaultableBoolean Italic { get { return italic; } set { italic = value; Changed?.Invoke(); } }
+        public DefaultableBoolean Strikeout { get { return strikeout; } set { strikeout = value; Changed?.Invoke(); } }
+        public DefaultableBoolean Underline { get { return underline; } set { underline = value; Changed?.Invoke(); } }
+        public string Name { get { return name; } set { name = value; Changed?.Invoke(); } }
+        public float SizeInPoints { get { return sizeInPoints; } set { sizeInPoints = value; Changed?.Invoke(); } }
         public string BoldAsString { get { return Bold.ToString(); } set { Bold = Parse(value); } }
         public string ItalicAsString { get { return Italic.ToString(); } set { Italic = Parse(value); } }
         public string StrikeoutAsString { get { return Strikeout.ToString(); } set { Strikeout = Parse(value); } }
@@ -75,27 +81,44 @@ namespace Infragistics.Win
     public class AppearanceBase : Infragistics.Shared.KeyedSubObjectBase, IDisposable
     {
         readonly FontData fontData = new FontData();
-        public AppearanceBase() { }
-        public AppearanceBase(string key) : base(key) { }
+        Color backColor, foreColor;
+        Cursor cursor;
+        object image;
+        HAlign imageHAlign, textHAlign;
+        VAlign imageVAlign, textVAlign;
+        TextTrimming textTrimming;
+        public AppearanceBase() { fontData.Changed += () => Changed?.Invoke(nameof(FontData)); }
+        public AppearanceBase(string key) : this() { Key = key; }
         public virtual void Dispose() { }
 
-        public Color BackColor { get; set; }
+        /// <summary>Raised with the property's name when a property that the controls apply changes.</summary>
+        internal event Action<string> Changed;
+        void Set<T>(ref T field, T value, [CallerMemberName] string property = null) { field = value; Changed?.Invoke(property); }
+
+        /// <summary>Moves a control's listening from the appearance it used to the one it uses now.</summary>
+        internal static void Listen(AppearanceBase old, AppearanceBase value, Action<string> apply)
+        {
+            if (old != null) old.Changed -= apply;
+            if (value != null) value.Changed += apply;
+        }
+
+        public Color BackColor { get { return backColor; } set { Set(ref backColor, value); } }
         public Color BackColor2 { get; set; }
-        public Color ForeColor { get; set; }
+        public Color ForeColor { get { return foreColor; } set { Set(ref foreColor, value); } }
         public Color BorderColor { get; set; }
         public Color BackColorDisabled { get; set; }
         public Color ForeColorDisabled { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }
-        public Cursor Cursor { get; set; }
+        public Cursor Cursor { get { return cursor; } set { Set(ref cursor, value); } }
         public FontData FontData { get { return fontData; } }
         /// <summary>An Image, or an index into an image list.</summary>
-        public object Image { get; set; }
-        public HAlign ImageHAlign { get; set; }
-        public VAlign ImageVAlign { get; set; }
-        public HAlign TextHAlign { get; set; }
-        public VAlign TextVAlign { get; set; }
-        public TextTrimming TextTrimming { get; set; }
+        public object Image { get { return image; } set { Set(ref image, value); } }
+        public HAlign ImageHAlign { get { return imageHAlign; } set { Set(ref imageHAlign, value); } }
+        public VAlign ImageVAlign { get { return imageVAlign; } set { Set(ref imageVAlign, value); } }
+        public HAlign TextHAlign { get { return textHAlign; } set { Set(ref textHAlign, value); } }
+        public VAlign TextVAlign { get { return textVAlign; } set { Set(ref textVAlign, value); } }
+        public TextTrimming TextTrimming { get { return textTrimming; } set { Set(ref textTrimming, value); } }
         public string TextHAlignAsString { get { return TextHAlign.ToString(); } set { HAlign h; TextHAlign = Enum.TryParse(value, true, out h) ? h : HAlign.Default; } }
         public string TextVAlignAsString { get { return TextVAlign.ToString(); } set { VAlign v; TextVAlign = Enum.TryParse(value, true, out v) ? v : VAlign.Default; } }
 
@@ -116,12 +139,14 @@ namespace Infragistics.Win
             return null;
         }
 
-        /// <summary>Gives the control the colours, font and image this appearance sets.</summary>
-        internal void ApplyTo(Control control)
+        /// <summary>Gives the control the colours, font and image this appearance sets; a colour changed to empty goes back to the control's default.</summary>
+        internal void ApplyTo(Control control, string changed = null)
         {
             if (control == null) return;
             if (!BackColor.IsEmpty) { try { control.BackColor = BackColor; } catch (ArgumentException) { } }
+            else if (changed == nameof(BackColor)) control.ResetBackColor();
             if (!ForeColor.IsEmpty) control.ForeColor = ForeColor;
+            else if (changed == nameof(ForeColor)) control.ResetForeColor();
             if (Cursor != null) control.Cursor = Cursor;
             if (fontData.IsSet) control.Font = fontData.Apply(control.Font);
         }

@@ -84,14 +84,14 @@ namespace Infragistics.Win.Misc
 
         public AppearanceBase Appearance
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; ApplyAppearance(); }
+            get { return appearance ?? (Appearance = new Appearance()); }
+            set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); }
         }
 
-        void ApplyAppearance()
+        void ApplyAppearance(string changed = null)
         {
             if (appearance == null) return;
-            appearance.ApplyTo(this);
+            appearance.ApplyTo(this, changed);
             Image image = appearance.ResolveImage(ImageList);
             if (image != null) Image = image;
             TextAlign = AppearanceBase.ToContentAlignment(appearance.TextHAlign, appearance.TextVAlign, TextAlign);
@@ -158,14 +158,14 @@ namespace Infragistics.Win.Misc
 
         public AppearanceBase Appearance
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; ApplyAppearance(); }
+            get { return appearance ?? (Appearance = new Appearance()); }
+            set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); }
         }
 
-        void ApplyAppearance()
+        void ApplyAppearance(string changed = null)
         {
             if (appearance == null) return;
-            appearance.ApplyTo(this);
+            appearance.ApplyTo(this, changed);
             Image image = appearance.ResolveImage(ImageList);
             if (image != null) Image = image;
             TextAlign = AppearanceBase.ToContentAlignment(appearance.TextHAlign, appearance.TextVAlign, TextAlign);
@@ -215,14 +215,14 @@ namespace Infragistics.Win.Misc
 
         public AppearanceBase Appearance
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; ApplyAppearance(); }
+            get { return appearance ?? (Appearance = new Appearance()); }
+            set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); }
         }
 
-        void ApplyAppearance()
+        void ApplyAppearance(string changed = null)
         {
             if (appearance == null) return;
-            appearance.ApplyTo(this);
+            appearance.ApplyTo(this, changed);
             if (appearance.Image is Image image) { clientArea.BackgroundImage = image; clientArea.BackgroundImageLayout = ImageLayout.Center; }
         }
 

@@ -53,7 +53,8 @@ namespace Infragistics.Win.FormattedLinkLabel
         }
         MouseEventArgs Shift(MouseEventArgs e) { return new MouseEventArgs(e.Button, e.Clicks, e.X - padding.Width, e.Y - padding.Height, e.Delta); }
 
-        public AppearanceBase Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; appearance?.ApplyTo(this); } }
+        public AppearanceBase Appearance { get { return appearance ?? (Appearance = new Appearance()); } set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); } }
+        void ApplyAppearance(string changed = null) { appearance?.ApplyTo(this, changed); }
         public new event LinkClickedEventHandler LinkClicked;
 
         public new UIElementBorderStyle BorderStyle

@@ -72,14 +72,14 @@ namespace Infragistics.Win.UltraWinEditors
 
         public AppearanceBase Appearance
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; ApplyAppearance(); }
+            get { return appearance ?? (Appearance = new Appearance()); }
+            set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); }
         }
 
-        void ApplyAppearance()
+        void ApplyAppearance(string changed = null)
         {
             if (appearance == null) return;
-            appearance.ApplyTo(this);
+            appearance.ApplyTo(this, changed);
             if (appearance.TextHAlign == HAlign.Right) TextAlign = HorizontalAlignment.Right;
             else if (appearance.TextHAlign == HAlign.Center) TextAlign = HorizontalAlignment.Center;
             else if (appearance.TextHAlign == HAlign.Left) TextAlign = HorizontalAlignment.Left;
@@ -120,9 +120,10 @@ namespace Infragistics.Win.UltraWinEditors
 
         public AppearanceBase Appearance
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; appearance?.ApplyTo(this); }
+            get { return appearance ?? (Appearance = new Appearance()); }
+            set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); }
         }
+        void ApplyAppearance(string changed = null) { appearance?.ApplyTo(this, changed); }
 
         /// <summary>The check state as value: true, false, or DBNull when indeterminate.</summary>
         public object Value
@@ -212,9 +213,10 @@ namespace Infragistics.Win.UltraWinEditors
 
         public AppearanceBase Appearance
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; appearance?.ApplyTo(this); }
+            get { return appearance ?? (Appearance = new Appearance()); }
+            set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); }
         }
+        void ApplyAppearance(string changed = null) { appearance?.ApplyTo(this, changed); }
 
         public new ValueListItem SelectedItem
         {
@@ -310,9 +312,10 @@ namespace Infragistics.Win.UltraWinEditors
 
         public AppearanceBase Appearance
         {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; appearance?.ApplyTo(this); }
+            get { return appearance ?? (Appearance = new Appearance()); }
+            set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); }
         }
+        void ApplyAppearance(string changed = null) { appearance?.ApplyTo(this, changed); }
     }
 
     /// <summary>Picks a colour with the ColorDialog; the button face shows it.</summary>
@@ -365,7 +368,8 @@ namespace Infragistics.Win.UltraWinEditors
         public TextRenderingMode TextRenderingMode { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public ValueListItemsCollection Items { get { return items; } }
-        public AppearanceBase Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; appearance?.ApplyTo(this); } }
+        public AppearanceBase Appearance { get { return appearance ?? (Appearance = new Appearance()); } set { AppearanceBase.Listen(appearance, value, ApplyAppearance); appearance = value; ApplyAppearance(); } }
+        void ApplyAppearance(string changed = null) { appearance?.ApplyTo(this, changed); }
 
         public int CheckedIndex
         {

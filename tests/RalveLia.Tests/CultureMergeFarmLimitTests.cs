@@ -13,8 +13,8 @@ using static RalveLia.Tests.Screens;
 namespace RalveLia.Tests
 {
     /// <summary>
-    /// The UK dates of a CTS on-holding file, the notes of merged holdings, and deleting an N farm
-    /// limit calculation from its listing.
+    /// The UK dates of a CTS on-holding file, the notes of merged holdings, the area grids of an N farm
+    /// limit calculation, and deleting one from its listing.
     /// </summary>
     [Collection("Farm")]
     public class CultureMergeFarmLimitTests
@@ -56,6 +56,30 @@ namespace RalveLia.Tests
             using (Form listing = Open(Navigation.Create(Navigation.LoadArgs(MenuSections.Contacts_Holdings_Index))))
                 Run(listing, "MergeItems", ("frmMergeHolding", f => Click(f, "btnSave")), o => ((Holding)o).HoldingId == keep.HoldingId, o => ((Holding)o).HoldingId == gone.HoldingId);
             Assert.Equal("Rented grazing" + Environment.NewLine + "Wet", Holdings.Load(keep.HoldingId).HoldingNotes);
+        }
+
+        [Fact]
+        public void FarmLimitOutsideAreaGridShowsOnlyTheOutsideAreas()
+        {
+            farm.OnOwnBusiness(() =>
+            {
+                RalveLia.Data.Settings.Shared.Plugins |= (int)RalveLia.Data.Settings.Shared.PluginEnum.PlugIn1;
+                var calculation = new RalveLia.Data.Nvz.FarmLimit.Calculation { CalculationYear = 2033 };
+                calculation.Update();
+                new RalveLia.Data.Nvz.FarmLimit.Area { FarmLimitId = calculation.FarmLimitId, AreaName = "Inside 3301", AreaSize = 3m, NvZone = 0 }.Update();
+                int shown = -1;
+                using (Form listing = Open(Navigation.Create(Navigation.LoadArgs(MenuSections.Nvz_Nfl_Index))))
+                    Run(listing, "EditItem", ("frmEditFarmLimit", f =>
+                    {
+                        // the Area tab is shown as a user opens it, then its outside grid is read
+                        var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)F(f, "tbcTabs");
+                        tabs.SelectedTab = tabs.Tabs["Area"];
+                        Application.DoEvents();
+                        shown = ((DataGridView)F(f, "gridAreaOutside")).Rows.GetRowCount(DataGridViewElementStates.Visible);
+                        f.Close();
+                    }), o => ((RalveLia.Data.Nvz.FarmLimit.Calculation)o).FarmLimitId == calculation.FarmLimitId);
+                Assert.Equal(0, shown);
+            });
         }
 
         [Fact]

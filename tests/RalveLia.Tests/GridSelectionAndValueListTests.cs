@@ -12,7 +12,7 @@ using static RalveLia.Tests.Screens;
 
 namespace RalveLia.Tests
 {
-    /// <summary>The grid stand-in on listings the start opens: value-list texts on yes/no columns, and rows chosen with the mouse.</summary>
+    /// <summary>The grid stand-in on listings the start opens: value-list texts on yes/no columns, horizontal scrolling, and rows chosen with the mouse.</summary>
     [Collection("Farm")]
     public class GridSelectionAndValueListTests
     {
@@ -31,6 +31,11 @@ namespace RalveLia.Tests
             {
                 UltraGrid grid = (UltraGrid)F(listing, "gridMain");
                 Assert.Equal("\u25A0", grid.Rows.Single(row => (string)row.GetCellValue("ContactName") == "Mark Vet 3201").Cells["IsVet"].Text);
+                // a click on the horizontal bar's right arrow scrolls the first column out of sight
+                var bar = (ScrollBar)typeof(DataGridView).GetProperty("HorizontalScrollBar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.SmallIncrement, bar.Value += bar.SmallChange) });
+                grid.Refresh();
+                Assert.Equal(0, grid.GetColumnDisplayRectangle(((DataGridView)grid).Columns["ContactName"].Index, false).Width);
                 using (Answer(("DialogForm", f => ChooseFile(f, file, "Save"))))
                     listing.ExcelExport();
             }

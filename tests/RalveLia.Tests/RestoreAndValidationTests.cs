@@ -44,6 +44,11 @@ namespace RalveLia.Tests
                 Directory.CreateDirectory(Path.Combine(Constants.UserDataFolder, "Settings", "Common", "Rollback"));
             }
             void Close(Form f) => new Timer { Interval = 100, Enabled = true }.Tick += (s, e) => { if (((Control)F(f, "btnClose")).Enabled) { ((Timer)s).Dispose(); Click(f, "btnClose"); } };
+            void Backup(string to)
+            {
+                using (Answer(("frmBackup", f => Click(f, "btnFile")), ("DialogForm", f => ChooseFile(f, to, "Save")), ("frmBackup", Close)))
+                    Assert.True(Common.DataSecurity.Backup());
+            }
             farm.OnOwnBusiness(() =>
             {
                 string user = Globals.UserId;
@@ -54,8 +59,7 @@ namespace RalveLia.Tests
                     Data.Settings.Application.CurrentUserId = user;
                     Data.Settings.Cattle.GestationPeriod = 291;
                     Data.Settings.Settings.Save();
-                    using (Answer(("frmBackup", f => Click(f, "btnFile")), ("DialogForm", f => ChooseFile(f, zip, "Save")), ("frmBackup", Close)))
-                        Assert.True(Common.DataSecurity.Backup());
+                    Backup(zip);
 
                     Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(farm.Directory, Guid.NewGuid().ToString()));
                     Fresh();
@@ -73,6 +77,9 @@ namespace RalveLia.Tests
                     Assert.True((bool)Start("ChooseBusiness"));
                     Assert.Equal(3, Animals.LoadAll().Count());
                     Assert.Equal(291, Data.Settings.Cattle.GestationPeriod);
+                    // The settings came back to their own folder only, so the restored business backs up again.
+                    Assert.Empty(Directory.GetFileSystemEntries(Data.Sheep.Documents.UserFolder));
+                    Backup(Path.ChangeExtension(zip, ".again.zip"));
                 }
                 finally
                 {
