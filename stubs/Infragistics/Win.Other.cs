@@ -120,7 +120,11 @@ namespace Infragistics.Win.UltraWinProgressBar
         public DefaultableBoolean UseOsThemes { get; set; }
         public IUIElementDrawFilter DrawFilter { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
-        public AppearanceBase FillAppearance { get; set; } = new Appearance();
+        AppearanceBase fillAppearance;
+        public UltraProgressBar() { FillAppearance = new Appearance(); }
+        /// <summary>Its back colour fills the bar: Mono's ProgressBar fills in its ForeColor.</summary>
+        public AppearanceBase FillAppearance { get { return fillAppearance; } set { AppearanceBase.Listen(fillAppearance, value, ApplyFill); fillAppearance = value; ApplyFill(); } }
+        void ApplyFill(string changed = null) { if (fillAppearance == null || fillAppearance.BackColor.IsEmpty) ResetForeColor(); else ForeColor = fillAppearance.BackColor; }
         public AppearanceBase Appearance { get; set; } = new Appearance();
         public bool TextVisible { get; set; } = true;
     }

@@ -187,7 +187,7 @@ namespace RalveLia.Tests
                     Assert.Equal(last.ToShortDateString(), Text(backup, "lblLastBackupDate"));
                     var warn = (Infragistics.Win.UltraWinProgressBar.UltraProgressBar)F(backup, "prgWarn");
                     Assert.Equal(3, warn.Value);
-                    Assert.Equal(System.Drawing.Color.Yellow, warn.FillAppearance.BackColor);
+                    Assert.Equal(System.Drawing.Color.Yellow, warn.ForeColor);
 
                     using (Answer(("frmBackup", f =>
                                   {
@@ -204,7 +204,7 @@ namespace RalveLia.Tests
 
                     Assert.Equal(DateTime.Today, Data.Settings.Shared.LastBackup.Date);
                     Assert.Equal(DateTime.Today.ToShortDateString(), Text(backup, "lblLastBackupDate"));
-                    Assert.Equal(System.Drawing.Color.Lime, warn.FillAppearance.BackColor);
+                    Assert.Equal(System.Drawing.Color.Lime, warn.ForeColor);
                     Assert.Single(Directory.GetFiles(target, "*.zip"));
                     home.Close();
                 }
