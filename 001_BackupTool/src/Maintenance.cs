@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.IO;
 using Microsoft.Win32;
 using System.Diagnostics;
@@ -110,10 +111,29 @@ namespace BackupTool
             writer.WriteLine("[" + subkey.Name + "]");
             foreach (string name in subkey.GetValueNames())
             {
-                if (subkey.GetValue(name).GetType() == typeof(int))
-                    writer.WriteLine("\"" + name + "\" = dword:" + ((int)subkey.GetValue(name)).ToString("X").ToLower().PadLeft(8, '0'));
-                else
-                    writer.WriteLine("\"" + name + "\" = \"" + subkey.GetValue(name).ToString() + "\"");
+                object value = subkey.GetValue(name, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
+                string entry = "\"" + EscapeRegString(name) + "\" = ";
+                switch (subkey.GetValueKind(name))
+                {
+                    case RegistryValueKind.DWord:
+                        writer.WriteLine(entry + "dword:" + ((int)value).ToString("X").ToLower().PadLeft(8, '0'));
+                        break;
+                    case RegistryValueKind.QWord:
+                        writer.WriteLine(entry + "hex(b):" + ToRegHex(BitConverter.GetBytes((long)value)));
+                        break;
+                    case RegistryValueKind.Binary:
+                        writer.WriteLine(entry + "hex:" + ToRegHex((byte[])value));
+                        break;
+                    case RegistryValueKind.MultiString:
+                        writer.WriteLine(entry + "hex(7):" + ToRegHex(Encoding.Unicode.GetBytes(String.Join("\0", (string[])value) + "\0\0")));
+                        break;
+                    case RegistryValueKind.ExpandString:
+                        writer.WriteLine(entry + "hex(2):" + ToRegHex(Encoding.Unicode.GetBytes((string)value + "\0")));
+                        break;
+                    default:
+                        writer.WriteLine(entry + "\"" + EscapeRegString(value.ToString()) + "\"");
+                        break;
+                }
             }
             if (includeSubKeys)
             {
@@ -122,6 +142,16 @@ namespace BackupTool
                     BackupRegistryKey(subkey.OpenSubKey(name), writer, includeSubKeys);
                 }
             }
+        }
+
+        private static string EscapeRegString(string text)
+        {
+            return text.Replace("\\", "\\\\").Replace("\"", "\\\"");
+        }
+
+        private static string ToRegHex(byte[] data)
+        {
+            return BitConverter.ToString(data).Replace("-", ",").ToLower();
         }
 
         /// <summary>
