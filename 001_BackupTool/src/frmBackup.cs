@@ -334,6 +334,7 @@ namespace BackupTool
                 // The copy does not overwrite. An existing destination raises an error, which is
                 // then shown through Error.
                 File.Copy(sourceFile, this.destinationFile);
+                File.Delete(sourceFile);
             }
             // The archive path is passed back. In upload mode it is renamed and sent from
             // RunWorkerCompleted on the UI thread.
@@ -370,6 +371,7 @@ namespace BackupTool
                     settings.Port = Profile.Instance.FtpPort;
                     this.ftp.ProgressChanged += new ProgressChangedEventHandler(this.Ftp_ProgressChanged);
                     this.ftp.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.Ftp_RunWorkerCompleted);
+                    this.ftp.RunWorkerCompleted += (s, args) => File.Delete(source);
                     this.prgBackup.Value = 0;
                     this.prgBackup.Visible = true;
                     this.actWorking.Visible = false;
@@ -387,8 +389,8 @@ namespace BackupTool
             }
 
             // In upload mode the controls are restored by Ftp_RunWorkerCompleted, once the
-            // transfer ends.
-            if (!this.uploadFlag)
+            // transfer ends, unless the backup itself failed.
+            if (!this.uploadFlag || e.Error != null)
             {
                 this.Finish();
             }
