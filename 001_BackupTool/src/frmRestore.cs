@@ -504,6 +504,7 @@ namespace BackupTool
             catch (Exception ex)
             {
                 Error(ex);
+                Finish();
             }
         }
 
