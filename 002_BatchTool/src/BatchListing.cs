@@ -423,8 +423,8 @@ namespace BatchTool
 					// in it, so Delete Batch from the context menu acts on all selected rows;
 					// otherwise the selection becomes just this row.
 					if( !row.Selected ) grid.Selected.Rows.Clear();
-					grid.Rows[ row.Index ].Selected = true;
-					grid.ActiveRow = grid.Rows[ row.Index ];
+					row.Selected = true;
+					grid.ActiveRow = row;
 				}
 			}
 		}
