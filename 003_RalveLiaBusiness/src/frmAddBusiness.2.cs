@@ -62,7 +62,7 @@ namespace RalveLia.Business
       foreach (var item in locations)
       {
         item.Update();
-        saveWorker.ReportProgress((++locationCounter * 100) / Globals.Locations.Count);
+        saveWorker.ReportProgress((++locationCounter * 100) / locations.Count);
       }
       prgSave.ChangeStatus(2, (int)Enum.Saved.Location, ProgressStatus.Completed);
 
@@ -72,7 +72,7 @@ namespace RalveLia.Business
       foreach (var item in contacts)
       {
         item.Update();
-        saveWorker.ReportProgress((++contactCounter * 100) / Globals.Contacts.Count);
+        saveWorker.ReportProgress((++contactCounter * 100) / contacts.Count);
       }
       prgSave.ChangeStatus(2, (int)Enum.Saved.Contact, ProgressStatus.Completed);
       prgSave.ShowProgressBar = false;
