@@ -47,7 +47,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.AltatoLivestock {
         private TextBox textBox3;
         private TextBox textBox4;
         /// <summary>
-        /// Sizes are in inches. With zero margins on landscape 8.5 by 11 paper, the border spans
+        /// Sizes are in inches. With zero margins on landscape 8.27 by 11.69 paper, the border spans
         /// 0.25 to 11.5 across and 0.312 to 8.062 down.
         /// </summary>
         private void InitializeComponent() {
@@ -278,8 +278,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.AltatoLivestock {
             this.PageSettings.Margins.Right = 0F;
             this.PageSettings.Margins.Top = 0F;
             this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
-            this.PageSettings.PaperHeight = 11F;
-            this.PageSettings.PaperWidth = 8.5F;
+            this.PageSettings.PaperHeight = 11.69F;
+            this.PageSettings.PaperWidth = 8.27F;
             this.PrintWidth = 11.69F;
             this.Sections.Add(this.detail);
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; fo" +
