@@ -72,7 +72,8 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Garmelor
             Fields["Assurance"].Value = (sale.AssuranceScheme == Base.FABBLStatus.No) ? "NO" : "YES";
 
             // These four labels match the key printed under the SEX heading in the page header.
-            // Statuses not listed here set no Sex value.
+            // Statuses not listed here leave the Sex value blank.
+            Fields["Sex"].Value = string.Empty;
             switch (sale.CattleStatus)
             {
                 case Base.Cattle.CattleStatus.Bull:
@@ -1769,7 +1770,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Garmelor
             this.PageSettings.Margins.Left = 0.4F;
             this.PageSettings.Margins.Right = 0.4F;
             this.PageSettings.Margins.Top = 0.35F;
-            this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
+            this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
             this.PageSettings.PaperHeight = 11.69291F;
             this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
             this.PageSettings.PaperWidth = 8.267716F;
