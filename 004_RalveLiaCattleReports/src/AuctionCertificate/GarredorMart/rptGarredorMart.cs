@@ -68,7 +68,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.GarredorMart
             // "Y".
             Fields["Fabbl"].Value = temp.AssuranceScheme == 0 ? "N" : "Y";
 
-            // Codes not listed here leave Status unassigned on this fetch; only the listed codes
+            // Codes not listed here leave Status blank on this fetch; only the listed codes
             // map to BULL, COW, STEER or HEIFER.
             switch (temp.CattleStatus)
             {
@@ -89,6 +89,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.GarredorMart
                 case 104:
                 case 105:
                     Fields["Status"].Value = "HEIFER";
+                    break;
+                default:
+                    Fields["Status"].Value = string.Empty;
                     break;
             }
 
