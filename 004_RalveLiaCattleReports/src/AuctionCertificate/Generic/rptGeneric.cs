@@ -107,6 +107,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
             if (Settings.CattleReports.AuctionCertificate.GenericUseStatus)
             {
                 // Statuses not listed here give no Sex value for the row.
+                Fields["Sex"].Value = string.Empty;
                 switch (sale.CattleStatus)
                 {
                     case (int) CattleStatuses.YearlingBullPreviouslyCastrated:
