@@ -975,7 +975,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Linden
             this.PageSettings.Margins.Left = 0.2F;
             this.PageSettings.Margins.Right = 0.2F;
             this.PageSettings.Margins.Top = 0.2F;
-            this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Landscape;
+            this.PageSettings.Orientation = GrapeCity.ActiveReports.Document.Section.PageOrientation.Portrait;
             this.PageSettings.PaperHeight = 11.69291F;
             this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
             this.PageSettings.PaperWidth = 8.267716F;
