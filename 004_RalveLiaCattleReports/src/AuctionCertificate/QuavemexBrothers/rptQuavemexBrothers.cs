@@ -265,7 +265,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.QuavemexBrothers
                 txtProductionSiteName.Text = holding?.HoldingName ?? string.Empty;
                 txtProductionSiteAddress1.Text = holding?.Address1 ?? string.Empty;
                 txtProductionSiteAddress2.Text = $"{holding?.Address2 ?? string.Empty}  {holding?.Address3 ?? string.Empty}";
-                txtProductionSiteAddress3.Text = $"{holding?.Address3 ?? string.Empty}  {holding?.Address4 ?? string.Empty}";
+                txtProductionSiteAddress3.Text = $"{holding?.Address4 ?? string.Empty}  {holding?.Address5 ?? string.Empty}";
                 txtProductionSitePostcode.Text = holding?.Postcode ?? string.Empty;
                 // The holding number is printed with '/' as its separator.
                 txtHoldingNumber.Text = DataTool.HoldingNumber.Format(holding?.HoldingNumber ?? string.Empty, '/');
