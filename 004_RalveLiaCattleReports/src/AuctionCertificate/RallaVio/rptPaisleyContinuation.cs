@@ -143,6 +143,10 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.RallaVio
                 case (int)CattleStatus.IncompleteCalving:
                     Fields["Status"].Value = "HFR";
                     break;
+
+                default:
+                    Fields["Status"].Value = String.Empty;
+                    break;
             }
 
             // The index moves on only after the fields are filled, so each call prints exactly one
