@@ -86,13 +86,18 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
             // Initialise the received components
             this.txtReceiptNumber.Text = this.applications.Count == 0 ? "UNKNOWN" : this.applications[0].ReceiptNumber;
 
-            this.txtTransactionId.Text = this.results.TransactionId;
-            this.txtTimestamp.Text = this.results.Timestamp;
+            this.txtTransactionId.Text = this.results?.TransactionId;
+            this.txtTimestamp.Text = this.results?.Timestamp;
             this.picLogo.Image = RalveLia.Common.Images.Software.ReportLogo;
             this.lblFooter.FormatString = RalveLia.Data.Settings.Software.ReportFooter;
 
             // Determine the type of advice to produce
-            if (this.submission == null)
+            if (this.results == null)
+            {
+                // No response was logged, so there are no result rows to show
+                this.FetchData += new GrapeCity.ActiveReports.SectionReport.FetchEventHandler(this.FetchData_None);
+            }
+            else if (this.submission == null)
             {
                 // Data is being pulled from the database
                 if (this.results.Accepted.Count > 0)
@@ -433,6 +438,11 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
 
             // Increment the record variable so we display the next application
             ++this.record;
+        }
+
+        private void FetchData_None(object sender, GrapeCity.ActiveReports.SectionReport.FetchEventArgs eArgs)
+        {
+            eArgs.EOF = true;
         }
 
         private void groupHeader1_Format(object sender, System.EventArgs e)
