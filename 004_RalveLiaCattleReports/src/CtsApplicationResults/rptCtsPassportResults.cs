@@ -130,8 +130,8 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
             // The receipt number is taken from the first loaded application. UNKNOWN is shown when
             // none were loaded.
             txtReceiptNumber.Text = applications.Count == 0 ? "UNKNOWN" : applications[0].ReceiptNumber;
-            txtTransactionId.Text = results.TransactionId;
-            txtTimestamp.Text = results.Timestamp;
+            txtTransactionId.Text = results?.TransactionId ?? "UNKNOWN";
+            txtTimestamp.Text = results?.Timestamp ?? "UNKNOWN";
             picLogo.Image = RalveLia.Common.Images.Software.ReportLogo;
             lblFooter.FormatString = RalveLia.Data.Settings.Software.ReportFooter;
 
@@ -140,7 +140,7 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
             if (submission == null)
             {
                 // Use Database
-                if (results.Accepted.Count > 0)
+                if ((results?.Accepted.Count ?? 0) > 0)
                 {
                     FetchData += FetchData_Db_Accepted;
                 }
@@ -153,7 +153,7 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
             else
             {
                 // Use CTS files
-                if (results.Accepted.Count > 0)
+                if ((results?.Accepted.Count ?? 0) > 0)
                 {
                     FetchData += FetchData_Cts_Accepted;
                 }
@@ -289,7 +289,7 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
         /// </summary>
         private void FetchData_Cts_Rejected(object sender, FetchEventArgs eArgs)
         {
-            if (record >= results.Rejected.Count)
+            if (record >= (results?.Rejected.Count ?? 0))
             {
                 eArgs.EOF = true;
                 return;
@@ -340,7 +340,7 @@ namespace RalveLia.Cattle.Reports.CtsApplicationResults
         /// </summary>
         private void FetchData_Db_Rejected(object sender, FetchEventArgs eArgs)
         {
-            if (record >= results.Rejected.Count)
+            if (record >= (results?.Rejected.Count ?? 0))
             {
                 eArgs.EOF = true;
                 return;
