@@ -114,9 +114,9 @@ namespace RalveLia.Cattle.Reports.OnFarmAtStats
 
       Tuple<string, int> stat = this.stats[this.record];
       this.Fields["Description"].Value = stat.Item1;
-      // Counts are formatted with the current culture's group separator, so 12345 shows as
-      // "12,345" and 0 shows as "0".
-      this.Fields["Qty"].Value = stat.Item2.ToString("#,##0");
+      // Counts stay numeric; the Qty text boxes format them with the current culture's group
+      // separator, so 12345 shows as "12,345" and 0 shows as "0".
+      this.Fields["Qty"].Value = stat.Item2;
       // Advance only after the fields are filled, so each item is fetched exactly once.
       this.record++;
     }
@@ -387,6 +387,7 @@ namespace RalveLia.Cattle.Reports.OnFarmAtStats
 	    // txtTotal0
 	    // 
 	    this.txtTotal0.DataField = "Qty";
+	    this.txtTotal0.OutputFormat = "#,##0";
 	    this.txtTotal0.Height = 0.188F;
 	    this.txtTotal0.Left = 2F;
 	    this.txtTotal0.Name = "txtTotal0";
@@ -789,6 +790,7 @@ namespace RalveLia.Cattle.Reports.OnFarmAtStats
 	    // textBox3
 	    // 
 	    this.textBox3.DataField = "Qty";
+	    this.textBox3.OutputFormat = "#,##0";
 	    this.textBox3.Height = 0.188F;
 	    this.textBox3.Left = 2F;
 	    this.textBox3.Name = "textBox3";
