@@ -448,6 +448,8 @@ namespace RalveLia.Cattle.Reports.PedigreePlusReceipt
             // detail_Format attaches subreports by null checks and casts. A string there would
             // fail the cast.
             Fields["SubmissionId"].Value = string.Empty;
+            Fields["ConfirmationRequest"].Value = string.Empty;
+            Fields["ConfirmationResponse"].Value = string.Empty;
 
             Fields["Eartag"].Value = string.Empty;
             Fields["Prefix"].Value = string.Empty;
