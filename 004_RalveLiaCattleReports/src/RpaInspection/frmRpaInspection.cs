@@ -105,11 +105,8 @@ namespace RalveLia.Cattle.Reports.RpaInspection
         /// </summary>
         private void Holding_Validation()
         {
+            // No holding is the "(All holdings)" choice, which the report takes as every holding.
             ClearError(-1, ddHolding);
-            if (ddHolding.Empty)
-            {
-                AddError(-1, ValidationMessage.MissingSelect("Holding", 0), ddHolding, lblHolding);
-            }
         }
 
         private void Pages_Validation()
