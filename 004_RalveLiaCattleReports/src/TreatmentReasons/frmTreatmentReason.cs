@@ -304,6 +304,8 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
             this.dtpTo.NonAutoSizeHeight = 21;
             this.dtpTo.Size = new System.Drawing.Size(200, 23);
             this.dtpTo.TabIndex = 2;
+            this.dtpTo.ValueChanged += new System.EventHandler(this.dtpDate_ValueChanged);
+            this.dtpTo.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Run_KeyUp);
             // 
             // ultraLabel1
             // 
