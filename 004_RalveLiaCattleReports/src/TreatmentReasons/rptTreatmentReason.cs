@@ -98,7 +98,7 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
 		private void rptReason_DataInitialize(object sender, EventArgs e)
 		{
 			// These names must match the DataField of the detail text boxes and the header totals,
-			// which count TreatmentReason and sum Antibiotics.
+			// which sum Qty and Antibiotics.
 			this.Fields.Add("Qty");
 			this.Fields.Add("TreatmentReason");
 			this.Fields.Add("Antibiotics");
@@ -409,13 +409,13 @@ namespace RalveLia.Cattle.Reports.TreatmentReasons
 			label15.Top = 0.375F;
 			label15.Width = 2.313F;
 
-			textBox11.DataField = "TreatmentReason";
+			textBox11.DataField = "Qty";
 			textBox11.Height = 0.25F;
 			textBox11.Left = 2.563F;
 			textBox11.Name = "textBox11";
 			textBox11.OutputFormat = resources.GetString("textBox11.OutputFormat");
 			textBox11.Style = "font-size: 9pt; font-weight: normal; text-align: center; vertical-align: middle";
-			textBox11.SummaryFunc = SummaryFunc.Count;
+			textBox11.SummaryFunc = SummaryFunc.Sum;
 			textBox11.SummaryType = SummaryType.GrandTotal;
 			textBox11.Text = "8,888";
 			textBox11.Top = 0.625F;
