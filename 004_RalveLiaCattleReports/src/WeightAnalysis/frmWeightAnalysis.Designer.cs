@@ -39,6 +39,7 @@ namespace RalveLia.Cattle.Reports.WeightAnalysis
 			chkIncludeChart.Checked = Data.Settings.CattleReports.WeightAnalysis.IncludeChart;
 			numChartHeight.Value = Data.Settings.CattleReports.WeightAnalysis.ChartHeight;
 			chkRepeatToFill.Checked = Data.Settings.CattleReports.WeightAnalysis.RepeatToFill;
+			txtTitle.Text = Data.Settings.CattleReports.WeightAnalysis.ReportTitle;
 
 			ActiveControl = chkIncludeChart;
 		}
