@@ -159,7 +159,7 @@ namespace RalveLia.Contacts.ComplaintItems
 					this.mSource = this.complaints = Complaints.LoadAll();
 					break;
 				case LoadType.Batch:
-					break;
+					goto case LoadType.All;
 				case LoadType.All:
 				default:
 					this.heading = "All Complaints ";
