@@ -97,6 +97,7 @@ namespace RalveLia.Contacts.InfoTips
                 // The tooltip is loaded before subscribing, so the current selection shows without
                 // waiting for a change.
                 dropDown = value;
+                if (dropDown == null) return;
                 LoadToolTip();
                 dropDown.ValueChanged += new EventHandler(dropDown_ValueChanged);
             }
@@ -148,20 +149,26 @@ namespace RalveLia.Contacts.InfoTips
                 string soSomeSpaces = "&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;"; // 15 spaces
                 System.Text.StringBuilder tipText = new System.Text.StringBuilder();
                 tipText.Append("<span style=\"font-family:Arial; font-size:10pt;\">");
-                tipText.Append("Holding Number: ").Append(location.HoldingNumber == string.Empty ? "-" : HoldingNumber.Format(location.HoldingNumber, '/')).Append("<br/>");  // HoldingNumber stored without separator, formatted for display
-                tipText.Append("Address: ").Append(location.Address1).Append("<br/>");
+                tipText.Append("Holding Number: ").Append(location.HoldingNumber == string.Empty ? "-" : Esc(HoldingNumber.Format(location.HoldingNumber, '/'))).Append("<br/>");  // HoldingNumber stored without separator, formatted for display
+                tipText.Append("Address: ").Append(Esc(location.Address1)).Append("<br/>");
                 // Empty address lines and postcode are skipped, so no blank rows appear.
-                if (location.Address2 != string.Empty) tipText.Append(soSomeSpaces).Append(location.Address2).Append("<br/>");
-                if (location.Address3 != string.Empty) tipText.Append(soSomeSpaces).Append(location.Address3).Append("<br/>");
-                if (location.Address4 != string.Empty) tipText.Append(soSomeSpaces).Append(location.Address4).Append("<br/>");
-                if (location.Address5 != string.Empty) tipText.Append(soSomeSpaces).Append(location.Address5).Append("<br/>");
-                if (location.Postcode != string.Empty) tipText.Append(soSomeSpaces).Append(location.Postcode).Append("<br/>");
+                if (location.Address2 != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Address2)).Append("<br/>");
+                if (location.Address3 != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Address3)).Append("<br/>");
+                if (location.Address4 != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Address4)).Append("<br/>");
+                if (location.Address5 != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Address5)).Append("<br/>");
+                if (location.Postcode != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Postcode)).Append("<br/>");
                 // Telephone and mobile rows always appear, even when blank.
-                tipText.Append("Telephone: ").Append(location.Telephone).Append("<br/>");
-                tipText.Append("Mobile: ").Append(location.Mobile);
+                tipText.Append("Telephone: ").Append(Esc(location.Telephone)).Append("<br/>");
+                tipText.Append("Mobile: ").Append(Esc(location.Mobile));
                 tipText.Append("</span>");
                 tipInfo.ToolTipTextFormatted = tipText.ToString();
                 return tipInfo;
+            }
+
+            private static string Esc(string s)
+            {
+                if (s == null) return s;
+                return s.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
             }
         }
 
