@@ -63,7 +63,7 @@ namespace DataTool {
         {
             get
             {
-                return "DELETE FROM [BatchItem] WHERE [fkBatchId] = @fkBatchId";
+                return "DELETE FROM [BatchItem] WHERE [fkBatchId] = @fkBatchId AND [ItemId] = @ItemId";
             }
         }
 
