@@ -77,11 +77,12 @@ namespace DataTool
         {
             get
             {
-                return unfilteredItems[index];
+                return base[index];
             }
             set
             {
-                unfilteredItems[index] = value;
+                unfilteredItems[unfilteredItems.IndexOf(base[index])] = value;
+                base[index] = value;
             }
         }
 
@@ -143,7 +144,7 @@ namespace DataTool
                 //Destroy current filters
                 filters = new List<SingleFilterInfo>();
 
-                if (filterValue == string.Empty)
+                if (string.IsNullOrEmpty(filterValue))
                 {
                     RemoveFilter();
                 }
@@ -189,7 +190,6 @@ namespace DataTool
             }
 
             unfilteredItems.Add(item);
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, this.unfilteredItems.IndexOf(item)));
         }
 
         /// <summary>
@@ -201,8 +201,6 @@ namespace DataTool
             int clrIndex = this.unfilteredItems.IndexOf(item);
             base.Remove(item);
             this.unfilteredItems.Remove(item);
-
-            OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, clrIndex));
         }
 
         /// <summary>
@@ -221,6 +219,16 @@ namespace DataTool
         /// Remove the filter.
         /// </summary>
         public void RemoveFilter()
+        {
+            filterValue = string.Empty;
+            filters = new List<SingleFilterInfo>();
+            ShowAllItems();
+        }
+
+        /// <summary>
+        /// Show all unfiltered items without changing the stored filters.
+        /// </summary>
+        private void ShowAllItems()
         {
             //Clear the entire list
             this.Clear();
@@ -259,7 +267,7 @@ namespace DataTool
         /// </summary>
         public void ApplyFilter()
         {
-            RemoveFilter();
+            ShowAllItems();
 
             foreach (SingleFilterInfo filter in filters)
             {
