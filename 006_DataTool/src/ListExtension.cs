@@ -15,8 +15,9 @@ namespace DataTool
         /// <returns>TRUE if a non-null item was found.</returns>
         public static bool TryFirst<T>(this List<T> list, System.Func<T, bool> predicate, out T result)
         {
-            result = list.FirstOrDefault(predicate);
-            return result != null;
+            int index = list.FindIndex(x => predicate(x));
+            result = index >= 0 ? list[index] : default(T);
+            return index >= 0 && result != null;
         }
     }
 }
