@@ -22,19 +22,19 @@ namespace DataTool.Logs
 			// Lookup.
 			string found = DateTime.Now.Ticks.ToString();
 
-			StringBuilder sb = new StringBuilder();
-			// Fields are HTML encoded so angle brackets in values cannot break the bracketed
-			// format.
-			sb.Append("<Sender=").Append(WebUtility.HtmlEncode(sender)).Append("> "); 
-			sb.Append("<TimeStamp=").Append(WebUtility.HtmlEncode(DateTime.Now.ToString())).Append("> ");
-			sb.Append("<Version=").Append(WebUtility.HtmlEncode(UserProfile.Instance.Version)).Append("> ");
-			sb.Append("<ProfileName=").Append(WebUtility.HtmlEncode(UserProfile.Instance.Name)).Append("> ");
-			sb.Append("<UserName=").Append(WebUtility.HtmlEncode(Environment.UserName)).Append("> ");
-			sb.Append("<Lookup=").Append(WebUtility.HtmlEncode(found)).Append("> ");				
-			sb.AppendLine();
-
 			try
 			{
+				StringBuilder sb = new StringBuilder();
+				// Fields are HTML encoded so angle brackets in values cannot break the bracketed
+				// format.
+				sb.Append("<Sender=").Append(WebUtility.HtmlEncode(sender)).Append("> "); 
+				sb.Append("<TimeStamp=").Append(WebUtility.HtmlEncode(DateTime.Now.ToString())).Append("> ");
+				sb.Append("<Version=").Append(WebUtility.HtmlEncode(UserProfile.Instance.Version)).Append("> ");
+				sb.Append("<ProfileName=").Append(WebUtility.HtmlEncode(UserProfile.Instance.Name)).Append("> ");
+				sb.Append("<UserName=").Append(WebUtility.HtmlEncode(Environment.UserName)).Append("> ");
+				sb.Append("<Lookup=").Append(WebUtility.HtmlEncode(found)).Append("> ");				
+				sb.AppendLine();
+
 				// Goes to the same monthly backup file as Update.Write, so both share one file per
 				// month.
 				using(StreamWriter writer = new StreamWriter(Path.Combine(Manager.BackupLogs, 
@@ -44,10 +44,12 @@ namespace DataTool.Logs
 				}
 
 				// log it
+				Directory.CreateDirectory(Path.Combine(Manager.BackupLogs, "Exceptions"));
 				using(StreamWriter errorWriter = File.CreateText(Path.Combine(Manager.BackupLogs, "Exceptions", found + ".txt")))
 					errorWriter.Write(ex == null ? string.Empty : ex.ToString());
 
 				// log it
+				Directory.CreateDirectory(Path.Combine(Manager.BackupLogs, "Payloads"));
 				using(StreamWriter crashWriter = File.CreateText(Path.Combine(Manager.BackupLogs, "Payloads", found + ".txt")))
 					crashWriter.Write(payload);
 			}
