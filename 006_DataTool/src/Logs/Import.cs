@@ -54,8 +54,9 @@ namespace DataTool.Logs
 		{
 			// save full error report to separate file
 			string id = DateTime.Now.Ticks.ToString();
-			// The tick count names the detail file; the ErrorMsg folder must already exist or the
-			// write throws.
+			// The tick count names the detail file; the ErrorMsg folder is created if it does not
+			// exist yet.
+			Directory.CreateDirectory(Path.Combine(Manager.ImportLogs, "ErrorMsg"));
 			File.WriteAllText(Path.Combine(Manager.ImportLogs ,"ErrorMsg\\", id + ".xml"), error);
 
 			// return idenifier for error report
