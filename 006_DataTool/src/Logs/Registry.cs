@@ -110,8 +110,11 @@ namespace DataTool.Logs
 		public RegistryKey OpenSubKey(string name, bool writeable)
 		{
 			// The wrapper itself moves to the sub key, so the parent handle is lost and is not
-			// disposed here. If the sub key is missing this becomes null.
-			key = key.OpenSubKey(name, writeable);
+			// disposed here. If the sub key is missing the wrapped key is kept and null is returned.
+			Microsoft.Win32.RegistryKey subKey = key.OpenSubKey(name, writeable);
+			if (subKey == null)
+				return null;
+			key = subKey;
 			return this;
 		}
 
