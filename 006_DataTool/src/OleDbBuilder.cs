@@ -172,10 +172,10 @@ namespace DataTool
 
         public static void DeleteForeignKey(string tablename, string columnname, OleDbConnection dbConnection)
         {
-            // The restriction narrows on the third slot only, so the later checks on both the
+            // No restriction is passed, so the later checks on both the
             // primary-key side and the foreign-key side decide which constraints are dropped; the
             // DROP always targets the table that holds the foreign key.
-            foreach (DataRow drFK in dbConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Foreign_Keys, new object[] { null, null, tablename, null }).Rows)
+            foreach (DataRow drFK in dbConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Foreign_Keys, null).Rows)
             {
                 if (drFK["PK_TABLE_NAME"].ToString() != tablename && 
                     drFK["FK_TABLE_NAME"].ToString() != tablename)
@@ -195,7 +195,7 @@ namespace DataTool
 
         public static void DeleteForeignKeys(string tablename, OleDbConnection dbConnection)
         {
-            foreach (DataRow drFK in dbConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Foreign_Keys, new object[] { null, null, tablename, null }).Rows)
+            foreach (DataRow drFK in dbConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Foreign_Keys, null).Rows)
             {
                 if (drFK["PK_TABLE_NAME"].ToString() != tablename && 
                     drFK["FK_TABLE_NAME"].ToString() != tablename)
