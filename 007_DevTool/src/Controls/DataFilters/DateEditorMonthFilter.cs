@@ -23,6 +23,7 @@ namespace DevTool.Controls.DataFilters
             {
                 case ConversionDirection.DisplayToEditor:
                 // Convert the text back to a date
+                    conversionArgs.Handled = true;
                     string returnText = (string)conversionArgs.Value;
 
                 // Blank date
@@ -120,7 +121,7 @@ namespace DevTool.Controls.DataFilters
                     }
 
                 default:
-                    throw new ApplicationException("Invalid value passed.");
+                    return conversionArgs.Value;
             }   // End switch
 
         }   // End function
