@@ -26,22 +26,24 @@ namespace DevTool.Controls.DataFilters
         #region IEditorDataFilter Members
 
         /// <summary>
-        /// Only two directions are supported; any other direction throws. OwnerToEditor expects a
-        /// string value and casts it directly. A null string becomes 0, and other text is parsed
-        /// with the current culture.
+        /// Only the directions below are handled; other directions use the editor's default conversion. OwnerToEditor and
+        /// DisplayToEditor expect a string value and cast it directly. A null string becomes 0, and
+        /// other text is parsed with the current culture.
         /// </summary>
         public object Convert(Infragistics.Win.EditorDataFilterConvertArgs conversionArgs)
         {
             switch (conversionArgs.Direction)
             {
                 case Infragistics.Win.ConversionDirection.OwnerToEditor:
+                case Infragistics.Win.ConversionDirection.DisplayToEditor:
+                    conversionArgs.Handled = true;
                     string txt = (string)conversionArgs.Value;
                     if (txt == replacementText)
                         return (decimal)(-1);
                     else
                         return System.Convert.ToDecimal(txt);
                 case Infragistics.Win.ConversionDirection.EditorToDisplay:
-                    // Handled is set only for display, so the editor uses this text as is. With
+                    // Handled is set, so the editor uses this text as is. With
                     // format "0.00", 2.5 shows as "2.50" and -1 (or -1.00) shows the replacement
                     // text.
                     conversionArgs.Handled = true;
@@ -51,7 +53,7 @@ namespace DevTool.Controls.DataFilters
                     else
                         return val.ToString(format);
                 default:
-                    throw new ApplicationException("Invalid value passed.");
+                    return conversionArgs.Value;
             }
         }
 
