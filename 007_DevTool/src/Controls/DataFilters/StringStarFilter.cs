@@ -15,8 +15,19 @@ namespace DevTool.Controls.DataFilters
             switch (conversionArgs.Direction)
             {
                 case ConversionDirection.OwnerToEditor:
+                case ConversionDirection.DisplayToEditor:
                     {
-                        // The owner value must be a string; a null, or text that is neither a dash
+                        if (conversionArgs.Direction == ConversionDirection.DisplayToEditor)
+                        {
+                            conversionArgs.Handled = true;
+                        }
+
+                        if (conversionArgs.Value is DateTime)
+                        {
+                            return conversionArgs.Value;
+                        }
+
+                        // The value must be a date or a string; a null, or text that is neither a dash
                         // marker nor a parseable date, makes the conversion fail.
                         string s = (string)conversionArgs.Value;
 
@@ -38,7 +49,7 @@ namespace DevTool.Controls.DataFilters
 
                 case ConversionDirection.EditorToDisplay:
                     {
-                        // Handled is set only in this direction, so the editor shows this text
+                        // Handled is set here, so the editor shows this text
                         // instead of its own formatting.
                         conversionArgs.Handled = true;
                         DateTime dateTime = (DateTime)conversionArgs.Value;
@@ -59,7 +70,7 @@ namespace DevTool.Controls.DataFilters
                         }
                     }
 
-                // Any direction other than the two handled here raises an exception, so the filter
+                // Any direction other than those handled here raises an exception, so the filter
                 // only suits editors that request just these conversions.
                 default:
                     throw new ApplicationException("Invalid value passed.");
