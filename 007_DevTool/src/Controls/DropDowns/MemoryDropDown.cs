@@ -41,8 +41,8 @@ namespace DevTool.Controls.DropDowns
         }
 
         /// <summary>
-        /// The list is saved once, on the first managed dispose. Base Dispose is not called from
-        /// here.
+        /// The list is saved once, on the first managed dispose. Base Dispose is called after
+        /// saving.
         /// </summary>
         protected override void Dispose(bool disposeManaged)
         {
@@ -54,6 +54,7 @@ namespace DevTool.Controls.DropDowns
                 }
                 isDisposed = true;
             }
+            base.Dispose(disposeManaged);
         }
 
         /// <summary>
