@@ -94,10 +94,10 @@ namespace DevTool.Controls.Extensions
 
         public void DateCombo_ValidationError(object sender, DateValidationErrorEventArgs e)
         {
-            // The patterns are not anchored, so a run of six or eight digits anywhere in the input
+            // The patterns are anchored, so only input made of exactly six or eight digits
             // passes this check.
-            if ( Regex.IsMatch(e.ErrorValue.ToString(), "[0-9]{6}") || 
-                 Regex.IsMatch(e.ErrorValue.ToString(), "[0-9]{8}"))
+            if ( Regex.IsMatch(e.ErrorValue.ToString(), "^[0-9]{6}$") || 
+                 Regex.IsMatch(e.ErrorValue.ToString(), "^[0-9]{8}$"))
             {
                 DateTime newValue;
 
