@@ -42,9 +42,10 @@ namespace DevTool.Controls {
 		    // True means the primary pair is showing. The first tick flips to the secondary pair.
 		    state=true;
 
-            // System.Timers.Timer raises Elapsed on a thread-pool thread, not the UI thread, so
-            // Timer_Elapsed sets Appearance from that thread.
+            // System.Timers.Timer raises Elapsed on a thread-pool thread unless given a
+            // SynchronizingObject, so the label is used to marshal Timer_Elapsed to the UI thread.
             timer = new Timer();
+            timer.SynchronizingObject = this;
             timer.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
             timer.Interval = interval;
 
@@ -144,6 +145,11 @@ namespace DevTool.Controls {
 
             ((Component)this).Dispose();
 	    }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && timer != null) timer.Dispose();
+            base.Dispose(disposing);
+        }
 
         #endregion
     }
