@@ -89,7 +89,7 @@ namespace DevTool.Controls
                 minimum = value;
                 // Only clamps the current value when the bound changes; typed input is not checked
                 // against Minimum or Maximum here.
-                if (Empty == false && IntValue < minimum)
+                if (Empty == false && DecValue < minimum)
                 {
                     IntValue = minimum;
                 }
@@ -124,13 +124,13 @@ namespace DevTool.Controls
                 }
                 else
                 {
-                    int value;
+                    decimal value;
 
-                    // With decimal text such as "1.50" int.TryParse fails and the getter returns
-                    // 0.
-                    if (int.TryParse(textValue, out value))
+                    // Decimal text such as "1.50" is parsed as a decimal and truncated to an
+                    // integer; values outside the int range read as 0.
+                    if (decimal.TryParse(textValue, out value) && value >= int.MinValue && value <= int.MaxValue)
                     {
-                        return value;
+                        return (int)value;
                     }
                     else
                     {
