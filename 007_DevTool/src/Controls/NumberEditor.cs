@@ -216,9 +216,9 @@ namespace DevTool.Controls
         {
             get
             {
-                int result;
-                if (int.TryParse(base.Text, out result))
-                    return result;
+                decimal result;
+                if (decimal.TryParse(base.Text, out result) && result >= int.MinValue && result <= int.MaxValue)
+                    return (int)result;
                 else
                     return 0;
             }
@@ -290,11 +290,13 @@ namespace DevTool.Controls
             }
             else if (m.Msg == WM_COPY)
             {
-                Clipboard.SetText(this.SelectedText);
+                if (!string.IsNullOrEmpty(this.SelectedText))
+                    Clipboard.SetText(this.SelectedText);
             }
             else if (m.Msg == WM_CUT)
             {
-                Clipboard.SetText(this.SelectedText);
+                if (!string.IsNullOrEmpty(this.SelectedText))
+                    Clipboard.SetText(this.SelectedText);
                 ClearSelection();
                 this.OnTextChanged(EventArgs.Empty);
             }
@@ -326,7 +328,8 @@ namespace DevTool.Controls
             }
             else if (keyData == (Keys.C | Keys.Control))
             {
-                Clipboard.SetText(this.SelectedText);
+                if (!string.IsNullOrEmpty(this.SelectedText))
+                    Clipboard.SetText(this.SelectedText);
                 return true;
             }
             else
@@ -468,7 +471,7 @@ namespace DevTool.Controls
                     base.SelectionLength = 1;
                     return;
                 }
-                else if (base.Text.Substring(0, 2) == (m_negativeSign + "0") && posSep == 3 && base.SelectionStart <= 2)
+                else if (posSep == 3 && base.Text.Substring(0, 2) == (m_negativeSign + "0") && base.SelectionStart <= 2)
                 {
                     base.SelectionStart = 1;
                     base.SelectionLength = 1;
@@ -637,7 +640,7 @@ namespace DevTool.Controls
 		/// </summary>
 		private void ClearSelection()
 		{
-            if (base.SelectionLength == 0)
+            if (base.SelectionLength == 0 || this.ReadOnly)
                 return;
 
             if (base.SelectedText.Length == base.Text.Length)
