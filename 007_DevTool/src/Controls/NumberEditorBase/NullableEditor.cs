@@ -104,9 +104,9 @@ namespace DevTool.Controls.NumberEditorBase
             {
                 if (c.ShowDialog() == DialogResult.OK)
                 {
-                    // Convert.ToInt32 rounds halves to even (2.5 gives 2, 3.5 gives 4). It throws
-                    // OverflowException when the result is outside the Int32 range.
-                    numValue.Value = Convert.ToInt32(c.DecValue);
+                    // Convert.ToInt32 rounds halves to even (2.5 gives 2, 3.5 gives 4). The result
+                    // is first clamped to the Int32 range.
+                    numValue.Value = Convert.ToInt32(Math.Min(Math.Max(c.DecValue, Int32.MinValue), Int32.MaxValue));
                 }   
             }
         }
