@@ -162,6 +162,7 @@ namespace DevTool.Controls.NumberEditorBase
             this.numValue.Text = "0.00";
             this.numValue.TextRenderingMode = Infragistics.Win.TextRenderingMode.GdiPlusClearType;
             this.numValue.KeyUp += new System.Windows.Forms.KeyEventHandler(this.numValue_KeyUp);
+            this.numValue.TextChanged += new System.EventHandler(this.numValue_TextChanged);
             this.numValue.MouseEnter += new System.EventHandler(this.QuantityEditor_MouseEnter);
             this.numValue.MouseLeave += new System.EventHandler(this.QuantityEditor_MouseLeave);
             // 
@@ -327,7 +328,7 @@ namespace DevTool.Controls.NumberEditorBase
                 {
                     // Rounded to the editor's decimal places before it is stored, e.g. 12.3456 at
                     // two decimals becomes 12.35.
-                    this.numValue.SngValue = Convert.ToSingle(Math.Round(c.DblValue, this.numValue.DecimalLength));
+                    this.numValue.DblValue = Math.Round(c.DblValue, this.numValue.DecimalLength);
                 }
             }
 
