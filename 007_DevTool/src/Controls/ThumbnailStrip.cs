@@ -51,6 +51,7 @@ namespace DevTool.Controls {
         }
 
         public void AddImage(string filename) {
+            var previousCount = thumbs.Count;
             try {
                 // The placeholder label is in the panel only while the list is empty.
                 if (thumbs.Count == 0)
@@ -85,6 +86,12 @@ namespace DevTool.Controls {
                     removeImage.Dispose();
                 }
             } catch {
+                if (thumbs.Count > previousCount) {
+                    thumbs.RemoveAt(previousCount);
+                    ConsiderArrow();
+                    if (thumbs.Count == 0)
+                        pnlThumbs.ClientArea.Controls.Add(lblNoImages);
+                }
                 MessageDialog.Show("Add Image", string.Format("Add image failed: file {0} may be corrupt", filename), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -129,7 +136,8 @@ namespace DevTool.Controls {
             if (index >= thumbs.Count)
                 return null;
             using (FileStream fs = new FileStream(thumbs[index], FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                return System.Drawing.Image.FromStream(fs);
+            using (var source = System.Drawing.Image.FromStream(fs))
+                return new Bitmap(source);
         }
 
         public void SaveOrder(string folder) {
@@ -150,7 +158,7 @@ namespace DevTool.Controls {
         static string[] GetFiles(string sourceFolder, string filters) {
             // Results are grouped by pattern in the order given, so all BMP files come before all
             // JPG files.
-            return filters.Split('|').SelectMany(filter => System.IO.Directory.GetFiles(sourceFolder, filter)).ToArray();
+            return filters.Split('|').SelectMany(filter => System.IO.Directory.GetFiles(sourceFolder, filter)).Distinct().ToArray();
         }
 
         void RemoveImage(int imageIndex) {
@@ -170,10 +178,18 @@ namespace DevTool.Controls {
                 disposeImage.Dispose();
             // This fills the freed last slot: with startIndex 2 and 5 slots, path 6 is loaded.
             var index = startIndex + availableSpaces - 1;
+            // At the end of the list, the strip steps back one place and the first slot is filled.
+            if (index >= thumbs.Count && startIndex > 0) {
+                --startIndex;
+                foreach (ThumbPictureBox thumb in pnlThumbs.ClientArea.Controls)
+                    thumb.Left += 88;
+                index = startIndex;
+                ConsiderArrow();
+            }
             if (index < thumbs.Count) {
                 var image = new ThumbPictureBox();
                 image.Size = new Size(80, 80);
-                image.Location = new Point(pnlThumbs.ClientArea.Controls.Count * 88 + 8, 8);
+                image.Location = new Point(index == startIndex ? 8 : pnlThumbs.ClientArea.Controls.Count * 88 + 8, 8);
                 image.Cursor = Cursors.Hand;
                 image.Index = index;
                 using (FileStream fs = new FileStream(thumbs[index], FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
