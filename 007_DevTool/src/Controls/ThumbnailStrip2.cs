@@ -17,7 +17,8 @@ namespace DevTool.Controls {
             // The full image at that path, not the 80 x 80 thumbnail, is passed to ImageSelected.
             using (var fs = new System.IO.FileStream(thumbs[image.Index], System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)) {
                 if (ImageSelected != null)
-                    ImageSelected(this, System.Drawing.Image.FromStream(fs));
+                    using (var img = System.Drawing.Image.FromStream(fs))
+                        ImageSelected(this, new System.Drawing.Bitmap(img));
             }
         }
 
