@@ -74,9 +74,8 @@ namespace DevTool.Controls
 
         public void UnitsDropDown_Click(object sender, EventArgs e)
         {
-            // Opens one pixel to the left using Bottom, which is in parent coordinates, so the
-            // offset depends on where the label sits.
-            popup.Show(this, this.PointToScreen(new Point(-1, this.Bottom)));
+            // Opens one pixel to the left, directly below the label in its own client coordinates.
+            popup.Show(this, this.PointToScreen(new Point(-1, this.Height)));
         }
 
         public void UnitsDropDown_SizeChanged(object sender, EventArgs e)
