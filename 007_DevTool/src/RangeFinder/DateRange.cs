@@ -304,7 +304,7 @@ namespace DevTool.RangeFinder
         {
             if (e.KeyCode == Keys.Enter)
             {
-                this.DialogResult = DialogResult.OK;
+                btnOK_Click(sender, EventArgs.Empty);
             }
         }
     }
