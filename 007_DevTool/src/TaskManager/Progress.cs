@@ -348,9 +348,14 @@ namespace DevTool.TaskManager
 
         private void ResizeTasks()
         {
-            // Levels must be at least 1 here. The division is integer. For example, a width of 639
+            // With Levels at 0 all panels are hidden and the widths stay as they are. The division
+            // is integer. For example, a width of 639
             // with three levels gives 213 to panels one and two, and level three fills the
             // remaining 213. With two levels, each panel gets 319 and 1 pixel stays empty.
+            if (levels == 0)
+            {
+                return;
+            }
             int width = (this.Width / levels);
             pnlLevelOne.Width = width;
             pnlLevelTwo.Width = width;
