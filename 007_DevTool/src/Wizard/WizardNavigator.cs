@@ -158,7 +158,8 @@ namespace DevTool.Wizard
                 {
                     //Hide the start panel and show the first panel
                     //found before it
-                    panels[current].Visible = false;
+                    if (panels.ContainsKey(current))
+                        panels[current].Visible = false;
                     panels[i].Visible = true;
                     panels[i].BringToFront();
                     // The button state is updated only when a move actually happens. The last
@@ -214,7 +215,8 @@ namespace DevTool.Wizard
                     {
                         //Hide the start panel and show the first panel
                         //found after it
-                        panels[current].Visible = false;
+                        if (panels.ContainsKey(current))
+                            panels[current].Visible = false;
                         panels[i].Visible = true;
                         panels[i].BringToFront();
                         next.Text = i == max ? "Finish" : "Next >";
