@@ -300,12 +300,16 @@ namespace RalveLia.Eid.Agrident
 					throw new Exception("Communication error AWR" + status);
 				}
 				Communicator.DATASET ds = new Communicator.DATASET();
-				// Runs from 0 through ad.amount inclusive, so one more dataset is requested than
-				// the count reported; the status of each read is not checked.
-				for (int a = 0; a <= ad.amount; a++)
+				// Runs from 0 up to but not including ad.amount, one read per dataset reported; a
+				// failed read ends the whole read with an error.
+				for (int a = 0; a < ad.amount; a++)
 				{
 					//Entspricht AWR_readDataset(handle,a,&ds);
 					status = Awr200.Communicator.AWR_readDataset(handle, a, ref ds);
+					if (status != 0)
+					{
+						throw new Exception("Communication error AWR" + status);
+					}
 					// Each line is id,countryCode,month,day,hour,minute,second, which is the
 					// layout Parse expects, with the id in column 0 and the country code in column
 					// 1.
