@@ -44,9 +44,10 @@ namespace RalveLia.Eid.Agrident
             {
                 output = new StringBuilder();
 
+                Open();
+
                 using (sport)
                 {
-                    Open();
 
                     // Lines from this device end with CR followed by Environment.NewLine.
                     sport.NewLine = ((char)0x0D) + Environment.NewLine;
@@ -64,6 +65,8 @@ namespace RalveLia.Eid.Agrident
                     while (output.Length == 0 || output[output.Length - 1] != '\n')
                     {
                         Thread.Sleep(pollDelay);
+
+                        output.Append(sport.ReadExisting());
 
                         if (linesRead != output.Length)
                         {
