@@ -44,12 +44,13 @@ namespace RalveLia.Eid.RealTrace
 				output = new StringBuilder();
 				
 				// This keeps the connection from any earlier call so it is released in the finally
-				// block; the new connection is made by Open.
+				// block if Open fails; otherwise it holds the new connection made by Open.
 				CommStudio.Connections.SerialConnection port = sport;
 				
 				try
 				{
 					this.Open();
+					port = sport;
 
 					int linesRead = -1;
 					
