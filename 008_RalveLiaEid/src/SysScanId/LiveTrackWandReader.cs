@@ -42,16 +42,15 @@ namespace RalveLia.Eid.SysScanId
         {
             try
             {
-                // The port is created inside Open, so this using block closes whatever port was
-                // open before this call, not the one Open creates.
+                // The buffer must exist before the port can raise DataReceived, because the
+                // handler appends to it.
+                output = new StringBuilder();
+
+                this.Open();
+
+                // The port is created inside Open, so this using block closes the one Open creates.
                 using (sport)
                 {
-                    this.Open();
-
-                    // The buffer must exist before the port can raise DataReceived, because the
-                    // handler appends to it.
-                    output = new StringBuilder();
-
                     sport.Write("D" + Environment.NewLine);
 
                     int linesRead = -1;
@@ -92,13 +91,16 @@ namespace RalveLia.Eid.SysScanId
         {
             try
             {
-                this.Open();
-
                 output = new StringBuilder();
 
-                // The command is only written; the reply is not awaited, so Erased reports that it
-                // was sent, not that the device confirmed it.
-                sport.Write("E" + Environment.NewLine);
+                this.Open();
+
+                using (sport)
+                {
+                    // The command is only written; the reply is not awaited, so Erased reports that it
+                    // was sent, not that the device confirmed it.
+                    sport.Write("E" + Environment.NewLine);
+                }
 
                 return new ReadResults(ResultState.Erased);
             }
