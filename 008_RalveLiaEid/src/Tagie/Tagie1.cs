@@ -42,11 +42,11 @@ namespace RalveLia.Eid.Tagie
             try
             {
                 output = new StringBuilder();
+                finished = false;
 
+                Open();
                 using (sport)
                 {
-                    Open();
-
                     // This single byte starts the download. The device then sends records, and the
                     // DataAvailable handler replies to each one.
                     sport.Write((byte)5);
@@ -77,10 +77,9 @@ namespace RalveLia.Eid.Tagie
         {
             try
             {
+                Open();
                 using (sport)
                 {
-                    Open();
-
                     output = new StringBuilder();
 
                     // The erase command is framed between characters 0x02 and 0x03.
