@@ -241,7 +241,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                         // then divided by the rate, giving a percentage. For example, 30 divided
                         // by a rate of 200, times 100, gives 15.00. Rows with no quantity keep the
                         // default NitrogenContent.
-                        if (fert.QtyApplied > 0)
+                        if (fert.QtyApplied > 0 && fert.RateApplied != 0)
                         {
                             fert.NitrogenContent = Math.Round((DataTool.Units.Convert(FindUnit((Int32)row["NitrogenContentUnit"]), Convert.ToDecimal(row["NitrogenContent"]), fert.QtyAppliedUnit) / fert.RateApplied) * 100, 2, MidpointRounding.AwayFromZero);
                         }
@@ -273,7 +273,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                             fert.FertiliserType = (Int32)FertCategories.Mass;
                         }
 
-                        if (fert.QtyApplied > 0)
+                        if (fert.QtyApplied > 0 && fert.RateApplied != 0)
                         {
                             fert.NitrogenContent = Math.Round((DataTool.Units.Convert(FindUnit((Int32)row["PlanNitrogenContentUnit"]), Convert.ToDecimal(row["PlanNitrogenContent"]), fert.QtyAppliedUnit) / fert.RateApplied) * 100, 2, MidpointRounding.AwayFromZero);
                         }
