@@ -93,6 +93,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 						foreach (DataRow product in products.Where(item => (Guid)item["OpID"] == (Guid)row["OperationID"]))
 						{
 							crop.ProductName = ((string)product["ProductName"]).Truncate(50);
+							batchNumbers.Add(product["BatchNo"].ToString());
 							// Product cost is the price per purchase pack times the share of a
 							// pack used, times the percentage Proportion. Example: cost 50, pack
 							// of 25, 10 applied in the same unit, Proportion 40 gives 50 × (10 /
@@ -254,6 +255,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 						foreach (DataRow product in products.Where(item => (Guid)item["OpID"] == (Guid)row["OperationID"]))
 						{
 							fert.ProductName = ((string)product["ProductName"]).Truncate(50);
+							batchNumbers.Add(product["BatchNo"].ToString());
 							fert.NitrogenContent = Convert.ToDecimal(product["N"]);
 							fert.PhosphorusContent = Convert.ToDecimal(product["P"]);
 							fert.PotassiumContent = Convert.ToDecimal(product["K"]);
