@@ -266,7 +266,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 				// the first pass are skipped.
 				foreach (Guid id in GetGuidLocations())
 				{
-					if (!indexLocationGuid.ContainsKey(id))
+					if (id != Guid.Empty && !indexLocationGuid.ContainsKey(id))
 					{
 						DataRow row = contacts.AsEnumerable().FirstOrDefault(item => (Guid)item["ContactID"] == id);
 						if (row != null)
