@@ -35,11 +35,13 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
         public void Close()
         {
-            // Dispose calls Close, so calling both, or calling Close twice, writes to a closed
-            // writer.
+            // Dispose calls Close, so calling both, or calling Close twice, finds writer null on
+            // the later call and does nothing.
+            if (writer == null) { return; }
             writer.WriteLine("End - " + DateTime.Today.ToShortDateString() + " " + DateTime.Now.ToShortTimeString());            
             writer.Close();
             writer.Dispose();
+            writer = null;
         }
 
         public void Dispose()
