@@ -339,7 +339,10 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     {
                     while (reader_cands.Read())
                         {
-                        ids.Add(((Guid)reader_cands[0]));
+                        if (!reader_cands.IsDBNull(0))
+                            {
+                            ids.Add(((Guid)reader_cands[0]));
+                            }
                         }
                     }
                 }
@@ -361,7 +364,10 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     {
                     while (reader_cands.Read())
                         {
-                        ids.Add((int)reader_cands[0]);
+                        if (!reader_cands.IsDBNull(0))
+                            {
+                            ids.Add((int)reader_cands[0]);
+                            }
                         }
                     }
                 }
