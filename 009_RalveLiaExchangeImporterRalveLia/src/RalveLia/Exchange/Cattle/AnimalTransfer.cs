@@ -84,29 +84,34 @@ namespace RalveLia.Exchange.Cattle
         // PedigreeRegister - 10
         // Pedigree Grade - 11
         // Colour         - 12
+        private static string Escape(object value)
+        {
+            return value == null ? "" : value.ToString().Replace("\"", "\"\"");
+        }
+
         public static void Write(List<Animal> animals, string filename)
         {
             using (TextWriter txtWriter = File.CreateText(filename))
             {
                 foreach (Animal animal in animals)
                 {
-                    // Quotes are written around each value without escaping, so a value holding a
-                    // quote or line break would shift the fields on reading.
-                    txtWriter.Write("\"" + animal.Eartag + "\",");             // 0
-                    txtWriter.Write("\"" + animal.ManagementTag + "\",");      // 1
-                    txtWriter.Write("\"" + DateTimeExtension.ConvertToDateFileFormat(animal.DateOfBirth) + "\",");     // 2
-                    txtWriter.Write("\"" + animal.Breed + "\",");              // 3
+                    // Quotes are written around each value and any quote inside a value is doubled,
+                    // so quotes and line breaks stay within their field on reading.
+                    txtWriter.Write("\"" + Escape(animal.Eartag) + "\",");             // 0
+                    txtWriter.Write("\"" + Escape(animal.ManagementTag) + "\",");      // 1
+                    txtWriter.Write("\"" + Escape(DateTimeExtension.ConvertToDateFileFormat(animal.DateOfBirth)) + "\",");     // 2
+                    txtWriter.Write("\"" + Escape(animal.Breed) + "\",");              // 3
                     txtWriter.Write("\"" + animal.CattleStatus + "\",");       // 4
-                    txtWriter.Write("\"" + animal.GeneticDam + "\",");         // 5
-                    txtWriter.Write("\"" + animal.Sire + "\",");               // 6
-                    txtWriter.Write("\"" + animal.PedigreePrefix + "\",");     // 7
-                    txtWriter.Write("\"" + animal.PedigreeName + "\",");       // 8
-                    txtWriter.Write("\"" + animal.PedigreeNumber + "\",");     // 9
-                    txtWriter.Write("\"" + animal.PedigreeRegister + "\",");   // 10
-                    txtWriter.Write("\"" + animal.PedigreeGrade + "\",");      // 11
+                    txtWriter.Write("\"" + Escape(animal.GeneticDam) + "\",");         // 5
+                    txtWriter.Write("\"" + Escape(animal.Sire) + "\",");               // 6
+                    txtWriter.Write("\"" + Escape(animal.PedigreePrefix) + "\",");     // 7
+                    txtWriter.Write("\"" + Escape(animal.PedigreeName) + "\",");       // 8
+                    txtWriter.Write("\"" + Escape(animal.PedigreeNumber) + "\",");     // 9
+                    txtWriter.Write("\"" + Escape(animal.PedigreeRegister) + "\",");   // 10
+                    txtWriter.Write("\"" + Escape(animal.PedigreeGrade) + "\",");      // 11
                     // The last field has no trailing comma, keeping the line at exactly thirteen
                     // fields.
-                    txtWriter.Write("\"" + animal.Colour + "\"");      // 12
+                    txtWriter.Write("\"" + Escape(animal.Colour) + "\"");      // 12
                     txtWriter.WriteLine();
                 }
             }
