@@ -55,12 +55,14 @@ namespace RalveLia.Common.Fonts
             }
         }
 
+        private static System.Drawing.Text.PrivateFontCollection pfc;
+
         public static void InstallFonts()
         {
             // A PrivateFontCollection makes the font available only inside this process and does
             // not install it for Windows.
-            System.Drawing.Text.PrivateFontCollection pfc = new System.Drawing.Text.PrivateFontCollection();
-            pfc.AddFontFile("C:\\Users\\sampleuser\\Downloads\\ARIALN.TTF");
+            pfc = new System.Drawing.Text.PrivateFontCollection();
+            pfc.AddFontFile(Path.Combine(Constants.UserDataFolder, "Temp", "ArialNarrow.ttf"));
         }
     }
 }
