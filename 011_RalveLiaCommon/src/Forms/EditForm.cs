@@ -24,6 +24,8 @@ namespace RalveLia.Common.Forms
     protected UltraPanel pnlFormHeader;
     protected UltraFormattedLinkLabel lblHeader;
 
+    private bool validating;
+
     //Page instance class proxy
     protected class Page
     {
@@ -256,19 +258,27 @@ namespace RalveLia.Common.Forms
     protected virtual void Save_Click( object sender, EventArgs e )
     {
       // Ignored while a save is running, so a second click cannot start the worker twice.
-      if( saveWorker.IsBusy )
+      if( saveWorker.IsBusy || validating )
         return;
 
       lblStatus.Show();
 
-      Status = "Performing Validation...";
-      // Lets the status text paint before Validation runs on the UI thread.
-      Application.DoEvents();
+      validating = true;
+      try
+      {
+        Status = "Performing Validation...";
+        // Lets the status text paint before Validation runs on the UI thread.
+        Application.DoEvents();
 
-      if( Validation() )
-        saveWorker.RunWorkerAsync();
-      else
-        lblStatus.Hide();
+        if( Validation() )
+          saveWorker.RunWorkerAsync();
+        else
+          lblStatus.Hide();
+      }
+      finally
+      {
+        validating = false;
+      }
     }
 
     protected virtual void Cancel_Click( object sender, EventArgs e )
