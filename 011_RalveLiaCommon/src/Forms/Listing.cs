@@ -538,7 +538,7 @@ namespace RalveLia.Common.Forms {
             if (this.BatchRequiresSave) {
                 dlg = MessageDialog.Show("Save Batch", "Do you wish to save the current batch?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (dlg == DialogResult.Yes) { dlg = this.SaveBatch(false); }
-				else if (dlg == DialogResult.Cancel) {
+				if (dlg == DialogResult.Cancel) {
 					this.RefreshHeaders();
 					return;
 				}
@@ -662,7 +662,7 @@ namespace RalveLia.Common.Forms {
             if (this.BatchRequiresSave) {
                 dlg = MessageDialog.Show("Save Batch", "Do you wish to save the current batch?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (dlg == DialogResult.Yes) { dlg = this.SaveBatch(false); }
-                else if (dlg == DialogResult.Cancel) { return; }
+                if (dlg == DialogResult.Cancel) { return; }
             }
 
             // Setting batch to null and collapsing the panel makes BatchRequiresSave false from
@@ -861,7 +861,7 @@ namespace RalveLia.Common.Forms {
             if (this.BatchRequiresSave) {
                 var dlg = MessageDialog.Show("Save Batch", "Do you wish to save the current batch?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (dlg == DialogResult.Yes) { dlg = this.SaveBatch(false); }
-                else if (dlg == DialogResult.Cancel) { e.Cancel = true; cancelClose = true; }
+                if (dlg == DialogResult.Cancel) { e.Cancel = true; cancelClose = true; }
             }
             if (!cancelClose) {
                 // Grid layouts and filters are stored under each grid's LayoutName, and the
