@@ -82,6 +82,10 @@ namespace RalveLia.Common.Help
                 btnCancel.Text = "Close";
                 prgDownload.Visible = false;
             }
+            else if (e.Cancelled)
+            {
+                this.DialogResult = DialogResult.Cancel;
+            }
             else
             {
                 // Close form and start LogMeIn.
