@@ -31,7 +31,7 @@ namespace RalveLia.Common.Update
             DataTool.Version update = DataTool.Version.Parse(Data.Settings.Software.Version);
             DataTool.Version usage = DataTool.Version.Parse(DatabaseStamp.Retrieve(Connection.DbConnection, 1));
 
-            if (update.Major > usage.Major || update.Database > usage.Database)
+            if (update.Major > usage.Major || (update.Major == usage.Major && update.Database > usage.Database))
             {
                 return true;
             }
