@@ -623,8 +623,8 @@ namespace RalveLia.Data.Cattle
             if ( animal.DepartureDate == Constants.BLANK_FUTURE_DATE )
                return (int)DateTime.Today.Subtract( animal.ArrivalDate ).TotalDays;
 
-            // Otherwise the count runs from the departure date to today.
-            return (int)DateTime.Today.Subtract( animal.DepartureDate ).TotalDays;
+            // Otherwise the count runs from the arrival date to the departure date.
+            return (int)animal.DepartureDate.Subtract( animal.ArrivalDate ).TotalDays;
          }
       }
 
@@ -640,7 +640,7 @@ namespace RalveLia.Data.Cattle
             if ( animal.DepartureDate == Constants.BLANK_FUTURE_DATE )
                return DaysOnFarm * animal.DailyRate;
 
-            return (int)DateTime.Today.Subtract( animal.DepartureDate ).TotalDays * animal.DailyRate;
+            return DaysOnFarm * animal.DailyRate;
          }
       }
 
