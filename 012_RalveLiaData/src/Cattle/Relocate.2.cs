@@ -169,7 +169,7 @@ namespace RalveLia.Data.Cattle
 		#region DATA
 
 		/// <summary>
-		/// Expects a row shaped like SELECT_ALL. A DBNull in any column, HaulierRegNo included,
+		/// Expects a row shaped like SELECT_ALL. A DBNull in any column other than HaulierRegNo
 		/// makes the direct casts throw.
 		/// </summary>
 		public void DataReader(DbDataReader reader)
@@ -180,7 +180,7 @@ namespace RalveLia.Data.Cattle
 			this.movedFrom = (int)reader["MovedFrom"];
 			this.movedTo = (int)reader["MovedTo"];
             this.haulier = (int)reader["Haulier"];
-            this.haulierRegNo = (string)reader["HaulierRegNo"];
+            this.haulierRegNo = reader["HaulierRegNo"] as string;
             this.haulageCost = (decimal)reader["HaulageCost"];
 		}
 
@@ -194,7 +194,7 @@ namespace RalveLia.Data.Cattle
             cmd.AddParameter("@MovedFrom", DbType.Int32).Value = this.movedFrom;
             cmd.AddParameter("@MovedTo", DbType.Int32).Value = this.movedTo;
             cmd.AddParameter("@Haulier", DbType.Int32).Value = this.haulier;
-            cmd.AddParameter("@HaulierRegNo", DbType.String).Value = this.haulierRegNo;
+            cmd.AddParameter("@HaulierRegNo", DbType.String).Value = (object)this.haulierRegNo ?? DBNull.Value;
             cmd.AddParameter("@HaulageCost", DbType.Decimal).Value = this.haulageCost;
 		}
 		
