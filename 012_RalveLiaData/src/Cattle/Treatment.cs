@@ -294,15 +294,15 @@ namespace RalveLia.Data.Cattle
 
         public string MedicineName
         {
-            // Unlike the other fields, this setter never sets dirty. Changing only this value will
-            // not mark the record for saving.
-            set { this.treatmentMedicineName = value; }
+            // Like the other fields, this setter sets dirty when the value changes, so changing only
+            // this value marks the record for saving.
+            set { if (this.treatmentMedicineName != value) { this.treatmentMedicineName = value; this.dirty = true; } }
             get { return this.treatmentMedicineName; }
         }
 
         public string BatchNumber
         {
-            set { this.treatmentBatchNumber = value; }
+            set { if (this.treatmentBatchNumber != value) { this.treatmentBatchNumber = value; this.dirty = true; } }
             get { return this.treatmentBatchNumber; }
         }
         #endregion
