@@ -140,13 +140,13 @@ namespace RalveLia.Data.Cattle {
 		
 		public static string WHERE_ANIMAL_MEATWITHDRAWAL {
 			get {
-				return @"WHERE [CattleAnimal].[AnimalId] = @AnimalId AND [" + TABLE_NAME + @"].[MeatWithdrawal] > 0 AND [CattleEvent].[EventDate] >= @From AND DATEADD('d',[" + TABLE_NAME + @"].[MeatWithdrawal],[CattleEvent].[EventDate]) <= @From";
+				return @"WHERE [CattleAnimal].[AnimalId] = @AnimalId AND [" + TABLE_NAME + @"].[MeatWithdrawal] > 0 AND [CattleEvent].[EventDate] <= @From AND DATEADD('d',[" + TABLE_NAME + @"].[MeatWithdrawal],[CattleEvent].[EventDate]) >= @From";
 			}
 		}
 		
 		public static string WHERE_ANIMAL_MILKWITHDRAWAL {
 			get {
-				return @"WHERE [CattleAnimal].[AnimalId] = @AnimalId AND [" + TABLE_NAME + @"].[DairyWithdrawal] > 0 AND [CattleEvent].[EventDate] >= @From AND DATEADD('d',[" + TABLE_NAME + @"].[DairyWithdrawal],[CattleEvent].[EventDate]) <= @From";
+				return @"WHERE [CattleAnimal].[AnimalId] = @AnimalId AND [" + TABLE_NAME + @"].[DairyWithdrawal] > 0 AND [CattleEvent].[EventDate] <= @From AND DATEADD('d',[" + TABLE_NAME + @"].[DairyWithdrawal],[CattleEvent].[EventDate]) >= @From";
 			}
 		}
 
