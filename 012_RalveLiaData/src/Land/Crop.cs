@@ -118,7 +118,7 @@ namespace RalveLia.Data.Land
                 if (cropStatus == value) return;
                 cropStatus = value; dirty = true;
 
-                if (activeDataMode == 0)
+                if (dataMode == 0)
                 {
                     activeDataMode = cropStatus == 1 ? 1 : 2;
                 } 
