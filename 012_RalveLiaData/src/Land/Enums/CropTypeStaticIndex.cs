@@ -81,12 +81,13 @@ namespace RalveLia.Data.Land.Enums {
 		private static Dictionary<int, bool> dropDownInclusion = null;
 		public static bool InDropDown(int typeId) {
 			if(dropDownInclusion == null) {
-				dropDownInclusion = new Dictionary<int,bool>();
-				// An empty setting, a non-numeric entry or a repeated id makes the parse or Add
-				// throw, which leaves the cache null so the next call retries.
-				foreach(string s in Settings.Land.CropTypeStaticDropDown.Split(',')) {
-					dropDownInclusion.Add(int.Parse(s), true);
+				Dictionary<int,bool> cache = new Dictionary<int,bool>();
+				// An empty setting lists no ids and a repeated id counts once; a non-numeric entry
+				// makes the parse throw, which leaves the cache null so the next call retries.
+				foreach(string s in Settings.Land.CropTypeStaticDropDown.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) {
+					cache[int.Parse(s)] = true;
 				}
+				dropDownInclusion = cache;
 			}
 				
 			bool retVal;
