@@ -108,7 +108,7 @@ namespace RalveLia.Data.Land {
         }
 
         /// <summary>
-        /// Besides saving the status, this re-resolves the active value set when activeDataMode is
+        /// Besides saving the status, this re-resolves the active value set when dataMode is
         /// zero.
         /// </summary>
         public override int OperationStatus {
@@ -119,7 +119,7 @@ namespace RalveLia.Data.Land {
                 }
                 operationStatus = value;
                 dirty = true;
-                if (activeDataMode == 0) {
+                if (dataMode == 0) {
                     activeDataMode = (operationStatus == (int)EOperationStatus.PLAN) ? 1 : 2;
                 }
             }
