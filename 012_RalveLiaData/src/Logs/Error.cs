@@ -44,6 +44,7 @@ namespace RalveLia.Data.Logs
             }
             catch (Exception ex)
             {
+                log.Error(stringBuilder.ToString(), exception);
                 log.Error(stringBuilder.ToString(), ex);
             }
         }
