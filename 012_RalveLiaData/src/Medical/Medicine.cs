@@ -185,17 +185,17 @@ namespace RalveLia.Data.Medical
 		}
 
 		/// <summary>
-		/// This writes the fields directly and does not set dirty, so a later save will not see the
-		/// change unless something else marks the item dirty.
+		/// This sets each period through its accessor, so any change marks the item dirty and a
+		/// later save writes it.
 		/// </summary>
 		public void SetAllWithdrawal(int days)
 		{
-			withdrawalCattleMeat = days;
-			withdrawalCattleDairy = days;
-			withdrawalSheepMeat = days;
-			withdrawalSheepDairy = days;
-			withdrawalOtherMeat = days;
-			withdrawalOtherDairy = days;
+			WithdrawalCattleMeat = days;
+			WithdrawalCattleDairy = days;
+			WithdrawalSheepMeat = days;
+			WithdrawalSheepDairy = days;
+			WithdrawalOtherMeat = days;
+			WithdrawalOtherDairy = days;
 		}
 
 		#endregion
