@@ -342,13 +342,27 @@ namespace RalveLia.Data.Medical
 		public string MedicineName
 		{
 			get { return this.treatmentMedicineName; }
-			set { this.treatmentMedicineName = value; }
+			set
+			{
+				if( this.treatmentMedicineName != value )
+				{
+					this.treatmentMedicineName = value;
+					this.dirty = true;
+				}
+			}
 		}
 
 		public string BatchNumber
 		{
 			get { return this.treatmentBatchNumber; }
-			set { this.treatmentBatchNumber = value; }
+			set
+			{
+				if( this.treatmentBatchNumber != value )
+				{
+					this.treatmentBatchNumber = value;
+					this.dirty = true;
+				}
+			}
 		}
 		#endregion
 
