@@ -121,13 +121,29 @@ namespace RalveLia.Data.Medical
         }
 
         /// <summary>
-        /// Uses the same queries as LoadBasic; only the row mapping differs.
+        /// Uses the same sheep and other queries as LoadBasic; the cattle query joins product usage
+        /// as in LoadComprehensiveBetween, without a date filter.
         /// </summary>
         public static Treatments LoadComprehensive()
         {
             using (DbCommand cattle = Connection.DbConnection.CreateCommand())
             {
-                cattle.CommandText = Cattle.TreatmentFactory.SELECT_ALL;
+                List<DataFactorySelectArgs> selectFields = new List<DataFactorySelectArgs>();
+                selectFields.Add(new DataFactorySelectArgs(ProductFactory.TABLE_NAME, ProductFactory.SELECT_FIELDS));
+                selectFields.Add(new DataFactorySelectArgs(ProductUsageFactory.TABLE_NAME, ProductUsageFactory.SELECT_FIELDS));
+                selectFields.Add(new DataFactorySelectArgs(Cattle.TreatmentFactory.TABLE_NAME, Cattle.TreatmentFactory.SELECT_FIELDS));
+                selectFields.Add(new DataFactorySelectArgs(EventFactory.TABLE_NAME, EventFactory.SELECT_FIELDS));
+                selectFields.Add(new DataFactorySelectArgs(AnimalFactory.TABLE_NAME, AnimalFactory.SELECT_FIELDS));
+
+                cattle.CommandText = "SELECT " + 
+                    DataFactory.GetFullItemString(selectFields) + 
+                    " FROM ((([CattleTreatment]" +
+                        " INNER JOIN [CattleEvent] ON [CattleTreatment].[fkEventId] = [CattleEvent].[EventId])" +
+                        " INNER JOIN [CattleAnimal] ON [CattleEvent].[fkAnimalId] = [CattleAnimal].AnimalId)" +
+                        " LEFT JOIN [StockProductUsage] ON " + 
+                          "([CattleTreatment].[fkEventId] = [StockProductUsage].[fkOperationId]" + 
+                             " AND [StockProductUsage].[OperationType] = " + Stock.Enums.UsageOperation.CattleTreatment + "))" +
+                        " LEFT JOIN [StockProduct] ON [StockProductUsage].[fkProductId] = [StockProduct].[ProductId]";
 
                 using (DbCommand sheep = Connection.DbConnection.CreateCommand())
                 {
