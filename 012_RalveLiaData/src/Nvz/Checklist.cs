@@ -18,6 +18,8 @@ namespace RalveLia.Data.Nvz
         /// </summary>
         protected int checklistYear;
         protected bool riskMap;
+        // The year the stored row is keyed by, kept until the next save or load.
+        private int originalChecklistYear = -1;
 
         public Checklist()
         {
@@ -65,6 +67,7 @@ namespace RalveLia.Data.Nvz
                 // Changes are accepted before logging, so a logging failure cannot leave the item
                 // marked dirty.
                 AcceptChanges();
+                originalChecklistYear = checklistYear;
 
                 // The year is logged as the auto ID because it is the key of the inserted row.
                 Logs.Database.Add(GetType().ToString(), cmd, checklistYear);
@@ -79,9 +82,10 @@ namespace RalveLia.Data.Nvz
                 Parameters(cmd);
                 // The key is bound last, after the field parameters, so the order matches the
                 // update statement's placeholders.
-                cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = checklistYear;
+                cmd.AddParameter("@Identifier", System.Data.DbType.Int32).Value = originalChecklistYear != -1 ? originalChecklistYear : checklistYear;
                 cmd.ExecuteNonQuery();
                 AcceptChanges();
+                originalChecklistYear = checklistYear;
 
                 Logs.Database.Add(GetType().ToString(), cmd);
             }
@@ -109,6 +113,7 @@ namespace RalveLia.Data.Nvz
             riskMap = (bool)reader["RiskMap"];
             // Loaded values count as unchanged, so a freshly read item does not trigger a write.
             AcceptChanges();
+            originalChecklistYear = checklistYear;
         }
 
         private void Parameters(DbCommand cmd)
