@@ -471,6 +471,7 @@ namespace RalveLia.Data.SettingsProvider
                 };
             }
 
+            [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
             public List<string> Presets
             {
                 get { return presets; }
