@@ -175,6 +175,7 @@ namespace RalveLia.Data.SettingsProvider
         }
 
         [DefaultValue(2013)]
+        [JsonProperty(DefaultValueHandling = DefaultValueHandling.Include)]
         public int HealthPlanYear
         {
             get
