@@ -61,6 +61,7 @@ namespace RalveLia.Data.Sheep.Enums
                 case Found: return "Found";
                 case Tagging: return "Tagging";
                 case MovementOff: return "Movement Off";
+                case Dipping: return "Dipping";
                 case MovementInternal: return "Movement Internal";
                 case RetainmentDummy: return "Retainment Dummy";
                 case TransferDummy: return "Transfer Dummy";
@@ -94,6 +95,7 @@ namespace RalveLia.Data.Sheep.Enums
                 case Found: return "F";
                 case Tagging: return "G";
                 case MovementOff: return "M";
+                case Dipping: return "I";
                 case MovementInternal: return "M";
                 case RetainmentDummy: return " ";
                 case TransferDummy: return " ";
@@ -125,6 +127,7 @@ namespace RalveLia.Data.Sheep.Enums
                 new IntegerStringPair(Found, EventType.ToString(Found)),
                 new IntegerStringPair(Tagging, "Identity"),
                 new IntegerStringPair(MovementOff, EventType.ToString(MovementOff)),
+                new IntegerStringPair(Dipping, EventType.ToString(Dipping)),
                 new IntegerStringPair(MovementInternal, EventType.ToString(MovementInternal)),
                 new IntegerStringPair(RetainmentDummy, EventType.ToString(RetainmentDummy)),
                 new IntegerStringPair(TransferDummy, EventType.ToString(TransferDummy)),
