@@ -60,6 +60,7 @@ namespace RalveLia.Data.Sheep
                 if (typeId == value) return;
                 typeId = value;
                 dirty = true;
+                NotifyPropertyChanged("TypeId");
             }
         }
 
@@ -74,6 +75,7 @@ namespace RalveLia.Data.Sheep
                 if (typeName == value) return;
                 typeName = value;
                 dirty = true;
+                NotifyPropertyChanged("TypeName");
             }
         }
 
@@ -85,6 +87,7 @@ namespace RalveLia.Data.Sheep
                 if (notes == value) return;
                 notes = value;
                 dirty = true;
+                NotifyPropertyChanged("Notes");
             }
         }
         #endregion
