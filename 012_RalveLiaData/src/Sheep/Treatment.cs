@@ -222,9 +222,9 @@ namespace RalveLia.Data.Sheep
         public string MedicineName
         {
             get { return treatmentMedicineName; }
-            // Unlike the other properties, this setter does not set the dirty flag, so a change
-            // made only here is not saved until some other property marks the record dirty.
-            set { treatmentMedicineName = value; }
+            // Like the other properties, this setter sets the dirty flag, so a change
+            // made only here is saved.
+            set { if (treatmentMedicineName == value) { return; } treatmentMedicineName = value; dirty = true; }
         }
 
         /// <summary>The batch number of the medicine administered to the animal.</summary>
@@ -232,8 +232,8 @@ namespace RalveLia.Data.Sheep
         public string BatchNumber
         {
             get { return treatmentBatchNumber; }
-            // No dirty flag here either; a batch number change alone does not cause an update.
-            set { treatmentBatchNumber = value; }
+            // The dirty flag is set here too; a batch number change alone causes an update.
+            set { if (treatmentBatchNumber == value) { return; } treatmentBatchNumber = value; dirty = true; }
         }
 
         #region IDataItm<entry> Members
@@ -261,9 +261,9 @@ namespace RalveLia.Data.Sheep
         public string AnimalIdentification
         {
             get { return identification; }
-            // Writes the same field as Identification but skips the equality check and the dirty
-            // flag, so a change made through the batch interface alone is not saved.
-            set { identification = value; }
+            // Writes the same field as Identification with the same equality check and dirty
+            // flag, so a change made through the batch interface alone is saved.
+            set { if (identification == value) { return; } identification = value; dirty = true; }
         }
 
         /// <summary>Gets the meat withdrawal date.</summary>
