@@ -340,15 +340,21 @@ namespace GridTool.Filter
                     // filter or the sort until the next UpdateView. The ItemAdded event reports
                     // that last view position.
                     newIndex = e.NewIndex;
+                    // Adjust the source index mapping
+                    foreach (ListItem li in m_viewIndex)
+                    {
+                        if (li.BaseIndex >= newIndex)
+                            li.BaseIndex++;
+                    }
                     item = m_list[newIndex];
                     m_viewIndex.Add(new ListItem(item, newIndex, properties));
                     oldIndex = m_viewIndex.Count - 1;
                     OnListChanged(new ListChangedEventArgs(e.ListChangedType, oldIndex));                    
                     break;
                 case ListChangedType.ItemChanged:
-                    // For ItemChanged, OldIndex is the source position of the item whose value
+                    // For ItemChanged, NewIndex is the source position of the item whose value
                     // changed.
-                    oldIndex = e.OldIndex;
+                    oldIndex = e.NewIndex;
                     // Convert the source index to a view index
                     newIndex = GetViewPosition(oldIndex);
                     // GetViewPosition returns -1 when the changed item is filtered out. In that
@@ -1128,12 +1134,12 @@ namespace GridTool.Filter
                     IComparable yComparable = yValue as IComparable;
                     if (yComparable != null)
                     {
-                        retValue = yComparable.CompareTo(xValue);
+                        retValue = -yComparable.CompareTo(xValue);
                         converted = true;
                     }
                 }
                 // Values that do not implement IComparable are compared by their string forms.
-                if (!converted)
+                if (!converted && (xValue != null || yValue != null))
                     retValue = xValue.ToString().CompareTo(yValue.ToString());
 
                 // The ascending result is negated for descending. For example, comparing 3 with 5
@@ -1326,11 +1332,11 @@ namespace GridTool.Filter
             ICancelAddNew cancelAddNew =
                 m_list as ICancelAddNew;
 
-            // The index is forwarded unchanged to the source.
+            // The view index is mapped to its source position before it is forwarded.
             if (cancelAddNew != null)
-                cancelAddNew.CancelNew(itemIndex);
+                cancelAddNew.CancelNew(GetOriginalPosition(itemIndex));
             else
-                m_list.RemoveAt(itemIndex);
+                m_list.RemoveAt(GetOriginalPosition(itemIndex));
         }
 
         /// <summary>
@@ -1343,7 +1349,7 @@ namespace GridTool.Filter
                 m_list as ICancelAddNew;
 
             if (cancelAddNew != null)
-                cancelAddNew.EndNew(itemIndex);
+                cancelAddNew.EndNew(GetOriginalPosition(itemIndex));
         }
 
         #endregion
