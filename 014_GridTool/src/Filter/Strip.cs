@@ -139,10 +139,9 @@ namespace GridTool.Filter {
 					    control = new DropDownBox(c.Key, c.ValueList as ValueList);
 				    } else {
 					    switch (c.DataType.ToString()) {
-                            // Chaptered columns get no control; control stays null here only if
-                            // this is the first column, otherwise the previous column's control is
-                            // reused for it.
+                            // Chaptered columns get no control and no lookup entry.
                             case "Infragistics.Win.UltraWinGrid.ChapteredColumnType":
+                                control = null;
                                 break;
 						    case "System.SByte":
 						    case "System.Byte":
@@ -201,7 +200,7 @@ namespace GridTool.Filter {
 				    // Assumes visible positions run 0..Count-1 with no gaps; a missing position
 				    // throws KeyNotFoundException.
 				    for (int k=0; k < grid.DisplayLayout.Bands[0].Columns.Count; k++) {
-					    if (!grid.DisplayLayout.Bands[0].Columns[colsindex[k]].Hidden) {
+					    if (!grid.DisplayLayout.Bands[0].Columns[colsindex[k]].Hidden && columntocontrollookup.ContainsKey(colsindex[k])) {
 						    c = columntocontrollookup[colsindex[k]];
 						    // Every control but the first is one pixel wider and placed one pixel
 						    // left so adjacent borders overlap, e.g. widths 100 and 80 give x 0
@@ -244,7 +243,9 @@ namespace GridTool.Filter {
 				    // Cleared with ignoreChanges set, so a single FilterChanged is raised
 				    // afterwards rather than one per control.
 				    foreach (IControl c in this.Controls) c.Clear();
+				    string fixedFilter = FixedFilter;
 				    filters.Clear();
+				    if (fixedFilter != "") filters.Add("#FixedFilter#", fixedFilter);
 			    } finally {
 				    this.ignoreChanges = false;
 			    }
