@@ -60,7 +60,10 @@ namespace GridTool.Layout
 			// empty column list.
 			if (!new FileInfo(f).Exists) return false;
 
-			return Load(grid, loadColours, Load(f));
+			List<Column> columns = Load(f);
+			if (columns == null) return false;
+
+			return Load(grid, loadColours, columns);
 		}
 
 		/// <summary>
@@ -235,7 +238,7 @@ namespace GridTool.Layout
 			{
 				MessageDialog.Show("Grid Layout Manager", "Grid layout file corrupted: unable to read data", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-				return new List<Column>();
+				return null;
 			}
 		}
 
