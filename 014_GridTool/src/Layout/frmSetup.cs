@@ -531,7 +531,8 @@ namespace GridTool.Layout
                 location = (UltraGridRow)element.GetContext(typeof(UltraGridRow));
             }
 
-            List<UltraGridRow> data = (List<UltraGridRow>)e.Data.GetData(typeof(List<UltraGridRow>));
+            List<UltraGridRow> data = e.Data.GetData(typeof(List<UltraGridRow>)) as List<UltraGridRow>;
+            if (data == null || data.Count == 0) return;
             BindingList<Column> destination = (BindingList<Column>)grd.DataSource; 
             // The source list is found through the grid that owns the first dragged row. It is the
             // same list as destination when rows are dropped on their own grid.
@@ -1343,6 +1344,7 @@ namespace GridTool.Layout
             this.gridColumns.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.gridColumns_DoubleClickCell);
             this.gridColumns.Paint += new System.Windows.Forms.PaintEventHandler(this.gridColumns_Paint);
             this.gridColumns.MouseDown += new System.Windows.Forms.MouseEventHandler(this.GridMouseDown);
+            this.gridColumns.MouseUp += new System.Windows.Forms.MouseEventHandler(this.GridMouseUp);
             // 
             // _frmSetup_Toolbars_Dock_Area_Right
             // 
