@@ -199,7 +199,7 @@ namespace GridTool.Print{
                 // With ShowBooleanYN set, bool columns print "Yes" or "No" from the cell's Value.
                 // Every other column prints the cell's displayed Text, so the grid's own
                 // formatting carries over.
-                if(settings.ShowBooleanYN && this.rows[this.record].Cells[this.Fields[a].Name].Column.DataType == typeof(bool))
+                if(settings.ShowBooleanYN && this.rows[this.record].Cells[this.Fields[a].Name].Column.DataType == typeof(bool) && this.rows[this.record].Cells[this.Fields[a].Name].Value is bool)
                 this.Fields[a].Value = ((bool)this.rows[this.record].Cells[this.Fields[a].Name].Value) ? "Yes" : "No";
                 else
                 this.Fields[a].Value = this.rows[this.record].Cells[this.Fields[a].Name].Text;
