@@ -211,7 +211,10 @@ namespace RalveLia.Home.Cattle
           // reset the tile
           this.Reset();
           // Reset runs first so the labels show placeholders until the new counts arrive.
-          this.loadWorker.RunWorkerAsync();
+          if (!this.loadWorker.IsBusy)
+          {
+            this.loadWorker.RunWorkerAsync();
+          }
         }
       }
     }
