@@ -90,11 +90,24 @@ namespace RalveLia.Home.General
 		private void btnSection_Click(object sender, EventArgs e)
 		{
 			//Make sure the process has exited
-			if (this.process.HasExited == false)
+			if (this.process == null)
+			{
+				return;
+			}
+			bool running;
+			try
+			{
+				running = this.process.HasExited == false;
+			}
+			catch (InvalidOperationException)
+			{
+				//The process was never started
+				running = false;
+			}
+			if (running)
 			{
 				// Clicking again while a check is still running does nothing, so only one updater
-				// instance runs at a time. This dereferences the process field, which stays null
-				// if creating it failed in OnLoad.
+				// instance runs at a time.
 				return;
 			}
 
@@ -104,7 +117,18 @@ namespace RalveLia.Home.General
 			this.lblUpdate.Text = "Checking for updates...";
 
 			//Start the process
-			this.process.Start();
+			try
+			{
+				this.process.Start();
+			}
+			catch (Exception ex)
+			{
+				//Update the label
+				this.lblUpdate.Text = "Error checking for updates";
+
+				//Add an error to the log
+				Data.Logs.Error.Add(ex);
+			}
 		}
 
 		#endregion
