@@ -238,8 +238,8 @@ namespace RalveLia.Nvz.FarmLimitItems
             band.Columns["Qty"].CellActivation = Activation.Disabled;
             band.Columns["Nitrogen"].CellActivation = Activation.Disabled;
             band.Columns["CalcNitrogen"].CellActivation = Activation.Disabled;
-            band.Columns["Edit"].CellActivation = Activation.Disabled;
-            band.Columns["Remove"].CellActivation = Activation.Disabled;
+            band.Columns["Edit"].CellActivation = Activation.ActivateOnly;
+            band.Columns["Remove"].CellActivation = Activation.ActivateOnly;
 
             // Column moving is blocked so the VisiblePosition order set above stays fixed.
             e.Layout.Override.AllowColMoving = AllowColMoving.NotAllowed;
