@@ -222,7 +222,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             e.Layout.Bands[0].Columns[Routines[1].LivestockSystemId].Width = System.Math.Max(e.Layout.Bands[0].Columns[Routines[1].LivestockSystemId].Width, e.Layout.Bands[0].Columns[Routines[1].LivestockSystemId].GetHeaderWidth());
             e.Layout.Bands[0].Columns[Routines[1].LivestockOtherTypeId].Width = System.Math.Max(e.Layout.Bands[0].Columns[Routines[1].LivestockOtherTypeId].Width, e.Layout.Bands[0].Columns[Routines[1].LivestockOtherTypeId].GetHeaderWidth());
 
-            e.Layout.Bands[0].Columns[Routines[1].LivestockMonthManureId].TargetColumnId = "monthManureWidget";
+            e.Layout.Bands[0].Columns[Routines[1].LivestockMonthManureId].TargetColumnId = "monthManure";
             e.Layout.Bands[0].Columns[Routines[1].LivestockMonthEffluentId].TargetColumnId = "monthEffluent";
             e.Layout.Bands[0].Columns[Routines[1].LivestockMonthPoultryId].TargetColumnId = "monthPoultry";
             e.Layout.Bands[0].Columns[Routines[1].LivestockMonthEssActId].TargetColumnId = "monthEssAct";
