@@ -25,8 +25,10 @@ namespace RalveLia.Nvz.FarmLimitItems {
   public partial class frmEditFarmLimit : BaseItems.NvzEditTabForm {
     private Calculation calculation;
     private BindingList<Area> areas;
+    private Area[] loadedAreas;
     private BindingList<Livestock> livestocks;
     private BindingList<Import> imports;
+    private Import[] loadedImports;
     private System.Drawing.Color clrSelected;
 
     public frmEditFarmLimit(Calculation calculation) {
@@ -65,10 +67,15 @@ namespace RalveLia.Nvz.FarmLimitItems {
         calculation.Update();
 
         Status = "Saving Areas - Please Wait...";
+        foreach (Area area in loadedAreas.Where(item => !areas.Contains(item))) {
+          area.Delete();
+          area.Update();
+        }
         foreach (Area area in areas) {
           area.FarmLimitId = calculation.FarmLimitId;
           area.Update();
         }
+        loadedAreas = areas.ToArray();
 
         Status = "Saving Livestock - Please Wait...";
         foreach (Livestock livestock in livestocks.ToList()) {
@@ -85,10 +92,15 @@ namespace RalveLia.Nvz.FarmLimitItems {
         }
 
         Status = "Saving Imports/Exports - Please Wait...";
+        foreach (Import import in loadedImports.Where(item => !imports.Contains(item))) {
+          import.Delete();
+          import.Update();
+        }
         foreach (Import import in imports) {
           import.FarmLimitId = calculation.FarmLimitId;
           import.Update();
         }
+        loadedImports = imports.ToArray();
       }
 
       Status = "Save Complete";
@@ -181,6 +193,7 @@ namespace RalveLia.Nvz.FarmLimitItems {
 
         //AREAS
         gridAreaInside.DataSource = areas = new BindingList<Area>(Areas.LoadCalculation(calculation.FarmLimitId));
+        loadedAreas = areas.ToArray();
         // Both area grids bind to the same list. Each grid hides the other zone's rows through its
         // filter, so adding, removing or switching an area affects both grids, and both filters
         // must be rerun.
@@ -193,6 +206,7 @@ namespace RalveLia.Nvz.FarmLimitItems {
 
         //IMPORTS/EXPORTS
         gridImport.DataSource = imports = new BindingList<Import>(Imports.LoadCalculation(calculation.FarmLimitId));
+        loadedImports = imports.ToArray();
       }
 
       // The filters run only after binding, because they walk the grids' Rows. Without them each
