@@ -60,10 +60,10 @@ namespace PrintTool
                 // uses.
                 this.width = float.Parse((string)registryKey.GetValue("LabelWidth", "5"));
                 this.height = float.Parse((string)registryKey.GetValue("LabelHeight", "3"));
-                this.sideMargin = float.Parse((string)registryKey.GetValue("SideMargin", "0.2"));
-                this.topMargin = float.Parse((string)registryKey.GetValue("TopMargin", "0.2"));
-                this.verticalSpacing = float.Parse((string)registryKey.GetValue("VerticalSpacing", "0.2"));
-                this.horizontalSpacing = float.Parse((string)registryKey.GetValue("HorizontalSpacing", "0.2"));
+                this.sideMargin = float.Parse((string)registryKey.GetValue("SideMargin", 0.2f.ToString()));
+                this.topMargin = float.Parse((string)registryKey.GetValue("TopMargin", 0.2f.ToString()));
+                this.verticalSpacing = float.Parse((string)registryKey.GetValue("VerticalSpacing", 0.2f.ToString()));
+                this.horizontalSpacing = float.Parse((string)registryKey.GetValue("HorizontalSpacing", 0.2f.ToString()));
 
                 // A name that matches no installed font is not checked here.
                 this.fontName = (string)registryKey.GetValue("FontName", "Arial");
