@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using DataTool;
@@ -115,8 +116,7 @@ namespace RalveLia.WebServices.Cts
                 }
             }
             
-            // The result is false if any record failed, even though Prepare would skip the failed
-            // ones.
+            // The result is false only when every record failed; Prepare skips the failed ones.
             return ! this.applications.IsFailure();
 
         }
@@ -142,9 +142,9 @@ namespace RalveLia.WebServices.Cts
                 application.Write(@"<RegMovs SchemaVersion=""1.0"" ");
                 application.Write(@"ProgramName=""TelraRa Software - RalveLia"" ");
                 application.Write(@"ProgramVersion=""" + Settings.Software.Version + @""" ");
-                // Month, day and time are written without zero padding. For example, 5 March gives
-                // "2024-3-5T..." where MDate below would give "2024-03-05".
-                application.Write(@"RequestTimeStamp=""" + DateTime.Today.Year + @"-" + DateTime.Today.Month + @"-" + DateTime.Today.Day + @"T" + DateTime.Now.TimeOfDay + @""" ");
+                // Month, day and time are written with zero padding. For example, 5 March gives
+                // "2024-03-05T...", matching MDate below.
+                application.Write(@"RequestTimeStamp=""" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss.fffffff", CultureInfo.InvariantCulture) + @""" ");
                 application.WriteLine(@">");
 
                 application.WriteLine(@"<Authentication>");
