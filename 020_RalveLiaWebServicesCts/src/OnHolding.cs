@@ -63,9 +63,9 @@ namespace RalveLia.WebServices.Cts {
                 file.Write("<GetHolding SchemaVersion=\"1.0\" ");
                 file.Write("ProgramName=\"Greenacre Systems - RalveLia\" ");
                 file.Write("ProgramVersion=\"" + Data.Settings.Software.Version + "\" ");
-                // Month and day are not zero padded, so the 5th of March is written as 3 and 5,
+                // Month and day are zero padded, so the 5th of March is written as 03 and 05,
                 // followed by the time as hh:mm:ss with fractional seconds.
-                file.Write("RequestTimeStamp=\"" + DateTime.Today.Year.ToString() + "-" + DateTime.Today.Month.ToString() + "-" + DateTime.Today.Day.ToString() + "T" + DateTime.Now.TimeOfDay.ToString() + "\" ");
+                file.Write("RequestTimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture) + "\" ");
                 file.WriteLine(">");
                 file.WriteLine("<Authentication>");
                 file.WriteLine(credentials.GetUserCredentials());
