@@ -1689,6 +1689,7 @@ namespace RalveLia.Business
             this.txtCtsPassword.AutoSize = false;
             this.txtCtsPassword.Location = new System.Drawing.Point(128, 32);
             this.txtCtsPassword.MaxLength = 150;
+            this.txtCtsPassword.PasswordChar = '*';
             this.txtCtsPassword.Name = "txtCtsPassword";
             this.txtCtsPassword.Size = new System.Drawing.Size(200, 23);
             this.txtCtsPassword.TabIndex = 2;

@@ -266,6 +266,7 @@ namespace RalveLia.Common.Ctws
             this.txtPassword.AutoSize = false;
             this.txtPassword.Location = new System.Drawing.Point(128, 56);
             this.txtPassword.MaxLength = 20;
+            this.txtPassword.PasswordChar = '*';
             this.txtPassword.Name = "txtPassword";
             this.txtPassword.Size = new System.Drawing.Size(200, 23);
             this.txtPassword.TabIndex = 3;
