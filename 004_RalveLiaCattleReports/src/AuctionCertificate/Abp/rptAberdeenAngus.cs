@@ -119,6 +119,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp {
                     case (short) CattleStatus.StoreCow:
                         Fields[$"Sex{i + 1}"].Value = "S";
                         continue;
+                    default:
+                        Fields[$"Sex{i + 1}"].Value = string.Empty;
+                        continue;
                 }
             }
 

@@ -143,6 +143,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
                     case AnimalBase.Euthanased:
                         Fields[$"Sex{i + 1}"].Value = "S";
                         break;
+                    default:
+                        Fields[$"Sex{i + 1}"].Value = string.Empty;
+                        break;
                 }
             }
             // Advances only after a full group has been written, so the next call moves on to the

@@ -130,6 +130,10 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp
                         case (int)Defines.ArrivalStatus.Unloaded:
                             this.Fields[$"Sex{i + 1}"].Value = "S";
                             break;
+
+                        default:
+                            this.Fields[$"Sex{i + 1}"].Value = string.Empty;
+                            break;
                     }
                 }
             }

@@ -98,6 +98,9 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.ZalvitroMart
                     case CattleStatus.BreedingBull:
                         Fields["Sex"].Value = "B";
                         break;
+                    default:
+                        Fields["Sex"].Value = string.Empty;
+                        break;
                 }
             }
             ++record;
