@@ -84,7 +84,7 @@ namespace DevTool.Controls.NumberEditorBase {
         private void btnCalculator_Click(object sender, EventArgs e) {
             using(Forms.Calculator dlg = new DevTool.Forms.Calculator(numValue.DecValue)) {
                 // Cancelling leaves the value unchanged.
-                if(dlg.ShowDialog() == DialogResult.OK) { numValue.SngValue = Convert.ToSingle(Math.Round(dlg.DblValue, numValue.DecimalLength)); }
+                if(dlg.ShowDialog() == DialogResult.OK) { numValue.DblValue = Math.Round(dlg.DblValue, numValue.DecimalLength); }
             }
         }
 
