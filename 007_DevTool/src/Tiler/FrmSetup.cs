@@ -347,7 +347,8 @@ namespace DevTool.Tiler
                 target = (UltraGridRow)element.GetContext(typeof(UltraGridRow));
             }
             // The payload type must match what GetSelectedData returns.
-            List<UltraGridRow> rows = (List<UltraGridRow>)(e.Data.GetData(typeof(List<UltraGridRow>)));
+            List<UltraGridRow> rows = e.Data.GetData(typeof(List<UltraGridRow>)) as List<UltraGridRow>;
+            if (rows == null || rows.Count == 0) return;
             BindingList<SetupItem> tiles = (BindingList<SetupItem>)grid.DataSource;
             // The source list is taken from the grid of the first dragged row. All dragged rows
             // come from one grid's selection.
