@@ -22,9 +22,9 @@ namespace RalveLia.Eid.RealTrace
             StringBuilder sb = new StringBuilder(256);
             try
             {
+                Open();
                 using (sport)
                 {
-                    Open();
                     sport.NewLine = Ascii.CR.ToString();
                     // The first line may take as long as initialDelay, giving the user time to
                     // start sending; every later line must arrive within pollDelay.

@@ -40,10 +40,10 @@ namespace RalveLia.Eid.Shearwell
         {
             try
             {
+                Open();
+
                 using (sport)
                 {
-                    Open();
-
                     // ReadLine stops at this marker, so the whole download is returned as one
                     // string without the marker. If the marker does not arrive before ReadTimeout,
                     // an exception is thrown.
@@ -65,10 +65,10 @@ namespace RalveLia.Eid.Shearwell
         {
             try
             {
+                Open();
+
                 using (sport)
                 {
-                    Open();
-
                     // The marker is set but no read follows, so Erased is returned without waiting
                     // for the device's reply.
                     sport.NewLine = "(eS)";
