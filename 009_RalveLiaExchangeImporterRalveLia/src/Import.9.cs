@@ -92,6 +92,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
             foreach (DataRow dr in productRows.Where(delegate (DataRow productRow) { return (Guid)productRow["OpID"] == (Guid)row["OperationID"]; }))
             {
               item.ProductName = ((string)dr["ProductName"]).Truncate(50);
+              batchCodes.Add(dr["BatchNo"].ToString());
               // Product cost is pro-rated by how much was applied and by its share in the mix. For
               // example, a cost of 50 for a purchase quantity of 20, with 10 applied after unit
               // conversion and a proportion of 50, gives 50 × (10 / 20) × (50 / 100) = 12.5. The
