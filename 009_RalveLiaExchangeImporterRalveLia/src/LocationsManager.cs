@@ -642,9 +642,11 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 				{
 					while (reader.Read())
 					{
-						// Casts the value straight to Guid, so a null (DBNull) value in the column
-						// throws here.
-						locations.Add((Guid)reader[0]);
+						// A null (DBNull) value, a row with no location set, is skipped.
+						if (!reader.IsDBNull(0))
+						{
+							locations.Add((Guid)reader[0]);
+						}
 					}
 				}
 			}
@@ -663,9 +665,11 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 				{
 					while (reader.Read())
 					{
-						// Casts the value straight to int, so a null (DBNull) value in the column
-						// throws here.
-						locations.Add((int)reader[0]);
+						// A null (DBNull) value, a row with no location set, is skipped.
+						if (!reader.IsDBNull(0))
+						{
+							locations.Add((int)reader[0]);
+						}
 					}
 				}
 			}
