@@ -925,8 +925,8 @@ namespace RalveLia.Common.Forms {
                     // right-clicking inside the selection keeps it so menu actions apply to every
                     // selected row.
                     if (!row.Selected) { grid.Selected.Rows.Clear(); }
-                    grid.Rows[row.Index].Selected = true;
-                    grid.ActiveRow = grid.Rows[row.Index];
+                    row.Selected = true;
+                    grid.ActiveRow = row;
                 }
                 ContextMenuPrep();
             }
