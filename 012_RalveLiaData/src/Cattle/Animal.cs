@@ -873,7 +873,7 @@ namespace RalveLia.Data.Cattle
         }
 
         /// <summary>
-        /// Days from arrival to today while on farm, else days since departure (as Event.DaysOnFarm).
+        /// Days from arrival to today while on farm, else days from arrival to departure (as Event.DaysOnFarm).
         /// </summary>
         public int DaysOnFarm
         {
@@ -881,7 +881,7 @@ namespace RalveLia.Data.Cattle
             {
                 if (departureDate == Constants.BLANK_FUTURE_DATE)
                     return (int)DateTime.Today.Subtract(arrivalDate).TotalDays;
-                return (int)DateTime.Today.Subtract(departureDate).TotalDays;
+                return (int)departureDate.Subtract(arrivalDate).TotalDays;
             }
         }
 
@@ -894,7 +894,7 @@ namespace RalveLia.Data.Cattle
             {
                 if (departureDate == Constants.BLANK_FUTURE_DATE)
                     return DaysOnFarm * dailyRate;
-                return (int)DateTime.Today.Subtract(departureDate).TotalDays * dailyRate;
+                return DaysOnFarm * dailyRate;
             }
         }
 
