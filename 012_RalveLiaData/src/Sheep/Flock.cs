@@ -46,14 +46,15 @@ namespace RalveLia.Data.Sheep
             get { return flockId; }
             set
             {
-                // Assigning the current value returns early, so it never sets dirty. None of these
-                // setters raise PropertyChanged.
+                // Assigning the current value returns early, so it never sets dirty or raises
+                // PropertyChanged.
                 if (flockId == value)
                 {
                     return;
                 }
                 flockId = value;
                 dirty = true;
+                NotifyPropertyChanged("FlockId");
             }
         }
 
@@ -69,6 +70,7 @@ namespace RalveLia.Data.Sheep
                 }
                 flockName = value;
                 dirty = true;
+                NotifyPropertyChanged("FlockName");
             }
         }
 
@@ -84,6 +86,7 @@ namespace RalveLia.Data.Sheep
                 }
                 archived = value;
                 dirty = true;
+                NotifyPropertyChanged("Archived");
             }
         }
         /// <summary> The Flock's Date Created as a datetime. </summary>
@@ -98,6 +101,7 @@ namespace RalveLia.Data.Sheep
                 }
                 dateCreated = value;
                 dirty = true;
+                NotifyPropertyChanged("DateCreated");
             }
         }
 
@@ -113,6 +117,7 @@ namespace RalveLia.Data.Sheep
                 }
                 notes = value;
                 dirty = true;
+                NotifyPropertyChanged("Notes");
             }
         }
 
