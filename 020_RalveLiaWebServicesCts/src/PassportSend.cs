@@ -127,11 +127,9 @@ namespace RalveLia.WebServices.Cts
                 s.Write("<RegBirths SchemaVersion=\"1.0\" ");
                 s.Write("ProgramName=\"Northfield Software - RalveLia\" ");
                 s.Write("ProgramVersion=\"" + Software.Version + "\" ");
-                // Month, day and time are not zero padded here, so 5 March gives "2024-3-5" rather
-                // than "2024-03-05", unlike the padded Dob below.
-                s.Write("RequestTimeStamp=\"" + System.DateTime.Today.Year.ToString() + "-" +
-                    System.DateTime.Today.Month.ToString() + "-" + System.DateTime.Today.Day.ToString() + "T" +
-                    System.DateTime.Now.TimeOfDay.ToString() + "\" ");
+                // Month, day and time are zero padded, so 5 March gives "2024-03-05", like the
+                // padded Dob below.
+                s.Write("RequestTimeStamp=\"" + System.DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture) + "\" ");
                 s.WriteLine(">");
                 s.WriteLine("<Authentication>");
                 s.WriteLine(credentials.GetUserCredentials());

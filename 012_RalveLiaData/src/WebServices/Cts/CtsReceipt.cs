@@ -74,11 +74,8 @@ namespace RalveLia.Data.WebServices.Cts
                 file.Write("<GetResults SchemaVersion=\"1.0\" ");
                 file.Write("ProgramName=\"Example Labs - RalveLia\" ");
                 file.Write("ProgramVersion=\"1.0\" ");
-                // Month, day and time are not zero-padded, so the result is not a fixed-width
-                // date; for example 2 March gives "-3-2".
-                file.Write("RequestTimeStamp=\"" + DateTime.Today.Year.ToString() +
-                    "-" + DateTime.Today.Month.ToString() + "-" + DateTime.Today.Day.ToString() +
-                    "T" + DateTime.Now.TimeOfDay.ToString() + "\" ");
+                // Month, day and time are zero-padded; for example 2 March gives "-03-02".
+                file.Write("RequestTimeStamp=\"" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture) + "\" ");
                 file.WriteLine(">");
                 file.WriteLine("<Authentication>");
                 // Credentials text is written as raw markup, unescaped, into the Authentication
