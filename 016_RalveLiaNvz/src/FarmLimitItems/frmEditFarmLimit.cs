@@ -902,7 +902,7 @@ namespace RalveLia.Nvz.FarmLimitItems {
       band.Columns["Nitrogen"].CellAppearance.TextHAlign = HAlign.Right;
       band.Columns["CalcNitrogen"].CellAppearance.TextHAlign = HAlign.Right;
 
-      // Every cell is disabled. An import changes only through the Edit dialog, and Edit and
+      // Every cell is read-only. An import changes only through the Edit dialog, and Edit and
       // Remove clicks are handled in ClickCell.
       band.Columns["ImportDate"].CellActivation = Activation.Disabled;
       band.Columns["Direction"].CellActivation = Activation.Disabled;
@@ -910,8 +910,8 @@ namespace RalveLia.Nvz.FarmLimitItems {
       band.Columns["Qty"].CellActivation = Activation.Disabled;
       band.Columns["Nitrogen"].CellActivation = Activation.Disabled;
       band.Columns["CalcNitrogen"].CellActivation = Activation.Disabled;
-      band.Columns["Edit"].CellActivation = Activation.Disabled;
-      band.Columns["Remove"].CellActivation = Activation.Disabled;
+      band.Columns["Edit"].CellActivation = Activation.ActivateOnly;
+      band.Columns["Remove"].CellActivation = Activation.ActivateOnly;
 
       e.Layout.Override.AllowColMoving = AllowColMoving.NotAllowed;
       e.Layout.Override.AllowColSwapping = AllowColSwapping.NotAllowed;
