@@ -124,6 +124,29 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void SettingsExportWritesPathsAndBinaryValuesAsRegeditReadsThem()
+        {
+            string name = @"SOFTWARE\RalveLia Tests\Export" + Guid.NewGuid().ToString("N");
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(name))
+            {
+                key.SetValue("DataDirectory", @"C:\Farm ""Data""");
+                key.SetValue("Window", new byte[] { 0x01, 0xab }, Microsoft.Win32.RegistryValueKind.Binary);
+                string file = Maintenance.BackupRegistry(key);
+                try
+                {
+                    string[] lines = File.ReadAllLines(file);
+                    Assert.Contains("\"DataDirectory\" = \"C:\\\\Farm \\\"Data\\\"\"", lines);
+                    Assert.Contains("\"Window\" = hex:01,ab", lines);
+                }
+                finally
+                {
+                    File.Delete(file);
+                    Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(name);
+                }
+            }
+        }
+
+        [Fact]
         public void BackupToAChosenFileWritesTheZipThere()
         {
             new Holding { HoldingNumber = "790000001", HoldingName = "Chosen Folder Farm" }.Update();

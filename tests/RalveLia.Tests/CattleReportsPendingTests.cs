@@ -147,8 +147,40 @@ namespace RalveLia.Tests
                 List<string> texts = Preview(() => Click(form, "btnSave"));
                 Assert.Contains("Pneumonia 4414", texts);
                 Assert.Contains(texts, t => t.Contains("35.5"));
+                // The header's Treatments total counts treatments (3), not reasons (2).
+                Assert.Contains("3", texts);
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void WeightAnalysisKeepsTheSavedTitle()
+        {
+            Settings.CattleReports.WeightAnalysis.ReportTitle = "Spring Weights 4415";
+
+            List<string> texts = Preview(() => Create.WeightAnalysis(new List<Animal> { NewAnimal("UK123456144150") }), ("frmWeightAnalysis", f => Click(f, "btnSave")));
+
+            Assert.Contains("Spring Weights 4415", texts);
+            Assert.Equal("Spring Weights 4415", Settings.CattleReports.WeightAnalysis.ReportTitle);
+        }
+
+        [Fact]
+        public void CtsReceiptsOfATransactionWithNoLoggedResponseStillPreview()
+        {
+            string transaction = Guid.NewGuid().ToString();
+            Assert.Contains("UNKNOWN", Preview(() => Create.CtsPassportApplicationReceipt(transaction)));
+            Assert.Contains("UNKNOWN", Preview(() => Create.CtsMovementNotificationReceipt(transaction)));
+        }
+
+        [Fact]
+        public void AuctionCertificateRowOfAnUnlistedStatusPrintsNoSex()
+        {
+            Sale Sold(string eartag, int status) => new Sale { Animal = new Animal { Eartag = eartag, CattleStatus = status, DateOfBirth = new DateTime(2020, 1, 1), Breed = "AA" }, LotNo = eartag.Substring(11) };
+            var report = new RalveLia.Cattle.Reports.AuctionCertificate.Garmelor.rptGarmelor(new List<Sale> { Sold("UK123456144160", RalveLia.Data.Cattle.Enums.CattleStatus.Cow), Sold("UK123456144161", 0) });
+            report.Run();
+
+            // The cow's row only: the second row has no status of the SEX key, so its cell stays blank.
+            Assert.Single(report.Document.Pages.SelectMany(page => page.Items), item => item.Text == "COW");
         }
     }
 }

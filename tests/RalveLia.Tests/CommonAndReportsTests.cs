@@ -30,6 +30,18 @@ namespace RalveLia.Tests
             Common.Update.Updater.Rebuild();
             Assert.False(Common.Update.Updater.Check());
 
+            // A newer database (4.1 against software 3.5) is only warned about, not rebuilt.
+            using (OleDbConnection conn = new OleDbConnection(RalveLia.Data.Db.Farm.Connection.DbConnectionStr))
+            {
+                DataTool.DatabaseStamp.Deposit(conn, DataTool.DatabaseStamp.SettingId.VERSION, "4.1.0");
+            }
+            using (Screens.Answer())
+                Assert.False(Common.Update.Updater.Check());
+            using (OleDbConnection conn = new OleDbConnection(RalveLia.Data.Db.Farm.Connection.DbConnectionStr))
+            {
+                DataTool.DatabaseStamp.Deposit(conn, DataTool.DatabaseStamp.SettingId.VERSION, Settings.Software.Version);
+            }
+
             Assert.False(new Common.Activation().Validation("ABCDEF"));
             Assert.False(new Common.Activation().Validation("K4JSX"));
         }

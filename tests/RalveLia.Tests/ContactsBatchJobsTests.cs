@@ -185,6 +185,37 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void ComplaintsListingOpenedForABatchShowsAllComplaints()
+        {
+            new Complaint { ComplaintDate = DateTime.Today, Complainant = "Batch Walker 8109", NatureOfComplaint = "Dust", ActionTaken = "None" }.Update();
+            using (Form listing = Open(new Contacts.ComplaintItems.frmComplaint(new DevTool.Forms.FormLoadArgs(Contacts.ComplaintItems.LoadType.Batch))))
+            {
+                Select(listing, "activegrid", o => ((Complaint)o).Complainant == "Batch Walker 8109");
+                listing.Close();
+            }
+        }
+
+        [Fact]
+        public void CancellingSaveAsKeepsTheUnsavedBatchUntilItIsSaved()
+        {
+            new Training { TrainingDate = DateTime.Today, Trainee = "Batch Trainee 8108", Trainer = "Trainer 8108", Description = "Fencing" }.Update();
+            using (Form listing = Open(new Contacts.TrainingItems.frmTraining(new DevTool.Forms.FormLoadArgs())))
+            {
+                Select(listing, "activegrid", o => ((Training)o).Trainee == "Batch Trainee 8108");
+                Call(listing, "AddToBatch");
+                // Yes to saving the batch, then Cancel in Save As: neither closing the batch nor
+                // closing the screen goes ahead.
+                Answer("AddBatch", f => f.Close(), "none", () => Call(listing, "CloseBatch"));
+                Assert.NotNull(F(listing, "batch"));
+                Answer("AddBatch", f => f.Close(), "none", () => listing.Close());
+                Assert.False(listing.IsDisposed);
+                Answer("AddBatch", f => { f.Controls.Find("txtName", true)[0].Text = "Kept Batch 8108"; All(f).OfType<Button>().First(b => b.Text == "OK").PerformClick(); }, "none", () => listing.Close());
+                using (DbConnection db = RalveLia.Data.Db.Farm.Connection.DbConnection)
+                    Assert.Single(Batches.LoadByType((int)F(listing, "batchtype"), true, db), b => b.BatchName == "Kept Batch 8108" && b.Items.Count == 1);
+            }
+        }
+
+        [Fact]
         public void HexhamMartPresetIsSavedAndItsTooltipShowsItsAddress()
         {
             Location mart = Contacts.LocationItems.DefaultableLocations.HexhamMart;

@@ -198,6 +198,33 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void FarmLimitEditDeletesTheAreasAndImportsRemovedFromIt()
+        {
+            FL.Calculation calculation = new FL.Calculation { CalculationYear = 2053 };
+            calculation.Update();
+            new FL.Area { FarmLimitId = calculation.FarmLimitId, AreaName = "Kept 2053", AreaSize = 10m, NvZone = 1 }.Update();
+            new FL.Area { FarmLimitId = calculation.FarmLimitId, AreaName = "Sold 2053", AreaSize = 5m, NvZone = 1 }.Update();
+            new FL.Import { FarmLimitId = calculation.FarmLimitId, Description = "Slurry 2053", ImportDate = new DateTime(2053, 2, 1), Direction = 1, Qty = 3m, Nitrogen = 2m }.Update();
+
+            using (Form listing = Open(new RalveLia.Nvz.FarmLimitItems.frmFarmLimit(new DevTool.Forms.FormLoadArgs())))
+            {
+                SelectRows(listing, o => ((FL.Calculation)o).FarmLimitId == calculation.FarmLimitId);
+                Answering(form =>
+                {
+                    if (!(form is RalveLia.Nvz.FarmLimitItems.frmEditFarmLimit) || form.Tag != null) return;
+                    form.Tag = "answered";
+                    var areas = (System.ComponentModel.BindingList<FL.Area>)F(form, "areas");
+                    areas.Remove(areas.Single(a => a.AreaName == "Sold 2053"));
+                    ((System.ComponentModel.BindingList<FL.Import>)F(form, "imports")).Clear();
+                    ((Button)F(form, "btnSave")).PerformClick();
+                }, () => Call(listing, "ToolClick", "EditItem"));
+                listing.Close();
+            }
+            Assert.Equal("Kept 2053", FL.Areas.LoadCalculation(calculation.FarmLimitId).Single().AreaName);
+            Assert.Empty(FL.Imports.LoadCalculation(calculation.FarmLimitId));
+        }
+
+        [Fact]
         public void ManureStorageListingListsAndDeletesACalculation()
         {
             MSC.Calculation calculation = new MSC.Calculation { CalculationYear = 2052 };

@@ -96,6 +96,28 @@ namespace RalveLia.Tests
         }
 
         /// <summary>
+        /// A health plan year equal to the declared default (2013) survives a save and load, and
+        /// the cattle dairy check presets do not grow with each save and load.
+        /// </summary>
+        [Fact]
+        public void SavedSettingsLoadAsTheyWereSaved()
+        {
+            Globals.UserId = Guid.NewGuid().ToString();
+            try
+            {
+                new Provider.Medical { HealthPlanYear = 2013 }.Save();
+                Assert.Equal(2013, Provider.Medical.Load().HealthPlanYear);
+                Provider.Cattle.Load().Save();
+                Provider.Cattle.Load().Save();
+                Assert.Equal(new[] { "Cured", "Further Treatment", "Culled", "Died" }, Provider.Cattle.Load().TreatmentDairyCheckPreset.Presets);
+            }
+            finally
+            {
+                Globals.UserId = farm.UserId;
+            }
+        }
+
+        /// <summary>
         /// Each save keeps the file it replaces in the Rollback folder.
         /// </summary>
         [Fact]
@@ -147,6 +169,9 @@ namespace RalveLia.Tests
             back.Update();
             back = MedicalData.MiscTreatments.Load(misc.TreatmentId);
             Assert.Equal("Left fore", back.Notes);
+            back.MedicineName = "Wormer Y";
+            back.Update();
+            Assert.Equal("Wormer Y", MedicalData.MiscTreatments.Load(misc.TreatmentId).MedicineName);
             Assert.Equal(new DateTime(2034, 2, 8), back.MeatWithdrawalDate);
             Assert.Contains(MedicalData.Treatments.LoadBasicBetween(new DateTime(2034, 1, 1), new DateTime(2034, 12, 31)), t => t.TreatmentReason == "Lame");
 
@@ -238,6 +263,12 @@ namespace RalveLia.Tests
             SheepData.Treatment dose = new SheepData.Treatment { FlockId = hill.FlockId, SheepTypeId = lambs.TypeId, EventDate = new DateTime(2035, 6, 2), TreatmentReason = "Fluke", MedicineName = "Flukicide", MeatWithdrawal = 28, TreatmentQty = 70 };
             dose.Update();
             Assert.Equal("Fluke", SheepData.Treatments.Load(dose.EventId).TreatmentReason);
+            SheepData.Treatment doseBack = SheepData.Treatments.Load(dose.EventId);
+            doseBack.MedicineName = "Flukicide 10%";
+            doseBack.BatchNumber = "FL7";
+            doseBack.Update();
+            Assert.Equal("Flukicide 10%", SheepData.Treatments.Load(dose.EventId).MedicineName);
+            Assert.Equal("FL7", SheepData.Treatments.Load(dose.EventId).BatchNumber);
 
             replacement.Delete();
             replacement.Update();
@@ -303,6 +334,11 @@ namespace RalveLia.Tests
             NvzData.Checklist checklist = new NvzData.Checklist { ChecklistYear = 2037, RiskMap = true };
             checklist.Update();
             Assert.True(NvzData.Checklists.LoadAll().Single(c => c.ChecklistYear == 2037).RiskMap);
+            NvzData.Checklist moved = NvzData.Checklists.LoadAll().Single(c => c.ChecklistYear == 2037);
+            moved.ChecklistYear = 2038;
+            moved.Update();
+            Assert.True(NvzData.Checklists.LoadAll().Single(c => c.ChecklistYear == 2038).RiskMap);
+            Assert.DoesNotContain(NvzData.Checklists.LoadAll(), c => c.ChecklistYear == 2037);
         }
 
         /// <summary>
@@ -377,6 +413,7 @@ namespace RalveLia.Tests
             Assert.True(CattleData.Treatments.IsUnderWithdrawal(cow.AnimalId, new DateTime(2040, 1, 28)));
             Assert.False(CattleData.Treatments.IsUnderWithdrawal(cow.AnimalId, new DateTime(2040, 3, 5)));
             Assert.Equal(3, CattleData.Treatments.LoadAnimal(cow.AnimalId).Count);
+            Assert.Contains(MedicalData.Treatments.LoadComprehensive(), t => t.Species == 0 && t.TreatmentReason == "Lameness" && t.MeatWithdrawal == 10);
         }
 
         /// <summary>

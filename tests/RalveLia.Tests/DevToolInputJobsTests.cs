@@ -167,17 +167,22 @@ namespace RalveLia.Tests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             try
             {
-                DateTime refused = DateTime.MinValue;
+                DateTime refused = DateTime.MinValue, sevenDigits = DateTime.MinValue;
                 var import = AddImport("Dated import", f =>
                 {
                     var date = (DevTool.Controls.Extensions.DateCombo)F(f, "dtpImport");
                     date.Text = "31132024";
                     f.ValidateChildren();
                     refused = date.Value;
+                    // One digit too many for the short form is refused, not read as the year 202.
+                    date.Text = "0102202";
+                    f.ValidateChildren();
+                    sevenDigits = date.Value;
                     date.Text = "01022024";
                     f.ValidateChildren();
                 });
                 Assert.Equal(DateTime.Today, refused);
+                Assert.Equal(DateTime.Today, sevenDigits);
                 Assert.Equal(new DateTime(2024, 2, 1), import.ImportDate);
             }
             finally
@@ -190,7 +195,7 @@ namespace RalveLia.Tests
         public void CalvingStocktakeDateRangeStartsAYearBackAndNeedsBothDates()
         {
             DateTime from = DateTime.MinValue, to = DateTime.MinValue;
-            bool stayedOpen = false;
+            bool stayedOpen = false, stayedOpenOnEnter = false;
             using (Answer(("DateRange", f =>
                   {
                       var range = (DevTool.RangeFinder.DateRange)f;
@@ -199,12 +204,48 @@ namespace RalveLia.Tests
                       ((DevTool.Controls.Extensions.DateCombo)F(f, "dtpFrom")).Clear();
                       Click(f, "btnOk");
                       stayedOpen = f.Visible && f.DialogResult == DialogResult.None;
+                      // Enter in the To date is the same as OK.
+                      typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F(f, "dtpTo"), new object[] { new KeyEventArgs(Keys.Enter) });
+                      stayedOpenOnEnter = f.DialogResult == DialogResult.None;
                       Click(f, "btnCancel");
                   })))
                 RalveLia.Cattle.Reports.Create.StocktakeCalving();
             Assert.Equal(DateTime.Today.AddYears(-1), from);
             Assert.Equal(DateTime.Today, to);
             Assert.True(stayedOpen);
+            Assert.True(stayedOpenOnEnter);
+        }
+
+        [Fact]
+        public void NumberEditorWithDecimalsTakesADigitAfterAOneDigitValue()
+        {
+            using (Form form = new Form())
+            {
+                var editor = new DevTool.Controls.NumberEditor { DecimalLength = 2 };
+                form.Controls.Add(editor);
+                form.Show();
+                editor.DblValue = 5;
+                editor.SelectionStart = 0;
+                Type(editor, "7");
+                Assert.Equal(7, editor.IntValue);
+            }
+        }
+
+        [Fact]
+        public void FlashingLabelFlashesOnTheWindowThread()
+        {
+            using (Form form = new Form())
+            {
+                var label = new DevTool.Controls.FlashingLabel { Interval = 50 };
+                var threads = new System.Collections.Generic.List<int>();
+                label.BackColorChanged += (s, e) => { lock (threads) threads.Add(Thread.CurrentThread.ManagedThreadId); };
+                form.Controls.Add(label);
+                form.Show();
+                label.Start();
+                Pump(() => { lock (threads) return threads.Count >= 2; }, 5);
+                lock (threads)
+                    Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId, Thread.CurrentThread.ManagedThreadId }, threads.Take(2));
+            }
         }
 
         [Fact]

@@ -64,6 +64,24 @@ namespace RalveLia.Tests
             Assert.Equal(300m, manager.Available(Units.Millilitre));
         }
 
+        [Fact]
+        public void FilteredBindingListIndexesVisibleItemsAndKeepsAllThroughSortAndClear()
+        {
+            CyvirenBindingList<DevTool.Products.Candidate> list = new CyvirenBindingList<DevTool.Products.Candidate>();
+            for (int id = 1; id <= 3; id++)
+                list.Add(new DevTool.Products.Candidate(id, new DateTime(2020, id, 1), 1, 1, Units.Litre, "B" + id, DateTime.Today));
+
+            list.Filter = "Id>1";
+            Assert.Equal(new[] { 2, 3 }, new[] { list[0].Id, list[1].Id });
+
+            list.Sort(ListSortDirection.Descending);
+            Assert.Equal(3, list[0].Id);
+            Assert.Equal(3, list.CountAll);
+
+            list.Filter = null;
+            Assert.Equal(3, list.Count);
+        }
+
         private class Board : TileForm
         {
             public Board(string key) { this.key = key; }

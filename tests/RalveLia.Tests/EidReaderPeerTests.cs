@@ -55,9 +55,11 @@ namespace RalveLia.Tests
                         device.Send(Record(123456789012, "PEN1") + "#" + Record(4567, "PEN2") + "#(rS)");
                     });
                     Assert.Equal(new[] { Uk(123456789012) + "/PEN1", Uk(4567) + "/PEN2" }, Tags(reader, result));
+                    Assert.Equal(0, device.HeldOpen());
 
                     Assert.Equal(4, Run(reader.Erase, () => { device.Expect("v\r"); device.Send("SDL400S\r1.2 (vS)\r"); }).ResultType);
                     device.Expect("e\r");
+                    Assert.Equal(0, device.HeldOpen());
                 }
                 finally { EidSettings.ShearwellSdl400.LastComPort = string.Empty; }
             }
@@ -80,9 +82,11 @@ namespace RalveLia.Tests
                     device.Send(Record("826000123456789", "SITE001") + Record("372000000004567", "SITE002") + "\x03");
                 });
                 Assert.Equal(new[] { "UK000123456789/SITE001", "IE000000004567/SITE002" }, Tags(reader, result));
+                Assert.Equal(0, device.HeldOpen());
 
                 Assert.Equal(4, Run(reader.Erase, () => { device.Expect("G\n"); device.Send("1"); }).ResultType);
                 device.Expect("E\n");
+                Assert.Equal(0, device.HeldOpen());
             }
         }
 
@@ -108,6 +112,17 @@ namespace RalveLia.Tests
                         device.Send("\x03");
                     });
                     Assert.Equal(new[] { "UK000123456789/PEN1", "IE000000004567/PEN2" }, Tags(reader, result));
+                    Assert.Equal(0, device.HeldOpen());
+
+                    // A second download with the same reader.
+                    result = Run(reader.Read, () =>
+                    {
+                        device.Expect("\x05");
+                        device.Send("1,2,3,4,7,826,000000000042,PEN3\r\n");
+                        device.Expect("\x06");
+                        device.Send("\x03");
+                    });
+                    Assert.Equal(new[] { "UK000000000042/PEN3" }, Tags(reader, result));
                 }
                 finally { EidSettings.TagieHandheld.ComPort = comPort; }
             }
@@ -145,6 +160,7 @@ namespace RalveLia.Tests
                         device.Send(Record(123456789012, "GRP1") + Record(4567, "GRP2") + "\x01");
                     });
                     Assert.Equal(new[] { Uk(123456789012) + "/GRP1", Uk(4567) + "/GRP2" }, Tags(reader, result));
+                    Assert.Equal(0, device.HeldOpen());
                     Assert.Equal((int)RalveLia.Data.Enums.ResultState.Unsupported, reader.Erase().ResultType);
                 }
                 finally { EidSettings.RealtraceSu4401.LastComPort = string.Empty; }

@@ -25,12 +25,17 @@ namespace RalveLia.Tests
             List<RalveLia.Data.Cattle.Animal> animals = new List<RalveLia.Data.Cattle.Animal>
             {
                 new RalveLia.Data.Cattle.Animal { Eartag = "UK123456100017", ManagementTag = "17", DateOfBirth = new DateTime(2019, 4, 2), Breed = "AA", CattleStatus = 102, GeneticDam = "UK123456000011", Sire = "UK999999000022", Colour = "Black" },
+                // A quote inside a value stays in its field.
+                new RalveLia.Data.Cattle.Animal { Eartag = "UK123456100024", DateOfBirth = new DateTime(2020, 5, 3), Breed = "HE", CattleStatus = 102, PedigreeName = "Big \"Red\" Bull", Colour = "Red" },
             };
             RalveLia.Exchange.Cattle.AnimalTransfer.Write(animals, file);
             var back = RalveLia.Exchange.Cattle.AnimalTransfer.Read(file);
-            Assert.Equal("UK123456100017", back.Single().Eartag);
-            Assert.Equal(new DateTime(2019, 4, 2), back.Single().DateOfBirth);
-            Assert.Equal("UK999999000022", back.Single().Sire);
+            Assert.Equal(2, back.Count);
+            Assert.Equal("UK123456100017", back[0].Eartag);
+            Assert.Equal(new DateTime(2019, 4, 2), back[0].DateOfBirth);
+            Assert.Equal("UK999999000022", back[0].Sire);
+            Assert.Equal("Big \"Red\" Bull", back[1].PedigreeName);
+            Assert.Equal("Red", back[1].Colour);
         }
 
         [Fact]

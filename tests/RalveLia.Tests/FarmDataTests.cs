@@ -170,6 +170,34 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void DepartedAnimalCountsItsStayAndKeepCost()
+        {
+            CattleData.Animal sold = new CattleData.Animal { ArrivalDate = new DateTime(2020, 1, 1), DepartureDate = new DateTime(2020, 1, 11), DailyRate = 2.5m };
+            CattleData.Event sale = new CattleData.Event { Animal = sold };
+            Assert.Equal(10, sold.DaysOnFarm);
+            Assert.Equal(25m, sold.TotalDailyRate);
+            Assert.Equal(10, sale.DaysOnFarm);
+            Assert.Equal(25m, sale.TotalDailyRate);
+        }
+
+        [Fact]
+        public void CattleTreatmentMedicineAndBatchEditsAreSaved()
+        {
+            CattleData.Animal animal = new CattleData.Animal { Eartag = "UK123456700045", EartagStyle = 10, DateOfBirth = new DateTime(2023, 3, 15), CattleStatus = CattleData.Enums.CattleStatus.Cow, Breed = "AA" };
+            animal.Update();
+            CattleData.Treatment treatment = new CattleData.Treatment { Animal = animal, EventDate = new DateTime(2024, 2, 1), TreatmentReason = "Lame", MedicineName = "Pen Strep", BatchNumber = "A1" };
+            treatment.Update();
+
+            CattleData.Treatment loaded = CattleData.Treatments.Load(treatment.TreatmentId);
+            loaded.MedicineName = "Alamycin";
+            loaded.BatchNumber = "B2";
+            loaded.Update();
+            CattleData.Treatment reloaded = CattleData.Treatments.Load(treatment.TreatmentId);
+            Assert.Equal("Alamycin", reloaded.MedicineName);
+            Assert.Equal("B2", reloaded.BatchNumber);
+        }
+
+        [Fact]
         public void SheepOnFarmFollowsPurchasesAndSales()
         {
             SheepData.Flock flock = new SheepData.Flock { FlockName = "Main flock", DateCreated = new DateTime(2024, 1, 1) };
@@ -194,6 +222,22 @@ namespace RalveLia.Tests
             Land.Crop loaded = Land.Crops.LoadAll().Single(c => c.CropId == crop.CropId);
             Assert.Equal("Top field", loaded.FieldName);
             Assert.Equal(9.5m, loaded.ExpectedYield);
+        }
+
+        [Fact]
+        public void AutomaticDataModeFollowsTheStatus()
+        {
+            Land.Crop crop = new Land.Crop { CropStatus = 1, CropType = Land.CropTypes.WheatAutumnId };
+            crop.CropStatus = 2;
+            Assert.NotEqual(Land.CropTypes.WheatAutumnId, crop.CropType);
+            crop.CropStatus = 1;
+            Assert.Equal(Land.CropTypes.WheatAutumnId, crop.CropType);
+
+            Land.Fert fert = new Land.Fert { OperationStatus = (int)RalveLia.Data.Db.Farm.EOperationStatus.PLAN, AreaApplied = 4m };
+            fert.OperationStatus = (int)RalveLia.Data.Db.Farm.EOperationStatus.PLAN + 1;
+            Assert.Equal(0m, fert.AreaApplied);
+            fert.OperationStatus = (int)RalveLia.Data.Db.Farm.EOperationStatus.PLAN;
+            Assert.Equal(4m, fert.AreaApplied);
         }
 
         [Fact]

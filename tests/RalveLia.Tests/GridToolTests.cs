@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using GridTool.Filter;
 using Infragistics.Win.UltraWinGrid;
@@ -13,6 +15,34 @@ namespace RalveLia.Tests
         {
             public string Name { get; set; }
             public int Qty { get; set; }
+        }
+
+        [Fact]
+        public void FilteredViewFollowsSourceInsertsAndNewRowCancels()
+        {
+            BindingList<Item> source = new BindingList<Item>
+            {
+                new Item { Name = "A", Qty = 1 },
+                new Item { Name = "B", Qty = 3 },
+                new Item { Name = "C", Qty = 5 },
+            };
+            BindingListView<Item> view = new BindingListView<Item>(source) { Filter = "Qty>=2" };
+
+            source.Insert(0, new Item { Name = "Z", Qty = 9 });
+            Assert.Equal(new[] { "B", "C", "Z" }, view.Select(i => i.Name));
+
+            Item cancelled = (Item)view.AddNew();
+            view.CancelNew(view.Count - 1);
+            Assert.DoesNotContain(cancelled, source);
+            Assert.Equal(4, source.Count);
+
+            Item kept = (Item)view.AddNew();
+            view.EndNew(view.Count - 1);
+            view.CancelNew(view.Count - 1);
+            Assert.Contains(kept, source);
+
+            BindingListView<Item> sorted = new BindingListView<Item>(new List<Item> { new Item { Name = "b" }, new Item(), new Item() }) { Sort = "Name" };
+            Assert.Equal(new string[] { null, null, "b" }, sorted.Select(i => i.Name));
         }
 
         [Fact]

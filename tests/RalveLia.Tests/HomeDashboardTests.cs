@@ -168,6 +168,9 @@ namespace RalveLia.Tests
                 // No wyUpdate.exe stands beside the program here, so the check reports an error.
                 Pump(() => Text(version, "lblUpdate") != "Checking for updates...", 5);
                 Assert.Equal("Error checking for updates", Text(version, "lblUpdate"));
+                // Asking again after the failed start reports the error again, without a crash.
+                ((Button)F(version, "btnSection")).PerformClick();
+                Assert.Equal("Error checking for updates", Text(version, "lblUpdate"));
                 home.Close();
             }
         }

@@ -58,5 +58,22 @@ namespace RalveLia.Tests
             Assert.Equal(3, loaded.Columns);
             Assert.Equal(9.5f, loaded.FontSize);
         }
+
+        [Fact]
+        public void AddressLabelDefaultMarginsAreAFifthWhereTheDecimalMarkIsAComma()
+        {
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                PrintTool.AddressLabelSettings settings = new PrintTool.AddressLabelSettings("Test" + Guid.NewGuid().ToString("N"));
+                Assert.Equal(0.2f, settings.SideMargin);
+                Assert.Equal(0.2f, settings.HorizontalSpacing);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }

@@ -89,6 +89,17 @@ namespace RalveLia.Tests
                     Monitor.Wait(opens, 100);
         }
 
+        /// <summary>How many of this process's descriptors, other than the peer's own, hold the port open.</summary>
+        public int HeldOpen()
+        {
+            byte[] buffer = new byte[256];
+            return System.IO.Directory.GetFileSystemEntries("/proc/self/fd").Count(fd =>
+            {
+                int length = (int)readlink(fd, buffer, (IntPtr)buffer.Length);
+                return length > 0 && Encoding.ASCII.GetString(buffer, 0, length) == Device;
+            }) - 1;
+        }
+
         /// <summary>Reads what the reader sends until the text has come; returns it all and drops it.</summary>
         public string Expect(string text, int seconds = 30)
         {
