@@ -26,6 +26,7 @@ namespace RalveLia.Common.Forms
         protected UltraFormattedLinkLabel lblHeader;
         protected UltraLabel lblStatus;
         protected UltraPanel pnlNavButtons;
+        private bool validating;
 
         protected class Page
         {
@@ -88,22 +89,30 @@ namespace RalveLia.Common.Forms
 
         private void Save_Click(object sender, EventArgs e)
         {
-            // Repeat clicks are ignored while a save is still running.
-            if(saveWorker.IsBusy) return;
+            // Repeat clicks are ignored while a save is still running or being validated.
+            if(saveWorker.IsBusy || validating) return;
 
             lblStatus.Show();
-            this.Status = @"Performing Validation...";
-            // Pumps messages so the status text is painted before Validation runs on the UI
-            // thread.
-            Application.DoEvents();
+            validating = true;
+            try
+            {
+                this.Status = @"Performing Validation...";
+                // Pumps messages so the status text is painted before Validation runs on the UI
+                // thread.
+                Application.DoEvents();
 
-            if(this.Validation())
-            {
-                saveWorker.RunWorkerAsync();
+                if(this.Validation())
+                {
+                    saveWorker.RunWorkerAsync();
+                }
+                else
+                {
+                    lblStatus.Hide(); 
+                }
             }
-            else
+            finally
             {
-                lblStatus.Hide(); 
+                validating = false;
             }
         }
 
