@@ -245,7 +245,8 @@ namespace Infragistics.Win.Misc
         public bool IsDisplayed { get { return dropDown != null && dropDown.Visible; } }
 
         public void Show() { Show(Cursor.Position); }
-        public void Show(Control owner, Point location) { Show(owner == null ? location : owner.PointToScreen(location)); }
+        // The location is a screen point, as its callers give it; the owner only anchors the popup.
+        public void Show(Control owner, Point location) { Show(location); }
 
         public void Show(Point screenLocation)
         {
