@@ -91,6 +91,7 @@ namespace RalveLia.Data.Cattle
 				}
 				managementGroupId = value;
 				this.dirty = true;
+				NotifyPropertyChanged("ManagementGroupId");
 			}
 		}
 
@@ -105,6 +106,7 @@ namespace RalveLia.Data.Cattle
 				}
 				groupName = value;
 				this.dirty = true;
+				NotifyPropertyChanged("GroupName");
 			}
 		}
 

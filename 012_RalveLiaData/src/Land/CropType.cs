@@ -139,6 +139,7 @@ namespace RalveLia.Data.Land
                     return;
                 cropTypeId = value;
                 dirty = true;
+                NotifyPropertyChanged("TypeId");
             }
         }
 
@@ -154,6 +155,7 @@ namespace RalveLia.Data.Land
                     return;
                 cropName = value;
                 dirty = true;
+                NotifyPropertyChanged("CropName");
             }
         }
 
@@ -170,6 +172,7 @@ namespace RalveLia.Data.Land
                     return;
                 showInDropDown = value;
                 dirty = true;
+                NotifyPropertyChanged("ShowInDropDown");
             }
         }
         #endregion
