@@ -13,6 +13,7 @@ using PrintTool.Reports;
 using RalveLia.WebServices.Cts;
 using RalveLia.WebServices.Reports;
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 using Images = DevTool.Images;
 
 namespace RalveLia.WebServices.TransactorPanels
@@ -445,7 +446,7 @@ namespace RalveLia.WebServices.TransactorPanels
                 foreach (CtsApplication app in results.Applications) {
                     // Accepted rows are matched by TransactionRow; status 200 marks them done.
                     if (results.Results.Accepted.Contains(app.TransactionRow)) {
-                        app.Status = 200;
+                        app.Status = CtsApplicationStatus.Sent;
                         app.Update();
                     }
                     else {
@@ -463,7 +464,7 @@ namespace RalveLia.WebServices.TransactorPanels
 
                         // Status 0 together with the recorded failures lets the application be
                         // picked up again.
-                        app.Status = 0;
+                        app.Status = CtsApplicationStatus.Unsent;
                         app.Update();
                     }
                 }
@@ -497,7 +498,7 @@ namespace RalveLia.WebServices.TransactorPanels
             }
 
             // save the assigned receive number and result filename
-            new CtsReceiptNumber { ReceiptNumber = results.ReceiptNumber, SenderFilename = System.IO.Path.GetFileNameWithoutExtension(applicationFile), ResultFilename = System.IO.Path.GetFileNameWithoutExtension(results.ReceiptFile), ApplicationType = 200 }.Update();
+            new CtsReceiptNumber { ReceiptNumber = results.ReceiptNumber, SenderFilename = System.IO.Path.GetFileNameWithoutExtension(applicationFile), ResultFilename = System.IO.Path.GetFileNameWithoutExtension(results.ReceiptFile), ApplicationType = CtsApplicationType.Death }.Update();
 
             // Print becomes available only after a successful result and after the receipt number
             // has been saved.
@@ -620,7 +621,7 @@ namespace RalveLia.WebServices.TransactorPanels
             UltraToolTipInfo info = new UltraToolTipInfo();
             info.ToolTipTextFormatted = sb.ToString();
             // Severity 101 gets the error image; any other severity gets the warning image.
-            info.ToolTipImage = (app.GetFailureSeverity() == 101) ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
+            info.ToolTipImage = (app.GetFailureSeverity() == CtsError.CtsSeverity.Error) ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
             info.ToolTipTitle = " Web Services";
             // The tooltip is attached to the whole grid, not to the cell, so each hover replaces
             // it.
@@ -656,7 +657,7 @@ namespace RalveLia.WebServices.TransactorPanels
 
             UltraToolTipInfo info = new UltraToolTipInfo();
             info.ToolTipTextFormatted = sb.ToString();
-            info.ToolTipImage = (app.GetFailureSeverity() == 101) ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
+            info.ToolTipImage = (app.GetFailureSeverity() == CtsError.CtsSeverity.Error) ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
             info.ToolTipTitle = " Web Services";
             this.GridToolTipManager.SetUltraToolTip(row.Band.Layout.Grid, info);
         }

@@ -30,6 +30,7 @@ using RalveLia.Data;
 using RalveLia.Data.Db;
 
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 
 using GridTool;
 using GridTool.Extensions;
@@ -646,7 +647,7 @@ namespace RalveLia.WebServices.TransactorPanels {
                         // entry exists in Rejected.
                         if (results.Results.Accepted.Contains(app.TransactionRow)) {
                             // Accepted
-                            app.Status = 200;
+                            app.Status = CtsApplicationStatus.Sent;
                             app.Update();
                         } else {
                             // Reject
@@ -660,7 +661,7 @@ namespace RalveLia.WebServices.TransactorPanels {
                                     app.AddFailure(error);
                                 }
                             }
-                            app.Status = 0;
+                            app.Status = CtsApplicationStatus.Unsent;
                             app.Update();
                         }
                     }
@@ -698,7 +699,7 @@ namespace RalveLia.WebServices.TransactorPanels {
                     ReceiptNumber = results.ReceiptNumber,
                     SenderFilename = Path.GetFileNameWithoutExtension(send.ApplicationFile),
                     ResultFilename = Path.GetFileNameWithoutExtension(results.ReceiptFile),
-                    ApplicationType = 200,
+                    ApplicationType = CtsApplicationType.Death,
                 }.Update();
 
                 btnPrint.Visible = true;
@@ -864,7 +865,7 @@ namespace RalveLia.WebServices.TransactorPanels {
             info.ToolTipTextFormatted = description.ToString();
             // The Error image is used only when severity equals 101. Every other value shows the
             // Warning image.
-            info.ToolTipImage = app.GetFailureSeverity() == 101 ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
+            info.ToolTipImage = app.GetFailureSeverity() == CtsError.CtsSeverity.Error ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
             info.ToolTipTitle = " Web Services";
 
             GridToolTipManager.SetUltraToolTip(row.Band.Layout.Grid, info);
@@ -899,7 +900,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 
             UltraToolTipInfo info = new UltraToolTipInfo();
             info.ToolTipTextFormatted = description.ToString();
-            info.ToolTipImage = app.GetFailureSeverity() == 101 ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
+            info.ToolTipImage = app.GetFailureSeverity() == CtsError.CtsSeverity.Error ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
             info.ToolTipTitle = " Web Services";
 
             GridToolTipManager.SetUltraToolTip(row.Band.Layout.Grid, info);

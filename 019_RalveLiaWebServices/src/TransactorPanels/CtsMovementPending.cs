@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinToolTip;
 using RalveLia.WebServices.Reports;
 using RalveLia.WebServices.Cts;
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 using DataTool;
 using DevTool;
 using DevTool.Controls;
@@ -201,7 +202,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 
 					foreach (var app in this.results.Applications) {
 						if (this.results.Results.Accepted.Contains(app.TransactionRow)) {
-							app.Status = 500;
+							app.Status = CtsApplicationStatus.Complete;
 							app.Update();
 						} else {
 							var rejection = this.results.Results.Rejected.FirstOrDefault(item => item.Row == app.TransactionRow);
@@ -212,7 +213,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 								foreach (var err in rejection.Errors)
 									app.AddFailure(err);
 
-							app.Status = 0;
+							app.Status = CtsApplicationStatus.Unsent;
 							app.Update();
 						}
 					}
@@ -253,7 +254,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 					ReceiptNumber = this.results.ReceiptNumber,
 					SenderFilename = System.IO.Path.GetFileNameWithoutExtension(this.applicationFile),
 					ResultFilename = System.IO.Path.GetFileNameWithoutExtension(this.results.ReceiptFile),
-					ApplicationType = 100
+					ApplicationType = CtsApplicationType.Movement
 				}.Update();
 
 				this.btnPrint.Visible = true;

@@ -11,6 +11,7 @@ using RalveLia.Data.Db.Farm;
 using RalveLia.Data.Settings;
 using RalveLia.Data.WebServices;
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 using RalveLia.WebServices.Cts;
 using RalveLia.WebServices.Reports;
 using GridTool.Extensions;
@@ -300,7 +301,7 @@ namespace RalveLia.WebServices.TransactorPanels
                     // the failure handling.
                     if (results.Results.Accepted.Contains(app.TransactionRow))
                     {
-                        app.Status = 500;
+                        app.Status = CtsApplicationStatus.Complete;
                         app.Update();
                         continue;
                     }
@@ -322,7 +323,7 @@ namespace RalveLia.WebServices.TransactorPanels
 
                     // Every application that was not accepted is saved with status 0, after its
                     // failures have been added.
-                    app.Status = 0;
+                    app.Status = CtsApplicationStatus.Unsent;
                     app.Update();
                 }
             }
@@ -366,7 +367,7 @@ namespace RalveLia.WebServices.TransactorPanels
                 ReceiptNumber = results.ReceiptNumber,
                 SenderFilename = Path.GetFileNameWithoutExtension(send.ApplicationFile),
                 ResultFilename = Path.GetFileNameWithoutExtension(results.ReceiptFile),
-                ApplicationType = 100
+                ApplicationType = CtsApplicationType.Movement
             }.Update();
 
             // Print becomes available only here, which guarantees results and its receipt file
@@ -557,7 +558,7 @@ namespace RalveLia.WebServices.TransactorPanels
             var info = new UltraToolTipInfo();
             info.ToolTipTextFormatted = sb.ToString();
             // Severity 101 shows the error image. Any other severity shows the warning image.
-            info.ToolTipImage = item.GetFailureSeverity() == 101 ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
+            info.ToolTipImage = item.GetFailureSeverity() == CtsError.CtsSeverity.Error ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
             info.ToolTipTitle = " Web Services";
             GridToolTipManager.SetUltraToolTip(row.Band.Layout.Grid, info);
         }
@@ -590,7 +591,7 @@ namespace RalveLia.WebServices.TransactorPanels
 
             var info = new UltraToolTipInfo();
             info.ToolTipTextFormatted = sb.ToString();
-            info.ToolTipImage = item.GetFailureSeverity() == 101 ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
+            info.ToolTipImage = item.GetFailureSeverity() == CtsError.CtsSeverity.Error ? Infragistics.Win.ToolTipImage.Error : Infragistics.Win.ToolTipImage.Warning;
             info.ToolTipTitle = " Web Services";
             GridToolTipManager.SetUltraToolTip(row.Band.Layout.Grid, info);
         }

@@ -20,6 +20,7 @@ namespace RalveLia.WebServices.TransactorPanels
     using DevTool.Controls.Extensions;
     using GridTool.Extensions;
     using RalveLia.Data.WebServices.Cts;
+    using RalveLia.Data.WebServices.Cts.Enums;
     using RalveLia.WebServices.Cts;
     using System.Linq;
     using System.IO;
@@ -478,7 +479,7 @@ namespace RalveLia.WebServices.TransactorPanels
                     {
                         // This application transaction id is in the accepted list, so all these errors are fixed
                         //  Now update status for this application
-                        app.Status = 200;
+                        app.Status = CtsApplicationStatus.Sent;
                         app.Update();
                     }
                     else
@@ -508,7 +509,7 @@ namespace RalveLia.WebServices.TransactorPanels
                         // Status 0 marks the application as rejected and 200 as accepted; Update
                         // is called on each so every application's status is written whatever the
                         // outcome.
-                        app.Status = 0;
+                        app.Status = CtsApplicationStatus.Unsent;
                         app.Update();
                     }
                 }

@@ -18,15 +18,16 @@ namespace RalveLia.WebServices.TransactorPanels {
 	using Data;
 	using Data.Db.Farm;
 	using Data.WebServices.Cts;
-	using Mills = RalveLia.WebServices.Cts;
+	using Data.WebServices.Cts.Enums;
+	using Cts = RalveLia.WebServices.Cts;
 	using Reports = RalveLia.WebServices.Reports;
 	using PrintTool;
 	using PrintTool.Reports;
 	using Settings = RalveLia.Data.Settings;
 
 	public class CtsPassportSend: TransactorPanel {
-		private Mills.PassportSend send;
-		private Mills.PassportResults results;
+		private Cts.PassportSend send;
+		private Cts.PassportResults results;
 		private BackgroundWorker sendWorker;
 		private BackgroundWorker resultWorker;
 		private System.ComponentModel.IContainer components;
@@ -44,7 +45,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 		private UltraLabel ultraLabel2;
 		protected DevTool.Controls.ImageButton btnPrint;
 
-		public CtsPassportSend(Mills.PassportSend send) {
+		public CtsPassportSend(Cts.PassportSend send) {
 			this.InitializeComponent();
 			this.send = send;
 			this.components.Add(new DataTool.Disposer(this.OnDispose));
@@ -198,7 +199,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 			// Confirmation is only requested after a successful send, using the receipt number it
 			// returned. The results share the same application objects, so failures and statuses
 			// set later apply to those same instances.
-			this.results = new Mills.PassportResults(this.send.ReceiptNumber, this.send.Credentials);
+			this.results = new Cts.PassportResults(this.send.ReceiptNumber, this.send.Credentials);
 			this.results.Applications = this.send.Applications;
 			this.resultWorker = new BackgroundWorker();
 			this.resultWorker.DoWork += new DoWorkEventHandler(ResultWorker_DoWork);
@@ -260,7 +261,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 					// a generic error, so every application ends with Status 200 or 0 and none is
 					// left in its submitted state.
 					if (this.results.Results.Accepted.Contains(app.TransactionRow)) {
-						app.Status = 200;
+						app.Status = CtsApplicationStatus.Sent;
 						app.Update();
 					} else {
 						CtsReject rejected = this.results.Results.Rejected.FirstOrDefault(item => item.Row == app.TransactionRow);
@@ -271,7 +272,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 								app.AddFailure(error);
 							}
 						}
-						app.Status = 0;
+						app.Status = CtsApplicationStatus.Unsent;
 						app.Update();
 					}
 				}
@@ -303,7 +304,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 				ReceiptNumber = this.results.ReceiptNumber,
 				SenderFilename = Path.GetFileNameWithoutExtension(this.send.ApplicationFile),
 				ResultFilename = Path.GetFileNameWithoutExtension(this.results.ReceiptFile),
-				ApplicationType = 0
+				ApplicationType = CtsApplicationType.Passport
 			}.Update();
 			this.btnPrint.Visible = true;
 		}
@@ -466,7 +467,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 			builder.Append("<br/></span>");
 			UltraToolTipInfo info = new UltraToolTipInfo();
 			info.ToolTipTextFormatted = builder.ToString();
-			info.ToolTipImage = app.GetFailureSeverity() == 101 ? ToolTipImage.Error : ToolTipImage.Warning;
+			info.ToolTipImage = app.GetFailureSeverity() == CtsError.CtsSeverity.Error ? ToolTipImage.Error : ToolTipImage.Warning;
 			info.ToolTipTitle = " Web Services";
 			this.GridToolTipManager.SetUltraToolTip(row.Band.Layout.Grid, info);
 			return;
@@ -500,7 +501,7 @@ namespace RalveLia.WebServices.TransactorPanels {
 			builder.Append("<br/></span>");
 			UltraToolTipInfo info = new UltraToolTipInfo();
 			info.ToolTipTextFormatted = builder.ToString();
-			info.ToolTipImage = app.GetFailureSeverity() == 101 ? ToolTipImage.Error : ToolTipImage.Warning;
+			info.ToolTipImage = app.GetFailureSeverity() == CtsError.CtsSeverity.Error ? ToolTipImage.Error : ToolTipImage.Warning;
 			info.ToolTipTitle = " Web Services";
 			this.GridToolTipManager.SetUltraToolTip(row.Band.Layout.Grid, info);
 			return;
