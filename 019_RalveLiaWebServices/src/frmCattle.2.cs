@@ -5,6 +5,7 @@ namespace RalveLia.WebServices
     using RalveLia.Data.Cattle;
     using RalveLia.Data.Db.Farm;
     using RalveLia.Data.WebServices.Cts;
+    using RalveLia.Data.WebServices.Cts.Enums;
     using RalveLia.WebServices.Reports;
     using DataDynamics.ActiveReports;
     using DataTool;
@@ -167,8 +168,7 @@ namespace RalveLia.WebServices
                 ctsAppList.Add(selectedRow.ListObject as CtsApplication);
             // The key is read a second time, so nothing here stops a tab change between building
             // the list and sending it.
-            string key1 = this.tbcTabs.SelectedTab.Key;
-            switch (key1)
+            switch (this.tbcTabs.SelectedTab.Key)
             {
                 case "CtsPassports":
                     this.SendPassports(ctsAppList);
@@ -197,7 +197,7 @@ namespace RalveLia.WebServices
                     {
                         CtsApplication ctsApplication = current.ListObject as CtsApplication;
                         ctsApplication.ApplicationMethod = method;
-                        ctsApplication.Status = 200;
+                        ctsApplication.Status = CtsApplicationStatus.Sent;
                         ctsApplication.Update();
                         // FireInitializeRow re-runs the row initialisation so any status-based
                         // appearance follows the new value.
@@ -209,7 +209,7 @@ namespace RalveLia.WebServices
                     {
                         CtsApplication ctsApplication = current.ListObject as CtsApplication;
                         ctsApplication.ApplicationMethod = method;
-                        ctsApplication.Status = 500;
+                        ctsApplication.Status = CtsApplicationStatus.Complete;
                         ctsApplication.Update();
                         current.Refresh(RefreshRow.FireInitializeRow);
                     }
@@ -219,7 +219,7 @@ namespace RalveLia.WebServices
                     {
                         CtsApplication ctsApplication = current.ListObject as CtsApplication;
                         ctsApplication.ApplicationMethod = method;
-                        ctsApplication.Status = 200;
+                        ctsApplication.Status = CtsApplicationStatus.Sent;
                         ctsApplication.Update();
                         current.Refresh(RefreshRow.FireInitializeRow);
                     }
@@ -244,7 +244,7 @@ namespace RalveLia.WebServices
             foreach (UltraGridRow current in this.gridBcmsPassports.Selected.Rows)
             {
                 CtsApplication ctsApplication = current.ListObject as CtsApplication;
-                ctsApplication.Status = 500;
+                ctsApplication.Status = CtsApplicationStatus.Complete;
                 ctsApplication.Update();
                 current.Refresh(RefreshRow.FireInitializeRow);
             }
@@ -263,7 +263,7 @@ namespace RalveLia.WebServices
             foreach (UltraGridRow current in this.gridBcmsDeaths.Selected.Rows)
             {
                 CtsApplication ctsApplication = current.ListObject as CtsApplication;
-                ctsApplication.Status = 500;
+                ctsApplication.Status = CtsApplicationStatus.Complete;
                 ctsApplication.Update();
                 current.Refresh(RefreshRow.FireInitializeRow);
             }
@@ -294,7 +294,7 @@ namespace RalveLia.WebServices
             foreach (UltraGridRow current in grid.Selected.Rows)
             {
                 CtsApplication ctsApplication = current.ListObject as CtsApplication;
-                ctsApplication.Status = 602;
+                ctsApplication.Status = CtsApplicationStatus.Cancelled;
                 ctsApplication.Update();
                 current.Refresh(RefreshRow.FireInitializeRow);
             }
@@ -325,7 +325,7 @@ namespace RalveLia.WebServices
             foreach (UltraGridRow current in grid.Selected.Rows)
             {
                 CtsApplication ctsApplication = current.ListObject as CtsApplication;
-                ctsApplication.Status = 0;
+                ctsApplication.Status = CtsApplicationStatus.Unsent;
                 ctsApplication.Update();
                 current.Refresh(RefreshRow.FireInitializeRow);
             }
@@ -374,7 +374,7 @@ namespace RalveLia.WebServices
             CtsReceiptNumber listObject = this.gridBcmsReceipts.Selected.Rows[0].ListObject as CtsReceiptNumber;
             switch (listObject.ApplicationType)
             {
-                case 0:
+                case CtsApplicationType.Passport:
                     // Stored filenames have no extension, so ".xml" is added here.
                     string pSenderFilename = Path.Combine(CtsIO.CTWS_BIRTH_SUBMISSION, listObject.SenderFilename + ".xml");
                     string pResultFilename = Path.Combine(CtsIO.CTWS_BIRTH_RESULTS, listObject.ResultFilename + ".xml");
@@ -383,13 +383,13 @@ namespace RalveLia.WebServices
                     if (Prepare.CtsPassportApplicationReceipt(pSenderFilename, pResultFilename))
                         new Preview(new DoWorkEventHandler((sender, args) => args.Result = Create.CtsPassportApplicationReceipt(pSenderFilename, pResultFilename).RunReport()));
                     break;
-                case 100:
+                case CtsApplicationType.Movement:
                     string mSenderFilename = Path.Combine(CtsIO.CTWS_MOVEMENT_SUBMISSION, listObject.SenderFilename + ".xml");
                     string mResultFilename = Path.Combine(CtsIO.CTWS_MOVEMENT_RESULTS, listObject.ResultFilename + ".xml");
                     if (Prepare.CtsMovementNotificationReceipt(mSenderFilename, mResultFilename))
                         new Preview(new DoWorkEventHandler((sender, args) => args.Result = Create.CtsMovementNotificationReceipt(mSenderFilename, mResultFilename).RunReport()));
                     break;
-                case 200:
+                case CtsApplicationType.Death:
                     // Deaths read from the movement submission and results folders, not from
                     // folders of their own.
                     string dSenderFilename = Path.Combine(CtsIO.CTWS_MOVEMENT_SUBMISSION, listObject.SenderFilename + ".xml");
@@ -513,7 +513,7 @@ namespace RalveLia.WebServices
             }
             using (GridTool.Layout.frmSetup frmSetup = new GridTool.Layout.frmSetup(grid))
             {
-                if (((Form)frmSetup).ShowDialog() != DialogResult.OK)
+                if (frmSetup.ShowDialog() != DialogResult.OK)
                     return;
                 // Filters are rebuilt after the layout changes so the strip matches the new
                 // columns.
@@ -543,8 +543,8 @@ namespace RalveLia.WebServices
         public Dictionary<string, int> GetPanelIndexes()
         {
             Dictionary<string, int> dictionary = new Dictionary<string, int>();
-            foreach (Control control in ((Control)this.tabOverview).Controls)
-                dictionary.Add(control.Name, ((Control)this.tabOverview).Controls.GetChildIndex(control));
+            foreach (Control control in this.tabOverview.Controls)
+                dictionary.Add(control.Name, this.tabOverview.Controls.GetChildIndex(control));
             return dictionary;
         }
 
@@ -572,14 +572,14 @@ namespace RalveLia.WebServices
             {
                 dbConnection.Open();
                 this.pnlBcmsPassportDeadline.Qty = CtsApplications.CountPassportDeadline();
-                this.pnlBcmsPassportUnsent.Qty = CtsApplications.CountAppStatusType(0, 0) - this.pnlBcmsPassportDeadline.Qty;
-                this.pnlBcmsPassportWaiting.Qty = CtsApplications.CountAppStatusType(100, 0);
-                this.pnlBcmsPassportUnreceived.Qty = CtsApplications.CountAppStatusType(200, 0);
-                this.pnlBcmsMovementUnsent.Qty = CtsApplications.CountAppStatusType(0, 100);
-                this.pnlBcmsMovementWaiting.Qty = CtsApplications.CountAppStatusType(100, 100);
-                this.pnlBcmsDeathsUnsent.Qty = CtsApplications.CountAppStatusType(0, 200);
-                this.pnlBcmsDeathsWaiting.Qty = CtsApplications.CountAppStatusType(100, 200);
-                this.pnlBcmsDeathPassport.Qty = CtsApplications.CountAppStatusType(200, 200);
+                this.pnlBcmsPassportUnsent.Qty = CtsApplications.CountAppStatusType(CtsApplicationStatus.Unsent, CtsApplicationType.Passport) - this.pnlBcmsPassportDeadline.Qty;
+                this.pnlBcmsPassportWaiting.Qty = CtsApplications.CountAppStatusType(CtsApplicationStatus.Pending, CtsApplicationType.Passport);
+                this.pnlBcmsPassportUnreceived.Qty = CtsApplications.CountAppStatusType(CtsApplicationStatus.Sent, CtsApplicationType.Passport);
+                this.pnlBcmsMovementUnsent.Qty = CtsApplications.CountAppStatusType(CtsApplicationStatus.Unsent, CtsApplicationType.Movement);
+                this.pnlBcmsMovementWaiting.Qty = CtsApplications.CountAppStatusType(CtsApplicationStatus.Pending, CtsApplicationType.Movement);
+                this.pnlBcmsDeathsUnsent.Qty = CtsApplications.CountAppStatusType(CtsApplicationStatus.Unsent, CtsApplicationType.Death);
+                this.pnlBcmsDeathsWaiting.Qty = CtsApplications.CountAppStatusType(CtsApplicationStatus.Pending, CtsApplicationType.Death);
+                this.pnlBcmsDeathPassport.Qty = CtsApplications.CountAppStatusType(CtsApplicationStatus.Sent, CtsApplicationType.Death);
             }
             DateTime lastCtsCrossCheck = RalveLia.Data.Settings.WebServices.LastCtsCrossCheck;
             // Green only when a cross-check date is set and falls within the last month. For
