@@ -403,17 +403,17 @@ namespace RalveLia.WebServices
 												foreach (var siteApplication in siteApplications)
 												{
 																var credentials = RalveLia.Data.WebServices.Cts.CtsCredentials.Load(siteApplication.Key);
-																var Movement = new MovementSend(credentials);
-																Movement.Applications.AddRange(siteApplication.Value);
-																transactors.Add(Movement);
+																var movement = new MovementSend(credentials);
+																movement.Applications.AddRange(siteApplication.Value);
+																transactors.Add(movement);
 												}
 
 												foreach (var receiptApplication in applicationsForNewReceipt)
 												{
 																var credentials = RalveLia.Data.WebServices.Cts.CtsCredentials.Load(receiptApplication.Key.Item2);
-																var Movement = new MovementResults(receiptApplication.Key.Item1, credentials);
-																Movement.Applications.AddRange(receiptApplication.Value);
-																transactors.Add(Movement);
+																var movement = new MovementResults(receiptApplication.Key.Item1, credentials);
+																movement.Applications.AddRange(receiptApplication.Value);
+																transactors.Add(movement);
 												}
 
 												// Nothing to send or collect, so the dialog and the
