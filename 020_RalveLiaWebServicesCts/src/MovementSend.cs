@@ -10,6 +10,7 @@ using DataTool;
 using RalveLia.WebServices.Cts.Bcms.ProductionService;
 using RalveLia.Data.Cattle;
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 using RalveLia.Data.WebServices;
 using RalveLia.Data;
 using Settings = RalveLia.Data.Settings;
@@ -171,7 +172,7 @@ namespace RalveLia.WebServices.Cts
 
                     // The movement date comes from the stored transport for the event, not from
                     // the application.
-                    DateTime MovementDate = RalveLia.Data.Cattle.Transports.Load(((RalveLia.Data.Cattle.Event)item.Event).EventId).MovementDate;
+                    DateTime MovementDate = RalveLia.Data.Cattle.Transports.Load(item.Event.EventId).MovementDate;
 
                     row.Append(@"<Mov RowNum=""" + RowNum.ToString() + @""" ");
                     row.Append(@"Etg=""" + item.Animal.Eartag + @""" ");
@@ -184,7 +185,7 @@ namespace RalveLia.WebServices.Cts
                     }
 
                     // Any event type not listed here writes a row with no MType.
-                    switch (((RalveLia.Data.Cattle.Event)item.Event).EventType)
+                    switch (item.Event.EventType)
                     {
                         case 110:
                         case 112:
@@ -278,7 +279,7 @@ namespace RalveLia.WebServices.Cts
                     item.ReceiptNumber = this.receiptNumber;
                     // Status 100 marks accepted records as processing. Failed records keep their
                     // status and get no receipt number.
-                    item.Status = 100;
+                    item.Status = CtsApplicationStatus.Pending;
                 }
             }
 

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.IO;
 using RalveLia.Data.WebServices.Cts;
+using RalveLia.Data.WebServices.Cts.Enums;
 using RalveLia.WebServices.Cts.Bcms.ProductionService;
 using DataTool;
 using RalveLia.Data.Settings;
@@ -120,8 +121,7 @@ namespace RalveLia.WebServices.Cts
 
             using (StreamWriter s = File.CreateText(applicationFile))
             {
-                Guid g = System.Guid.NewGuid();
-                string transactionId = g.ToString();
+                string transactionId = System.Guid.NewGuid().ToString();
 
                 s.WriteLine("<?xml version=\"1.0\" encoding=\"UTF-8\" ?>");
                 s.Write("<RegBirths SchemaVersion=\"1.0\" ");
@@ -150,7 +150,7 @@ namespace RalveLia.WebServices.Cts
                     if (!application.IsFailure())
                     {
                         StringBuilder xml = new StringBuilder();
-                        System.DateTime dob = ((Event)application.Event).EventDate;
+                        System.DateTime dob = application.Event.EventDate;
 
                         xml.Append("<Birth RowNum=\"" + i.ToString() + "\" ");
                         xml.Append("Etg=\"" + application.Animal.Eartag + "\" ");
@@ -237,7 +237,7 @@ namespace RalveLia.WebServices.Cts
                     if (!application.IsFailure())
                     {
                         application.ReceiptNumber = receiptNumber;
-                        application.Status = 100;
+                        application.Status = CtsApplicationStatus.Pending;
                     }
                 }
 
@@ -259,7 +259,7 @@ namespace RalveLia.WebServices.Cts
             foreach (CtsApplication application in applications)
             {
                 application.SubmissionDate = System.DateTime.Now;
-                ((DataItem)application).Update();
+                application.Update();
             }
 
             return true;
