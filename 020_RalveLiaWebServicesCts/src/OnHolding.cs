@@ -227,7 +227,7 @@ namespace RalveLia.WebServices.Cts {
                         switch (line[line.IndexOf(",") + 1]) {
                         case 'A':
                             // animal on the farm
-                            cattleResults.OnFarm.Add(ReadCvsAnimal(line));
+                            cattleResults.OnFarm.Add(ReadCsvAnimal(line));
                             break;
                         // The trailer is the only normal way out. Records of any other type are
                         // skipped.
@@ -251,7 +251,7 @@ namespace RalveLia.WebServices.Cts {
         /// The line needs at least 11 fields, with indexes 3 to 10 used. Fewer fields throw, which
         /// ReadCsv catches.
         /// </summary>
-        static Data.WebServices.Cts.CtsAnimal ReadCvsAnimal(string line) {
+        static Data.WebServices.Cts.CtsAnimal ReadCsvAnimal(string line) {
             string[] fields = line.Split(new char[] { ',' });
             return new RalveLia.Data.WebServices.Cts.CtsAnimal() {
                 Eartag = fields[3].ToUpper(),
