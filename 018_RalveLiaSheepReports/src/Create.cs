@@ -15,21 +15,21 @@ namespace RalveLia.Sheep.Reports
             // Running a blank report gives a document whose page collection can host the section
             // pages; its own first page is removed so output starts with the first selected
             // section.
-            var DUMMY = new RalveLia.Sheep.Reports.HoldingRegister.Version2.rptBlank();
-            DUMMY.Run();
-            DUMMY.Document.Pages.RemoveAt(0);
+            var report = new RalveLia.Sheep.Reports.HoldingRegister.Version2.rptBlank();
+            report.Run();
+            report.Document.Pages.RemoveAt(0);
             
             // Pages are appended in section order 1 to 7, whatever the selection. If no section is
             // selected, the returned document has no pages.
-            if (settings.IncludeSection1) DUMMY.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection1(settings).RunReport().Document.Pages);
-            if (settings.IncludeSection2) DUMMY.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection2(settings).RunReport().Document.Pages);
-            if (settings.IncludeSection3) DUMMY.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection3(settings).RunReport().Document.Pages);
-            if (settings.IncludeSection4) DUMMY.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection4(settings).RunReport().Document.Pages);
-            if (settings.IncludeSection5) DUMMY.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection5(settings).RunReport().Document.Pages);
-            if (settings.IncludeSection6) DUMMY.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection6(settings).RunReport().Document.Pages);
-            if (settings.IncludeSection7) DUMMY.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection7(settings).RunReport().Document.Pages);
+            if (settings.IncludeSection1) report.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection1(settings).RunReport().Document.Pages);
+            if (settings.IncludeSection2) report.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection2(settings).RunReport().Document.Pages);
+            if (settings.IncludeSection3) report.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection3(settings).RunReport().Document.Pages);
+            if (settings.IncludeSection4) report.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection4(settings).RunReport().Document.Pages);
+            if (settings.IncludeSection5) report.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection5(settings).RunReport().Document.Pages);
+            if (settings.IncludeSection6) report.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection6(settings).RunReport().Document.Pages);
+            if (settings.IncludeSection7) report.Document.Pages.AddRange(new HoldingRegister.Version2.rptSection7(settings).RunReport().Document.Pages);
             
-            return DUMMY;
+            return report;
         }
 
         public static ActiveReport FlockManagementRecord(FlockManagementRecord.Settings settings)
