@@ -197,7 +197,7 @@ namespace RalveLia.Sheep.Reports.FlockManagementRecord
             // In truncate mode (1) the drop-down narrows from 200 to 151 to make room for
             // numTagsTruncate at x = 280. For example, 128 + 151 = 279, which leaves 1 px before
             // the number box.
-            if(ddTags.Value == 1)
+            if(ddTags.Value == ReportText.TruncateTags)
             {
                 ddTags.Width = 151;
                 numTagsTruncate.Visible = true;
