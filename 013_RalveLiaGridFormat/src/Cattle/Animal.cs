@@ -33,52 +33,52 @@ namespace RalveLia.GridFormat.Cattle
 		/// <param name="grid">The Animals grid to load.</param>
 		public static void Load(Grid grid)
 		{
-			grid.Columns["CattleStatus"].ValueList = (IValueList) ValueList.Populate(CattleStatus.ValuePairs());
-            grid.Columns["CalvingEase"].ValueList = (IValueList)ValueList.Populate(CalvingEase.ShortValuePairs());
-			grid.Columns["Polled"].ValueList = (IValueList) ValueList.Populate(Polled.ValuePairs());
-			grid.Columns["ScottishCalfScheme"].ValueList = (IValueList) ValueList.Populate(ScottishBeefCalfScheme.ValuePairs());
-			grid.Columns["AssuranceScheme"].ValueList = (IValueList) ValueList.Populate(LivestockAssurance.ValuePairs());
-			grid.Columns["OnFarm"].ValueList = (IValueList) ValueList.Populate(OnFarmStatus.ValuePairs());
+			grid.Columns["CattleStatus"].ValueList = ValueList.Populate(CattleStatus.ValuePairs());
+            grid.Columns["CalvingEase"].ValueList = ValueList.Populate(CalvingEase.ShortValuePairs());
+			grid.Columns["Polled"].ValueList = ValueList.Populate(Polled.ValuePairs());
+			grid.Columns["ScottishCalfScheme"].ValueList = ValueList.Populate(ScottishBeefCalfScheme.ValuePairs());
+			grid.Columns["AssuranceScheme"].ValueList = ValueList.Populate(LivestockAssurance.ValuePairs());
+			grid.Columns["OnFarm"].ValueList = ValueList.Populate(OnFarmStatus.ValuePairs());
 
             // The three location columns each get a separately built list with "N/A" passed in, so
             // none of them is left with no entry for an empty location.
-            grid.Columns["Location"].ValueList = (IValueList)LocationFullValueList.Populate("N/A");
-            grid.Columns["LocationPurchasedFrom"].ValueList = (IValueList)LocationFullValueList.Populate("N/A");
-            grid.Columns["LocationSaleTo"].ValueList = (IValueList)LocationFullValueList.Populate("N/A");
+            grid.Columns["Location"].ValueList = LocationFullValueList.Populate("N/A");
+            grid.Columns["LocationPurchasedFrom"].ValueList = LocationFullValueList.Populate("N/A");
+            grid.Columns["LocationSaleTo"].ValueList = LocationFullValueList.Populate("N/A");
 
-            grid.Columns["ManagementGroup"].ValueList = (IValueList)CattleMGroupValueList.Populate();
+            grid.Columns["ManagementGroup"].ValueList = CattleMGroupValueList.Populate();
 
             // One list of eartag style pairs is fetched once and passed to Populate for each style
             // column.
             List<IntegerStringPair> pairs = Eartag.Style.ShortValuePairs();
-			grid.Columns["EartagStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
-			grid.Columns["SireStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
-			grid.Columns["GeneticDamStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
-			grid.Columns["EtSurrogateDamStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
-			grid.Columns["SetOnDamStyle"].ValueList = (IValueList) ValueList.Populate(pairs);
+			grid.Columns["EartagStyle"].ValueList = ValueList.Populate(pairs);
+			grid.Columns["SireStyle"].ValueList = ValueList.Populate(pairs);
+			grid.Columns["GeneticDamStyle"].ValueList = ValueList.Populate(pairs);
+			grid.Columns["EtSurrogateDamStyle"].ValueList = ValueList.Populate(pairs);
+			grid.Columns["SetOnDamStyle"].ValueList = ValueList.Populate(pairs);
 
 			// Every date column shares this editor, so the date filter set through DateOfBirth
 			// covers all eleven of them.
-			var check = new UltraTextEditor();
+			var dateEditor = new UltraTextEditor();
 
-			grid.Columns["DateOfBirth"].EditorComponent = check;
+			grid.Columns["DateOfBirth"].EditorComponent = dateEditor;
 			grid.Columns["DateOfBirth"].Editor.DataFilter = new DevTool.Controls.DataFilters.DateEditorDataFilter();
-			grid.Columns["AiDate"].EditorComponent = check;
-			grid.Columns["DateTurnsThirtyMonths"].EditorComponent = check;
-			grid.Columns["ArrivalDate"].EditorComponent = check;
-			grid.Columns["DepartureDate"].EditorComponent = check;
-			grid.Columns["PurchaseDate"].EditorComponent = check;
-			grid.Columns["SaleDate"].EditorComponent = check;
-			grid.Columns["LastCalved"].EditorComponent = check;
-			grid.Columns["MeatWithdrawalEnds"].EditorComponent = check;
-			grid.Columns["DairyWithdrawalEnds"].EditorComponent = check;
-			grid.Columns["CalfDueDate"].EditorComponent = check;
+			grid.Columns["AiDate"].EditorComponent = dateEditor;
+			grid.Columns["DateTurnsThirtyMonths"].EditorComponent = dateEditor;
+			grid.Columns["ArrivalDate"].EditorComponent = dateEditor;
+			grid.Columns["DepartureDate"].EditorComponent = dateEditor;
+			grid.Columns["PurchaseDate"].EditorComponent = dateEditor;
+			grid.Columns["SaleDate"].EditorComponent = dateEditor;
+			grid.Columns["LastCalved"].EditorComponent = dateEditor;
+			grid.Columns["MeatWithdrawalEnds"].EditorComponent = dateEditor;
+			grid.Columns["DairyWithdrawalEnds"].EditorComponent = dateEditor;
+			grid.Columns["CalfDueDate"].EditorComponent = dateEditor;
 
 			// DaysSinceLastCalved has its own editor so its Int32 filter stays separate from the
 			// date columns.
-			var masked = new UltraTextEditor();
+			var numberEditor = new UltraTextEditor();
 
-			grid.Columns["DaysSinceLastCalved"].EditorComponent = masked;
+			grid.Columns["DaysSinceLastCalved"].EditorComponent = numberEditor;
 			grid.Columns["DaysSinceLastCalved"].Editor.DataFilter = new DevTool.Controls.DataFilters.Int32MinusOneFilter("-");
 
 			// Pedigree percentage keeps three decimals, so 87.5 displays as 87.500.

@@ -25,19 +25,19 @@ namespace RalveLia.GridFormat.Cattle
 		/// <param name="grid">The Events grid to load.</param>
 		public static void Load(Grid grid)
 		{
-			grid.Columns["EventType"].ValueList = (IValueList) ValueList.Populate(EventType.ValuePairs());
+			grid.Columns["EventType"].ValueList = ValueList.Populate(EventType.ValuePairs());
 
             // EventDate gets its own editor carrying the date filter.
-            var check = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            var dateEditor = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 
-            grid.Columns["EventDate"].EditorComponent = check;
+            grid.Columns["EventDate"].EditorComponent = dateEditor;
             grid.Columns["EventDate"].Editor.DataFilter = new DevTool.Controls.DataFilters.DateEditorDataFilter();
 
             // EventGroup uses a separate editor with the Int32 filter that renders as "-", the
             // same filter used for the day counts in the other grids.
-            var masked = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            var numberEditor = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 
-            grid.Columns["EventGroup"].EditorComponent = masked;
+            grid.Columns["EventGroup"].EditorComponent = numberEditor;
             grid.Columns["EventGroup"].Editor.DataFilter = new DevTool.Controls.DataFilters.Int32MinusOneFilter("-");
 
 			// Weight shows two decimals with no thousands separator, so 450 displays as 450.00.

@@ -25,9 +25,9 @@ namespace RalveLia.GridFormat.Cattle
 		/// <param name="grid">The Movements grid to load.</param>
 		public static void Load(Grid grid)
 		{
-            grid.Columns["MovedFrom"].ValueList = (IValueList) LocationFullValueList.Populate("N/A");
-            grid.Columns["MovedTo"].ValueList = (IValueList) LocationFullValueList.Populate("N/A");
-            grid.Columns["Haulier"].ValueList = (IValueList) PersonsValueList.Populate();
+            grid.Columns["MovedFrom"].ValueList = LocationFullValueList.Populate("N/A");
+            grid.Columns["MovedTo"].ValueList = LocationFullValueList.Populate("N/A");
+            grid.Columns["Haulier"].ValueList = PersonsValueList.Populate();
 
             // The movement type list is kept as a concrete ValueList so that an extra item can be
             // added to it before it is assigned.

@@ -29,22 +29,22 @@ namespace RalveLia.GridFormat.Cattle
 		    // One editor instance is shared by all three date columns, so the date data filter set
 		    // through PdDate is on that shared editor and applies to PdDueDate and DueDate as
 		    // well.
-		    var check = new UltraTextEditor();
+		    var dateEditor = new UltraTextEditor();
 
-            grid.Columns["PdDate"].EditorComponent = check;
+            grid.Columns["PdDate"].EditorComponent = dateEditor;
             grid.Columns["PdDate"].Editor.DataFilter = new DevTool.Controls.DataFilters.DateEditorDataFilter();
-            grid.Columns["PdDueDate"].EditorComponent = check;
-            grid.Columns["DueDate"].EditorComponent = check;
+            grid.Columns["PdDueDate"].EditorComponent = dateEditor;
+            grid.Columns["DueDate"].EditorComponent = dateEditor;
 
-		    var masked = new UltraTextEditor();
+		    var numberEditor = new UltraTextEditor();
 
             // DueDays is given a separate editor so that its Int32 filter does not change how the
             // date columns behave.
-            grid.Columns["DueDays"].EditorComponent = masked;
+            grid.Columns["DueDays"].EditorComponent = numberEditor;
             grid.Columns["DueDays"].Editor.DataFilter = new DevTool.Controls.DataFilters.Int32MinusOneFilter("-");
 
-			grid.Columns["PdResult"].ValueList = (IValueList) ValueList.Populate(PdResult.ValuePairs());
-            grid.Columns["PdVet"].ValueList = (IValueList)PersonsValueList.Populate();
+			grid.Columns["PdResult"].ValueList = ValueList.Populate(PdResult.ValuePairs());
+            grid.Columns["PdVet"].ValueList = PersonsValueList.Populate();
 
             // "c" formats the costs as currency using the current culture.
             grid.Columns["ServiceAiCost"].Format = "c";

@@ -29,32 +29,32 @@ namespace RalveLia.GridFormat.Cattle
 		{
 		    // All four date columns share this editor, so the date filter set through
 		    // EndTreatmentDate applies to each of them.
-		    var check = new UltraTextEditor();
+		    var dateEditor = new UltraTextEditor();
 
-            grid.Columns["EndTreatmentDate"].EditorComponent = check;
+            grid.Columns["EndTreatmentDate"].EditorComponent = dateEditor;
             grid.Columns["EndTreatmentDate"].Editor.DataFilter = new DevTool.Controls.DataFilters.DateEditorDataFilter();
-            grid.Columns["DairyCheckDate"].EditorComponent = check;
-            grid.Columns["MeatWithdrawalDate"].EditorComponent = check;
-            grid.Columns["DairyWithdrawalDate"].EditorComponent = check;
+            grid.Columns["DairyCheckDate"].EditorComponent = dateEditor;
+            grid.Columns["MeatWithdrawalDate"].EditorComponent = dateEditor;
+            grid.Columns["DairyWithdrawalDate"].EditorComponent = dateEditor;
 
 		    // The withdrawal day counts share a second editor, so the Int32 filter set through
 		    // MeatWithdrawal also applies to DairyWithdrawal.
-		    var masked = new UltraTextEditor();
+		    var numberEditor = new UltraTextEditor();
 
-            grid.Columns["MeatWithdrawal"].EditorComponent = masked;
+            grid.Columns["MeatWithdrawal"].EditorComponent = numberEditor;
             grid.Columns["MeatWithdrawal"].Editor.DataFilter = new DevTool.Controls.DataFilters.Int32MinusOneFilter("-");
-            grid.Columns["DairyWithdrawal"].EditorComponent = masked;
+            grid.Columns["DairyWithdrawal"].EditorComponent = numberEditor;
 
-		    grid.Columns["AdministeredBy"].ValueList = (IValueList) PersonsValueList.Populate();
+		    grid.Columns["AdministeredBy"].ValueList = PersonsValueList.Populate();
 
-			grid.Columns["DoseUnit"].ValueList = (IValueList) ValueList.Populate(DataTool.Units.ValuePairs());
+			grid.Columns["DoseUnit"].ValueList = ValueList.Populate(DataTool.Units.ValuePairs());
 
 			// Each udder quarter column gets its own boolean mark list and is right-aligned below,
 			// as the flag columns in the Persons grid are.
-			grid.Columns["QuarterFrontLeft"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["QuarterFrontRight"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["QuarterRearLeft"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["QuarterRearRight"].ValueList = (IValueList) ValueList.BooleanMark();
+			grid.Columns["QuarterFrontLeft"].ValueList = ValueList.BooleanMark();
+			grid.Columns["QuarterFrontRight"].ValueList = ValueList.BooleanMark();
+			grid.Columns["QuarterRearLeft"].ValueList = ValueList.BooleanMark();
+			grid.Columns["QuarterRearRight"].ValueList = ValueList.BooleanMark();
 
 			grid.Columns["TreatmentCost"].Format = "c";
 			// Dose shows two decimals with no thousands separator, so 2.5 displays as 2.50.

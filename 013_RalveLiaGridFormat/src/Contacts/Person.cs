@@ -24,15 +24,15 @@ namespace RalveLia.GridFormat.Contacts
 		public static void Load(Grid grid)
 		{
 			// Each flag column gets its own boolean mark list from a separate call.
-			grid.Columns["IsHaulier"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["IsVet"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["IsLivestockPurchaser"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["IsLivestockSupplier"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["IsArablePurchaser"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["IsProductSupplier"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["IsContractor"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["IsStaff"].ValueList = (IValueList) ValueList.BooleanMark();
-			grid.Columns["IsAgronomist"].ValueList = (IValueList) ValueList.BooleanMark();
+			grid.Columns["IsHaulier"].ValueList = ValueList.BooleanMark();
+			grid.Columns["IsVet"].ValueList = ValueList.BooleanMark();
+			grid.Columns["IsLivestockPurchaser"].ValueList = ValueList.BooleanMark();
+			grid.Columns["IsLivestockSupplier"].ValueList = ValueList.BooleanMark();
+			grid.Columns["IsArablePurchaser"].ValueList = ValueList.BooleanMark();
+			grid.Columns["IsProductSupplier"].ValueList = ValueList.BooleanMark();
+			grid.Columns["IsContractor"].ValueList = ValueList.BooleanMark();
+			grid.Columns["IsStaff"].ValueList = ValueList.BooleanMark();
+			grid.Columns["IsAgronomist"].ValueList = ValueList.BooleanMark();
 
 			// The flag columns are right-aligned, as the udder quarter flags in the cattle
 			// Treatment grid are. A new role column needs both a mark list and this alignment to

@@ -27,11 +27,11 @@ namespace RalveLia.GridFormat.Land
         {
             // PlanStatus pairs fill CropStatus, so statuses take their text from the plan status
             // values.
-            grid.Columns["CropStatus"].ValueList = (IValueList) ValueList.Populate(PlanStatus.ValuePairs());
-            grid.Columns["GrassManagement"].ValueList = (IValueList) ValueList.Populate(GrassManagement.ValuePairs());
+            grid.Columns["CropStatus"].ValueList = ValueList.Populate(PlanStatus.ValuePairs());
+            grid.Columns["GrassManagement"].ValueList = ValueList.Populate(GrassManagement.ValuePairs());
             // CropType and PreviousCrop in Full use the same crop type pairs, so both columns show
             // the same names.
-            grid.Columns["CropType"].ValueList = (IValueList) ValueList.Populate(CropTypes.ValuePairs());
+            grid.Columns["CropType"].ValueList = ValueList.Populate(CropTypes.ValuePairs());
 
             // Crop area shows with thousands separators and two decimals, so 12.5 displays as
             // 12.50.
@@ -51,11 +51,11 @@ namespace RalveLia.GridFormat.Land
         {
             // Full adds the data mode, previous crop and nitrogen columns, so it needs a grid
             // bound to the fuller crop data than Basic does.
-            grid.Columns["DataMode"].ValueList = (IValueList) ValueList.Populate(DataMode.ValuePairs());
-            grid.Columns["CropStatus"].ValueList = (IValueList) ValueList.Populate(PlanStatus.ValuePairs());
-            grid.Columns["GrassManagement"].ValueList = (IValueList) ValueList.Populate(GrassManagement.ValuePairs());
-            grid.Columns["PreviousCrop"].ValueList = (IValueList) ValueList.Populate(CropTypes.ValuePairs());
-            grid.Columns["CropType"].ValueList = (IValueList)ValueList.Populate(CropTypes.ValuePairs());
+            grid.Columns["DataMode"].ValueList = ValueList.Populate(DataMode.ValuePairs());
+            grid.Columns["CropStatus"].ValueList = ValueList.Populate(PlanStatus.ValuePairs());
+            grid.Columns["GrassManagement"].ValueList = ValueList.Populate(GrassManagement.ValuePairs());
+            grid.Columns["PreviousCrop"].ValueList = ValueList.Populate(CropTypes.ValuePairs());
+            grid.Columns["CropType"].ValueList = ValueList.Populate(CropTypes.ValuePairs());
 
             grid.Columns["CropArea"].Format = "#,##0.00";
             // SNS, nitrogen requirement and expected yield use the same two-decimal pattern as

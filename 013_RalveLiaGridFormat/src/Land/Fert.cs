@@ -25,12 +25,12 @@ namespace RalveLia.GridFormat.Land
         /// <param name="grid">The Applications grid to load.</param>
         public static void Load(Grid grid)
         {
-            grid.Columns["DataMode"].ValueList = (IValueList) ValueList.Populate(DataMode.ValuePairs());
-            grid.Columns["WindDirection"].ValueList = (IValueList) ValueList.Populate(WindDirection.ValuePairs());
+            grid.Columns["DataMode"].ValueList = ValueList.Populate(DataMode.ValuePairs());
+            grid.Columns["WindDirection"].ValueList = ValueList.Populate(WindDirection.ValuePairs());
             // Incorporation supplies its full set of pairs through All(), unlike the neighbouring
             // types, which call ValuePairs() directly.
-            grid.Columns["Incorporation"].ValueList = (IValueList)ValueList.Populate(Incorporation.ValuePairs.All());
-            grid.Columns["IncorporationDelay"].ValueList = (IValueList) ValueList.Populate(IncorporationDelay.ValuePairs());
+            grid.Columns["Incorporation"].ValueList = ValueList.Populate(Incorporation.ValuePairs.All());
+            grid.Columns["IncorporationDelay"].ValueList = ValueList.Populate(IncorporationDelay.ValuePairs());
 
             // Nitrogen figures use thousands separators and two decimals, so 1500 displays as
             // 1,500.00.

@@ -29,11 +29,11 @@ namespace RalveLia.GridFormat.Land
         {
             // The holding list is built with "N/A" passed in, so a field with no holding has an
             // entry to show rather than a raw value.
-            grid.Columns["Holding"].ValueList = (IValueList)LocationFullValueList.Populate("N/A");
-            grid.Columns["SoilType"].ValueList = (IValueList)ValueList.Populate(SoilType.ValuePairs());
-            grid.Columns["SoilCategory"].ValueList = (IValueList) ValueList.Populate(SoilCategory.ValuePairs());
-            grid.Columns["Watercourse"].ValueList = (IValueList)ValueList.Populate(Watercourse.ValuePairs());
-            grid.Columns["NvZone"].ValueList = (IValueList) ValueList.Populate(NvzActionProgramme.ValuePairs());
+            grid.Columns["Holding"].ValueList = LocationFullValueList.Populate("N/A");
+            grid.Columns["SoilType"].ValueList = ValueList.Populate(SoilType.ValuePairs());
+            grid.Columns["SoilCategory"].ValueList = ValueList.Populate(SoilCategory.ValuePairs());
+            grid.Columns["Watercourse"].ValueList = ValueList.Populate(Watercourse.ValuePairs());
+            grid.Columns["NvZone"].ValueList = ValueList.Populate(NvzActionProgramme.ValuePairs());
 
             // The area columns share one pattern with thousands separators and two decimals, so
             // 1234.5 displays as 1,234.50.
@@ -58,10 +58,10 @@ namespace RalveLia.GridFormat.Land
         /// </summary>
         public static void History(Grid grid)
         {
-            grid.Columns["SoilType"].ValueList = (IValueList) ValueList.Populate(SoilType.ValuePairs());
-            grid.Columns["SoilCategory"].ValueList = (IValueList) ValueList.Populate(SoilCategory.ValuePairs());
-            grid.Columns["Watercourse"].ValueList = (IValueList) ValueList.Populate(Watercourse.ValuePairs());
-            grid.Columns["NvZone"].ValueList = (IValueList) ValueList.Populate(NvzActionProgramme.ValuePairs());
+            grid.Columns["SoilType"].ValueList = ValueList.Populate(SoilType.ValuePairs());
+            grid.Columns["SoilCategory"].ValueList = ValueList.Populate(SoilCategory.ValuePairs());
+            grid.Columns["Watercourse"].ValueList = ValueList.Populate(Watercourse.ValuePairs());
+            grid.Columns["NvZone"].ValueList = ValueList.Populate(NvzActionProgramme.ValuePairs());
 
             // Keep these formats the same as in Load so a field and its history show identical
             // figures.

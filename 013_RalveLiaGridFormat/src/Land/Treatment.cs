@@ -25,10 +25,10 @@ namespace RalveLia.GridFormat.Land
 		/// <param name="grid">The Treatments grid to load.</param>
 		public static void Load(Grid grid)
 		{
-            grid.Columns["OperationType"].ValueList = (IValueList) ValueList.Populate(OperationType.ValuePairs());
-            grid.Columns["WindDirection"].ValueList = (IValueList) ValueList.Populate(WindDirection.ValuePairs());
+            grid.Columns["OperationType"].ValueList = ValueList.Populate(OperationType.ValuePairs());
+            grid.Columns["WindDirection"].ValueList = ValueList.Populate(WindDirection.ValuePairs());
             // Dose here is chosen from the spray dose pairs instead of being typed as a number.
-            grid.Columns["Dose"].ValueList = (IValueList) ValueList.Populate(SprayDose.ValuePairs());
+            grid.Columns["Dose"].ValueList = ValueList.Populate(SprayDose.ValuePairs());
 
 			// Water volume uses thousands separators and two decimals, so 1200 displays as
 			// 1,200.00.

@@ -25,17 +25,17 @@ namespace RalveLia.GridFormat.Sheep
 		/// <param name="grid">The Events grid to load.</param>
 		public static void Load(Grid grid)
 		{
-			grid.Columns["EventType"].ValueList = (IValueList) ValueList.Populate(EventType.ValuePairs());
-            grid.Columns["SheepTypeId"].ValueList = (IValueList) ValueList.Populate(SheepTypes.ValuePairs());
+			grid.Columns["EventType"].ValueList = ValueList.Populate(EventType.ValuePairs());
+            grid.Columns["SheepTypeId"].ValueList = ValueList.Populate(SheepTypes.ValuePairs());
             // Holding here uses the holding list and not the full location list with "N/A" used by
             // the cattle and field grids.
-            grid.Columns["Holding"].ValueList = (IValueList) HoldingValueList.Populate();
+            grid.Columns["Holding"].ValueList = HoldingValueList.Populate();
 
             // EventDate is the only column on this editor, and its date filter is set after the
             // editor is assigned.
-            var check = new UltraTextEditor();
+            var dateEditor = new UltraTextEditor();
 
-            grid.Columns["EventDate"].EditorComponent = check;
+            grid.Columns["EventDate"].EditorComponent = dateEditor;
             grid.Columns["EventDate"].Editor.DataFilter = new DevTool.Controls.DataFilters.DateEditorDataFilter();
 			grid.Columns["QtyChange"].CellAppearance.TextHAlign = HAlign.Center;
             grid.Columns["Qty"].CellAppearance.TextHAlign = HAlign.Center;

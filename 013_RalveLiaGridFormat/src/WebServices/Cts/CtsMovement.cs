@@ -19,13 +19,13 @@ namespace RalveLia.GridFormat.WebServices.Cts
 		/// <param name="grid">The CTS movements grid to load.</param>
 		public static void Load(Grid grid)
 		{
-            var check = new UltraTextEditor();
+            var dateEditor = new UltraTextEditor();
 
             // MovementDate and ReceivedDate share one editor, so the date filter set through
             // MovementDate applies to both.
-            grid.Columns["MovementDate"].EditorComponent = check;
+            grid.Columns["MovementDate"].EditorComponent = dateEditor;
             grid.Columns["MovementDate"].Editor.DataFilter = new DevTool.Controls.DataFilters.DateEditorDataFilter();
-            grid.Columns["ReceivedDate"].EditorComponent = check;
+            grid.Columns["ReceivedDate"].EditorComponent = dateEditor;
 		}
 
 		#endregion
