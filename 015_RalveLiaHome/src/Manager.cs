@@ -43,28 +43,28 @@ namespace RalveLia.Home {
 		/// </summary>
 		public Tile Create(int key) {
 			switch (key) {
-				case 1001                    : return new General.Version();
-				case 1002                    : return new Backup();
-				case 1003                    : return new Credits();
-				case 4001                    : return new Rpa();
-				case 4002                    : return new TradingStandards();
-				case 4003                    : return new Fabbl();
-				case 2001                    : return new OnFarm();
-				case 2002                    : return new StatusBreakdown();
-				case 2003                    : return new MovementEvents();
-				case 2004                    : return new Calving();
-                case 2005                    : return new PurchasePrice();
-                case 2006                    : return new PurchasePriceByStatus();
-                case 2007                    : return new Ctws();
-                case 2008                    : return new SalePrice();
-                case 2009                    : return new SalePriceByStatus();
-                case 2010                    : return new Assurance();
-                case 2011                    : return new MedicineWithdrawal();
-				case 3001                    : return new Reports();
+				case PanelType.General.Version    : return new General.Version();
+				case PanelType.General.Backup     : return new Backup();
+				case PanelType.General.Credits    : return new Credits();
+				case PanelType.Inspection.Rpa     : return new Rpa();
+				case PanelType.Inspection.TradingStandards : return new TradingStandards();
+				case PanelType.Inspection.Fabbl   : return new Fabbl();
+				case PanelType.Cattle.OnFarm      : return new OnFarm();
+				case PanelType.Cattle.Status      : return new StatusBreakdown();
+				case PanelType.Cattle.Movements   : return new MovementEvents();
+				case PanelType.Cattle.Calving     : return new Calving();
+                case PanelType.Cattle.Purchase    : return new PurchasePrice();
+                case PanelType.Cattle.PurchaseBreakdown : return new PurchasePriceByStatus();
+                case PanelType.Cattle.Ctws        : return new Ctws();
+                case PanelType.Cattle.Sale        : return new SalePrice();
+                case PanelType.Cattle.SaleBreakdown : return new SalePriceByStatus();
+                case PanelType.Cattle.Assurance   : return new Assurance();
+                case PanelType.Cattle.MedicineWithdrawal : return new MedicineWithdrawal();
+				case PanelType.Sheep.Reports      : return new Reports();
 				// The NVZ key comes from the constant in PanelType.Nvz, so the factory and the
 				// setup list cannot drift apart.
 				case PanelType.Nvz.NMaxLimit : return new NitrogenMaxLimit();
-                case 6001                    : return new Breakdown();
+                case PanelType.Contacts.Breakdown : return new Breakdown();
                 default                      : return new Tile();
 			}
 		}

@@ -43,7 +43,7 @@ namespace RalveLia.Home.Cattle
         public MovementEvents() : base()
         {
             InitializeComponent();
-            key = 2003;
+            key = PanelType.Cattle.Movements;
             // The day count is read only here, so a later change to the setting appears only in a
             // newly created tile.
             lblHeader.Text = " Cattle Movements Last " + Settings.Cattle.Tiles.MovementEventsDays.ToString() + " days";

@@ -24,7 +24,7 @@ namespace RalveLia.Home.Cattle
     public PurchasePrice()
     {
       InitializeComponent();
-      key = 2005;
+      key = PanelType.Cattle.Purchase;
     }
 
     protected override void Reset()

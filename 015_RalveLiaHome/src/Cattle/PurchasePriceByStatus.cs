@@ -13,7 +13,7 @@ namespace RalveLia.Home.Cattle
         public PurchasePriceByStatus()
         {
             InitializeComponent();
-            key = 2006;
+            key = PanelType.Cattle.PurchaseBreakdown;
         }
 
         /// <summary>

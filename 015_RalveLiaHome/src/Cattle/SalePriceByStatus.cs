@@ -79,7 +79,7 @@
  		public SalePriceByStatus()
  		{
  			InitializeComponent();
- 			key = 2009;
+ 			key = PanelType.Cattle.SaleBreakdown;
  		}
  
  		/// <summary>

@@ -25,7 +25,7 @@ namespace RalveLia.Home.Contacts
             //
             // Lookup this panel type available to users
             //
-            key = 6001;
+            key = PanelType.Contacts.Breakdown;
         }
 
         #region DoWork

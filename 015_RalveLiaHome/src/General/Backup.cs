@@ -26,7 +26,7 @@ namespace RalveLia.Home.General
 		{
 			InitializeComponent();
 
-			this.key = 1002;
+			this.key = PanelType.General.Backup;
 		}
 
 		protected override void OnLoad( EventArgs e )

@@ -133,7 +133,7 @@ namespace RalveLia.Home.General
 
             // Tile key for this tile; each tile sets its own value, 2010 for Assurance, so keep it
             // unique.
-            key = 1003;
+            key = PanelType.General.Credits;
 		}
 
 		protected override void OnLoad(EventArgs e)

@@ -25,7 +25,7 @@ namespace RalveLia.Home.General
 			InitializeComponent();
 
 			//Set the tile key
-			this.key = 1001;
+			this.key = PanelType.General.Version;
 
 			//Dispose of external processes on tile dispose
 			this.components.Add(new DataTool.Disposer(this.OnDispose));

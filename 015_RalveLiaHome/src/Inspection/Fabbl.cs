@@ -19,7 +19,7 @@ namespace RalveLia.Home.Inspection
         public Fabbl()
         {
             InitializeComponent();
-            this.key = 4003;
+            this.key = PanelType.Inspection.Fabbl;
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace RalveLia.Home.Inspection
         {
             InitializeComponent();
 
-            key = 4001;
+            key = PanelType.Inspection.Rpa;
         }
 
         protected override void OnLoad(EventArgs e)

@@ -26,7 +26,7 @@ namespace RalveLia.Home.Inspection
         public TradingStandards()
         {
             InitializeComponent();
-            key = 4002;
+            key = PanelType.Inspection.TradingStandards;
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace RalveLia.Home.Nvz
 		{
 			InitializeComponent();
 
-			this.key = 5001;
+			this.key = PanelType.Nvz.NMaxLimit;
 
 			// The designer sets the header without a year; the year is appended here at
 			// construction and is not refreshed if the setting changes later.

@@ -18,9 +18,9 @@ namespace RalveLia.Home.PanelType {
 		/// </summary>
 		public static BindingList<DevTool.Tiler.SetupItem> GetList() {
 			return new BindingList<DevTool.Tiler.SetupItem> {
-				new DevTool.Tiler.SetupItem((int)Version, "Version"),
-				new DevTool.Tiler.SetupItem((int)Backup, "Backup"),
-				new DevTool.Tiler.SetupItem((int)Credits, "Credits")
+				new DevTool.Tiler.SetupItem(Version, "Version"),
+				new DevTool.Tiler.SetupItem(Backup, "Backup"),
+				new DevTool.Tiler.SetupItem(Credits, "Credits")
 			};
 		}
 	}

@@ -9,7 +9,7 @@ namespace RalveLia.Home.Sheep {
         public Reports() {
             InitializeComponent();
             // Tile key for this tile; it must not collide with other tile keys.
-            key = 3001;
+            key = PanelType.Sheep.Reports;
         }
 
         /// <summary>
