@@ -21,7 +21,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
 
-            key = 2010;
+            key = PanelType.Cattle.Assurance;
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace RalveLia.Home.Cattle
         private void lblEligibility_Click(object sender, EventArgs e)
         {
             // Opens the animal list that matches this count.
-            base.Navigate(new FormNavigationItem(20100, new FormLoadArgs(11)));
+            base.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs(11)));
         }
 
         protected override void Dispose(bool disposing)

@@ -230,7 +230,7 @@ namespace RalveLia.Home.Cattle
     {
       // Uses the calveStart from the last completed DoWork, so the list matches the count on
       // screen. Argument 4 pairs with argument 5 in lblCowsNotCalved_Click.
-      this.Navigate(new FormNavigationItem(20100, new FormLoadArgs(4, new List<object>() { true, this.calveStart })));
+      this.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs(4, new List<object>() { true, this.calveStart })));
     }
 
     /// <summary>
@@ -243,7 +243,7 @@ namespace RalveLia.Home.Cattle
     private void lblCalvesDied_Click(object sender, EventArgs e)
     {
       // Same form as lblCalvesBorn_Click, told apart only by the first argument.
-      this.Navigate(new FormNavigationItem(20200, new FormLoadArgs(2, new List<object>() { this.calveStart })));
+      this.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Births_Index, new FormLoadArgs(2, new List<object>() { this.calveStart })));
     }
 
     /// <summary>
@@ -255,7 +255,7 @@ namespace RalveLia.Home.Cattle
     /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
     private void lblCalvesBorn_Click(object sender, EventArgs e)
     {
-      this.Navigate(new FormNavigationItem(20200, new FormLoadArgs(1, new List<object>() { this.calveStart })));
+      this.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Births_Index, new FormLoadArgs(1, new List<object>() { this.calveStart })));
     }
 
     /// <summary>
@@ -269,7 +269,7 @@ namespace RalveLia.Home.Cattle
     {
       // Passes the same start date as lblCowsCalved_Click, so the two lists split the cows at the
       // same point.
-      this.Navigate(new FormNavigationItem(20100, new FormLoadArgs(5, new List<object>() { true, this.calveStart })));
+      this.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs(5, new List<object>() { true, this.calveStart })));
     }
 
     /// <summary>
@@ -282,7 +282,7 @@ namespace RalveLia.Home.Cattle
     private void lblCalvesDue_Click(object sender, EventArgs e)
     {
       // No date is passed because the due count does not use calveStart.
-      this.Navigate(new FormNavigationItem(20700, new FormLoadArgs(1)));
+      this.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Services_Index, new FormLoadArgs(1)));
     }
 
     #endregion //Display Event Handlers

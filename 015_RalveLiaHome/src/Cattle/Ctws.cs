@@ -57,7 +57,7 @@ namespace RalveLia.Home.Cattle {
 			InitializeComponent();
 			// The tile key must match the case in Manager.Create that builds this tile, or a saved
 			// layout cannot rebuild it.
-			base.key = 2007;
+			base.key = PanelType.Cattle.Ctws;
 		}
 
 		#endregion
@@ -135,15 +135,15 @@ namespace RalveLia.Home.Cattle {
         private void Passports_Click(object sender, EventArgs e) {
             // All three lists open the same form, and the load argument picks the section: 1 for
             // passports, 2 for movements, 3 for deaths.
-            base.Navigate(new FormNavigationItem(21000, new FormLoadArgs(1)));
+            base.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_WebServices_Index, new FormLoadArgs(1)));
         }
 
         private void Movements_Click(object sender, EventArgs e) {
-            base.Navigate(new FormNavigationItem(21000, new FormLoadArgs(2)));
+            base.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_WebServices_Index, new FormLoadArgs(2)));
         }
 
         private void Deaths_Click(object sender, EventArgs e) {
-            base.Navigate(new FormNavigationItem(21000, new FormLoadArgs(3)));
+            base.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_WebServices_Index, new FormLoadArgs(3)));
         }
 
         protected override void Dispose(bool disposing) {

@@ -21,7 +21,7 @@ namespace RalveLia.Home.Cattle
     public MedicineWithdrawal()
     {
       InitializeComponent();
-      key = 2011;
+      key = PanelType.Cattle.MedicineWithdrawal;
     }
 
     protected override void Reset()
@@ -72,17 +72,17 @@ namespace RalveLia.Home.Cattle
     {
       // The two withdrawal labels open the same form, and the load argument picks the list: 12 for
       // meat, 13 for milk.
-      Navigate(new FormNavigationItem(20100, new FormLoadArgs(12)));
+      Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(12)));
     }
 
     private void lblDairyWithdrawal_Click(object sender, EventArgs e)
     {
-      Navigate(new FormNavigationItem(20100, new FormLoadArgs(13)));
+      Navigate(new FormNavigationItem(MenuSections.Cattle_Animals_Index, new FormLoadArgs(13)));
     }
 
     private void lblNeedChecking_Click(object sender, EventArgs e)
     {
-      Navigate(new FormNavigationItem(20800, new FormLoadArgs(1)));
+      Navigate(new FormNavigationItem(MenuSections.Cattle_Treatments_Index, new FormLoadArgs(1)));
     }
 
     private struct Results

@@ -76,7 +76,7 @@ namespace RalveLia.Home.Cattle
 
         private void lblOnFarm_Click(object sender, EventArgs e)
         {
-            base.Navigate(new FormNavigationItem(20100, new FormLoadArgs((int)RalveLia.Data.Business.Medical.Animal_Views.OnFarm)));
+            base.Navigate(new FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new FormLoadArgs((int)RalveLia.Data.Business.Medical.Animal_Views.OnFarm)));
         }
 
         protected override void Dispose(bool disposing)

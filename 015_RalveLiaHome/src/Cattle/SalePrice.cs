@@ -18,7 +18,7 @@ namespace RalveLia.Home.Cattle
 			InitializeComponent();
 			// Fixed key for this tile instance; it is set after InitializeComponent and never
 			// changed afterwards.
-			key = 2008;
+			key = PanelType.Cattle.Sale;
 		}
 
 		protected override void Reset()
@@ -39,15 +39,15 @@ namespace RalveLia.Home.Cattle
 		protected override void Complete(RunWorkerCompletedEventArgs e)
 		{
 			// A DBNull quantity is shown as 0.
-			decimal qty2 = results["Qty"] == DBNull.Value ? 0 : Convert.ToDecimal(results["Qty"]);
+			decimal qty = results["Qty"] == DBNull.Value ? 0 : Convert.ToDecimal(results["Qty"]);
 
-			lblQtyCount.Text = qty2.ToString();
+			lblQtyCount.Text = qty.ToString();
 
 			lblHighestCount.Text = (results["MaxPrice"] == DBNull.Value ? 0 : Convert.ToDecimal(results["MaxPrice"])).ToString("c");
 			lblLowestCount.Text = (results["MinPrice"] == DBNull.Value ? 0 : Convert.ToDecimal(results["MinPrice"])).ToString("c");
 			// Average is SumPrice divided by Qty, for example 3000 over 4 gives 750. A zero Qty
 			// short-circuits to 0 so the decimal division never runs on it.
-			lblAverageCount.Text = (qty2 == 0 ? 0 : (results["SumPrice"] == DBNull.Value ? 0 : Convert.ToDecimal(results["SumPrice"]) / qty2)).ToString("c");
+			lblAverageCount.Text = (qty == 0 ? 0 : (results["SumPrice"] == DBNull.Value ? 0 : Convert.ToDecimal(results["SumPrice"]) / qty)).ToString("c");
 		}
 
 		protected override void OnLoad(EventArgs e)

@@ -14,7 +14,7 @@ namespace RalveLia.Home.Cattle
         {
             InitializeComponent();
             // Tile identifier for this tile.
-            key = 2002;
+            key = PanelType.Cattle.Status;
         }
 
         private void StatusBreakdown_Load(object sender, EventArgs e)
@@ -66,55 +66,55 @@ namespace RalveLia.Home.Cattle
         {
             // Each handler opens form 20100 with the AnimalStatuses search filter set to a
             // one-item list holding the same key used for that row's count.
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)AnimalStatuses.HeiferCalf })));
         }
 
         private void lblStockBull_Click(object sender, EventArgs e)
         {
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)AnimalStatuses.StockBull })));
         }
 
         private void lblSteer_Click(object sender, EventArgs e)
         {
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)AnimalStatuses.Steer })));
         }
 
         private void lblBullCalf_Click(object sender, EventArgs e)
         {
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)AnimalStatuses.BullCalf })));
         }
 
         private void lblCow_Click(object sender, EventArgs e)
         {
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)AnimalStatuses.Cow })));
         }
 
         private void lblInCalfHeifer_Click(object sender, EventArgs e)
         {
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)AnimalStatuses.InCalfHeifer })));
         }
 
         private void lblBullingHeifer_Click(object sender, EventArgs e)
         {
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)BullingStatuses.Heifer })));
         }
 
         private void lblHeifer_Click(object sender, EventArgs e)
         {
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)AnimalStatuses.ReplacementHeifer })));
         }
 
         private void lblBullBeef_Click(object sender, EventArgs e)
         {
-            Navigate(new DevTool.FormNavigationItem(20100, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
+            Navigate(new DevTool.FormNavigationItem(RalveLia.Common.MenuSections.Cattle_Animals_Index, new DevTool.Forms.FormLoadArgs((int)AnimalSearch.AnimalStatuses,
                 new List<object> { (int)AnimalStatuses.SlaughterBull })));
         }
     }
