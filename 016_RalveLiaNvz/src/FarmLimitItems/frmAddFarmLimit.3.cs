@@ -282,7 +282,7 @@ namespace RalveLia.Nvz.FarmLimitItems
         {
             // Imports and exports differ only in the value passed to frmAddImport. Nothing is
             // added unless the dialog returns OK.
-            using (frmAddImport form = new frmAddImport(1))
+            using (frmAddImport form = new frmAddImport(Enums.ImportDirection.Import))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
@@ -295,7 +295,7 @@ namespace RalveLia.Nvz.FarmLimitItems
 
         private void btnAddExport_Click(object sender, EventArgs e)
         {
-            using (frmAddImport form = new frmAddImport(2))
+            using (frmAddImport form = new frmAddImport(Enums.ImportDirection.Export))
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {

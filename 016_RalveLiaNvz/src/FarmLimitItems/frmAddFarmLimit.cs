@@ -157,13 +157,13 @@ namespace RalveLia.Nvz.FarmLimitItems
         #region Validation...
         private bool ValidationArea()
         {
-            this.ClearErrors(1);
+            this.ClearErrors(Page.Area);
 
             // Both grids share this one list, so a single area in either zone is enough to pass.
             if (areas.Count == 0)
-                this.AddError(1, new ValidationItem("Please an at least one area of land", 0), null, null);
+                this.AddError(Page.Area, new ValidationItem("Please an at least one area of land", 0), null, null);
 
-            return CheckValidation(1);
+            return CheckValidation(Page.Area);
         }
         #endregion
 
@@ -180,10 +180,10 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             // The imports list holds both directions. Direction decides whether a row adds to or
             // subtracts from the loading. A row with any other Direction counts in neither total.
-            decimal gridImports = Math.Round(imports.Where(item => item.Direction == (int)ImportDirection.Import).Sum(item => item.Qty * item.Nitrogen), 2, MidpointRounding.AwayFromZero);
+            decimal gridImports = Math.Round(imports.Where(item => item.Direction == ImportDirection.Import).Sum(item => item.Qty * item.Nitrogen), 2, MidpointRounding.AwayFromZero);
             lblSummaryImport.Text = gridImports.ToString("#,##0.00");
 
-            decimal gridExports = Math.Round(imports.Where(item => item.Direction == (int)ImportDirection.Export).Sum(item => item.Qty * item.Nitrogen), 2, MidpointRounding.AwayFromZero);
+            decimal gridExports = Math.Round(imports.Where(item => item.Direction == ImportDirection.Export).Sum(item => item.Qty * item.Nitrogen), 2, MidpointRounding.AwayFromZero);
             lblSummaryExport.Text = gridExports.ToString("#,##0.00");
 
             // Total loading is livestock plus imports minus exports. For example, 1,000.00 +
@@ -191,14 +191,14 @@ namespace RalveLia.Nvz.FarmLimitItems
             decimal total = livestock + gridImports - gridExports;
             lblSummaryTotalLoading.Text = total.ToString("#,##0.00");
 
-            var areasNvZone = areas.Where(item => item.NvZone == (int)NvzActionProgramme.CurrentNvz);
+            var areasNvZone = areas.Where(item => item.NvZone == NvzActionProgramme.CurrentNvz);
             // Inside-zone capacity uses the configured farm limit. For example, 12.50 inside at a
             // limit of 170 gives 2,125.00. Areas whose NvZone is neither CurrentNvz nor OutsideNvz add to
             // no capacity.
             decimal nvzcap = areasNvZone.Sum(item => item.AreaSize) * Settings.Nvz.NitrogenFarmLimit;
             lblSummaryNvzCapacity.Text = nvzcap.ToString("#,##0.00");
 
-            var cgapNvZone = areas.Where(item => item.NvZone == (int)NvzActionProgramme.OutsideNvz);
+            var cgapNvZone = areas.Where(item => item.NvZone == NvzActionProgramme.OutsideNvz);
             // Outside areas use a fixed rate of 250 rather than the setting. AreaSummary repeats
             // the same 250, so the two must change together.
             decimal cgapcap = cgapNvZone.Sum(item => item.AreaSize) * 250;
@@ -317,11 +317,11 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             // Page order here sets the wizard order. The PAGE values are also used by the
             // validation and navigation handlers.
-            wizard.AddPanel((int)Page.Year, pnlYear);
-            wizard.AddPanel((int)Page.Area, pnlArea);
-            wizard.AddPanel((int)Page.Livestock, pnlLivestock);
-            wizard.AddPanel((int)Page.Import, pnlImport);
-            wizard.AddPanel((int)Page.Summary, pnlSummary);
+            wizard.AddPanel(Page.Year, pnlYear);
+            wizard.AddPanel(Page.Area, pnlArea);
+            wizard.AddPanel(Page.Livestock, pnlLivestock);
+            wizard.AddPanel(Page.Import, pnlImport);
+            wizard.AddPanel(Page.Summary, pnlSummary);
 
             pnlYear.BringToFront();
             this.ActiveControl = numYear;
@@ -335,7 +335,7 @@ namespace RalveLia.Nvz.FarmLimitItems
             // class set.
             switch (e.Index)
             {
-                case (int)Page.Area:
+                case Page.Area:
                     e.Passed = ValidationArea();
                     break;
             }
@@ -347,24 +347,24 @@ namespace RalveLia.Nvz.FarmLimitItems
 
             switch (e.Index)
             {
-                case (int)Page.Year:
+                case Page.Year:
                     ReSizeForm(374);
                     this.ActiveControl = numYear;
                     break;
 
-                case (int)Page.Area:
+                case Page.Area:
                     ReSizeForm(744);
                     break;
 
-                case (int)Page.Livestock:
+                case Page.Livestock:
                     ReSizeForm(744);
                     break;
 
-                case (int)Page.Import:
+                case Page.Import:
                     ReSizeForm(744);
                     break;
 
-                case (int)Page.Summary:
+                case Page.Summary:
                     ReSizeForm(744);
                     // The summary is recomputed on every entry to this page, so edits made on
                     // earlier pages are picked up.
@@ -450,14 +450,14 @@ namespace RalveLia.Nvz.FarmLimitItems
         /// </summary>
         private void AreaSummary()
         {
-            var nvzInside = areas.Where(item => item.NvZone == (int)NvzActionProgramme.CurrentNvz);
+            var nvzInside = areas.Where(item => item.NvZone == NvzActionProgramme.CurrentNvz);
             decimal size = nvzInside.Sum(item => item.AreaSize);
             lblAreaInside.Text = size.ToString("#,##0.00");
             // The limit is shown as a whole number here, though the capacity uses its full value.
             lblAreaInsideLimit.Text = Settings.Nvz.NitrogenFarmLimit.ToString("#0");
             lblAreaInsideCapacity.Text = (size * Settings.Nvz.NitrogenFarmLimit).ToString("#,##0.00");
 
-            var nvzOutside = areas.Where(item => item.NvZone == (int)NvzActionProgramme.OutsideNvz);
+            var nvzOutside = areas.Where(item => item.NvZone == NvzActionProgramme.OutsideNvz);
             size = nvzOutside.Sum(item => item.AreaSize);
             lblAreaOutside.Text = size.ToString("#,##0.00");
             lblAreaOutsideLimit.Text = "250";
