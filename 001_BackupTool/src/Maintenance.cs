@@ -24,7 +24,7 @@ namespace BackupTool
             try
             {
                 // BackupTool assumes OLEDB 4.0 (jro40.dll)
-                object JJE = Activator.CreateInstance(JetEngineType());
+                object jetEngine = Activator.CreateInstance(JetEngineType());
                 object[] vParms = new object[2];
                 string AccessConnectionStr
                     = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Password='';User ID=Admin;" + "Data Source='" + DbPath + "'";
@@ -36,15 +36,15 @@ namespace BackupTool
                 vParms[0] = AccessConnectionStr;
                 vParms[1] = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + temp + ";Jet OLEDB:Engine Type=5";
 
-                JJE.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, JJE, vParms);
+                jetEngine.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, jetEngine, vParms);
 
                 File.Copy(temp, DbPath, true);
                 File.Delete(temp);
 
                 // clean up
-                if (Marshal.IsComObject(JJE))
-                    Marshal.ReleaseComObject(JJE);
-                JJE = null;
+                if (Marshal.IsComObject(jetEngine))
+                    Marshal.ReleaseComObject(jetEngine);
+                jetEngine = null;
 
                 return true;
             }
