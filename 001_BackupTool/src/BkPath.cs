@@ -44,7 +44,7 @@ namespace BackupTool
         {
             this.source = string.Empty;
             this.tag = string.Empty;
-            this.operation = "IGNORE";
+            this.operation = Enums.Operation.Ignore;
             this.isFolder = false;
         }
 

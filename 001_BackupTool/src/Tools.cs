@@ -34,7 +34,7 @@ namespace BackupTool
                     if (file.IsFolder)
                         writer.Write(new DirectoryInfo(file.Source).Name);
                     else
-                        writer.Write(Path.GetFileName(Path.GetFileName(file.Source)));
+                        writer.Write(Path.GetFileName(file.Source));
                     
                     // write a delimiter '|' followed by the tag
                     writer.Write("|");
@@ -91,7 +91,7 @@ namespace BackupTool
                     switch (parts[2])
                     {
                         // if it's a folder copy the folder into the destination
-                        case "COPY":
+                        case Enums.Operation.Copy:
                             if (Convert.ToBoolean(parts[3]))
                             {
                                 // copy the folder
@@ -109,11 +109,11 @@ namespace BackupTool
                             }
                             break;
                         // if it's a registry entry, modify the registry
-                        case "MERGE":
+                        case Enums.Operation.Merge:
                             Maintenance.MergeRegistry(source);
                             break;
                         // if it's a RUN instruction, execute it as an external process
-                        case "RUN":
+                        case Enums.Operation.Run:
                             Process.Start(source);
                             break;
                     }

@@ -130,7 +130,7 @@ namespace BackupTool
                     }
                     else
                     {
-                        writer.Write(IOPath.GetFileName(IOPath.GetFileName(item.Source)));
+                        writer.Write(IOPath.GetFileName(item.Source));
                     }
                     writer.Write("|");
                     writer.Write(item.Tag);
@@ -142,8 +142,8 @@ namespace BackupTool
             }
             // The list outlives a single run, so an earlier TAG entry is dropped first. That
             // leaves exactly one TAG entry, pointing at the file just written.
-            this.files.RemoveAll(item => item.Operation == "TAG");
-            this.files.Add(new BkPath(sourceFile, "TAG", "TAG", false));
+            this.files.RemoveAll(item => item.Operation == Enums.Operation.Tag);
+            this.files.Add(new BkPath(sourceFile, Enums.Operation.Tag, Enums.Operation.Tag, false));
 
             // Create zip archive
             index = 0;
