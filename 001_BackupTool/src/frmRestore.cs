@@ -323,7 +323,7 @@ namespace BackupTool
                 while ((line = reader.ReadLine()) != null)
                 {
                     string[] parts = line.Split('|');
-                    string destFile = ResolveInFolder(targetFolder, parts[0]);
+                    string source = ResolveInFolder(targetFolder, parts[0]);
 
                     switch (parts[2])
                     {
@@ -332,18 +332,18 @@ namespace BackupTool
                             {
                                 // A folder goes into its tag's destination under its own name, unless the destination is that folder.
                                 string folder = tags.First(item => item.Tag == parts[1]).Destination, name = Path.GetFileName(parts[0]);
-                                IO.CopyDirectory(destFile, Path.GetFileName(folder) == name ? folder : Path.Combine(folder, name), true, true);
+                                IO.CopyDirectory(source, Path.GetFileName(folder) == name ? folder : Path.Combine(folder, name), true, true);
                             }
                             else
-                                File.Copy(destFile, Path.Combine(tags.First(item => item.Tag == parts[1]).Destination,
-                                                                 Path.GetFileName(destFile)), true);
+                                File.Copy(source, Path.Combine(tags.First(item => item.Tag == parts[1]).Destination,
+                                                               Path.GetFileName(source)), true);
 
                             break;
                         case Operation.Merge:
-                            Maintenance.MergeRegistry(destFile);
+                            Maintenance.MergeRegistry(source);
                             break;
                         case Operation.Run:
-                            Process.Start(destFile);
+                            Process.Start(source);
                             break;
                         default:
                             break;
