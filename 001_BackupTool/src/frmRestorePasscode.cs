@@ -140,14 +140,8 @@ namespace BackupTool
             // Call base class method
             base.OnLoad(e);
 
-            // Local Variables
-            System.Reflection.Assembly objAssembly = null; // Assembly of Executing Code
-
-            // Assembly Data, Verion, etc
-            objAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-
             // Set Icon
-            this.Icon = System.Drawing.Icon.ExtractAssociatedIcon(objAssembly.Location);
+            this.Icon = System.Drawing.Icon.ExtractAssociatedIcon(System.Reflection.Assembly.GetExecutingAssembly().Location);
         
             // Set Image for Pictures
             this.picBackup.Image = DevTool.Images.Size32x32.Manager.ShieldBlue;
