@@ -310,10 +310,10 @@ namespace BatchTool
 
 			// Confirm deletion
 			//
-			string name = "Are you sure you want to delete ";
-			if( batchgrid.Selected.Rows.Count == 1 ) name += "batch " + batchgrid.Selected.Rows[0].GetCellValue( "BatchName" ) + "?";
-			else name += "the " + batchgrid.Selected.Rows.Count.ToString() + " selected batches?";
-			if( MessageDialog.Show( "Delete", name, MessageBoxButtons.YesNo, MessageBoxIcon.Question ) != DialogResult.Yes ) return;
+			string message = "Are you sure you want to delete ";
+			if( batchgrid.Selected.Rows.Count == 1 ) message += "batch " + batchgrid.Selected.Rows[0].GetCellValue( "BatchName" ) + "?";
+			else message += "the " + batchgrid.Selected.Rows.Count.ToString() + " selected batches?";
+			if( MessageDialog.Show( "Delete", message, MessageBoxButtons.YesNo, MessageBoxIcon.Question ) != DialogResult.Yes ) return;
 
 			// Mark those batches for deletion
 			//
