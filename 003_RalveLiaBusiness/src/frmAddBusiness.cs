@@ -188,33 +188,33 @@ namespace RalveLia.Business
         {
             // Errors are grouped by wizard page index, so each page clears only its own group
             // before checking again.
-            ClearErrors(1);
+            ClearErrors(Page.BusinessDetails);
 
             // The business name must not be empty, and a name of spaces alone still passes this
             // check. Page 1 also requires a valid cleaned holding number and a farm name in the
             // first address line.
             if (txtBusinessName.Text == String.Empty)
-                AddError(1, Common.Errors.Missing.ENTER_A("Business name"), txtBusinessName, lblBusinessDetails);
+                AddError(Page.BusinessDetails, Common.Errors.Missing.ENTER_A("Business name"), txtBusinessName, lblBusinessDetails);
             if (!HoldingNumber.IsValid(txtHoldingNumber.Clean))
-                AddError(1, new ValidationItem("Please enter a valid holding number"), txtHoldingNumber, lblHoldingNumber);
+                AddError(Page.BusinessDetails, new ValidationItem("Please enter a valid holding number"), txtHoldingNumber, lblHoldingNumber);
 
             if (txtAddress1.Text == String.Empty)
-                AddError(1, Common.Errors.Missing.ENTER_THE("Farm name"), txtAddress1, lblFarmName);
+                AddError(Page.BusinessDetails, Common.Errors.Missing.ENTER_THE("Farm name"), txtAddress1, lblFarmName);
 
-            return CheckValidation(1);
+            return CheckValidation(Page.BusinessDetails);
         }
 
         private Boolean ValidationLivestockDefaults()
         {
-            ClearErrors(2);
+            ClearErrors(Page.LivestockDefaults);
 
             if(Settings.Cattle.Enabled)
                 if (Settings.WebServices.Enabled)
                     if(!String.IsNullOrWhiteSpace(txtCtsUserId.Text))
                         if (!System.Text.RegularExpressions.Regex.IsMatch(txtCtsUserId.Text, @"^[0-9]{3}\-[0-9]{3}\-[0-9]{3}$"))
-                            AddError(2, new ValidationItem("CTS username format should  be NNN-NNN-NNN", ValidationItem.Importance.Medium), txtCtsUserId, lblCtsUserId);
+                            AddError(Page.LivestockDefaults, new ValidationItem("CTS username format should  be NNN-NNN-NNN", ValidationItem.Importance.Medium), txtCtsUserId, lblCtsUserId);
 
-            return CheckValidation(2);
+            return CheckValidation(Page.LivestockDefaults);
         }
 
         #endregion
@@ -227,10 +227,10 @@ namespace RalveLia.Business
 
             switch (e.Index)
             {
-                case 1:
+                case Page.BusinessDetails:
                     e.Passed = ValidationBusinessDetails();
                     break;
-                case 2:
+                case Page.LivestockDefaults:
                     e.Passed = ValidationLivestockDefaults();
                     break;
             }
@@ -242,16 +242,16 @@ namespace RalveLia.Business
 
             switch (e.Index)
             {
-                case 1:
+                case Page.BusinessDetails:
                     // Focus goes to the first field of the page just shown.
                     ActiveControl = txtBusinessName;
                     break;
-                case 2:
+                case Page.LivestockDefaults:
                     ActiveControl = ddCattleMart;
                     break;
                 // Reaching page 4 moves on straight away, so this page only passes through to the
                 // next one.
-                case 4:
+                case Page.Save:
                     wizard.Next();
                     break;
             }
@@ -286,13 +286,13 @@ namespace RalveLia.Business
             // hidden.
             switch (method)
             {
-                case 0:
+                case Method.Blank:
                     SaveBlank();
                     break;
-                case 1:
+                case Method.QuickStart:
                     SaveQuickStart();
                     break;
-                case 3:
+                case Method.Ctws:
                     SaveCtws();
                     break;
             }
@@ -379,13 +379,13 @@ namespace RalveLia.Business
 
                 // Task 5 appears only as a short progress step with a pause here, and
                 // SaveLivestockDefaults is not called on this path.
-                prgSave.ChangeStatus(1, 5, 1);
-                prgSave.ChangeStatus(2, 0, 1);
+                prgSave.ChangeStatus(1, 5, ProgressStatus.Running);
+                prgSave.ChangeStatus(2, 0, ProgressStatus.Running);
 
                 Thread.Sleep(200);
 
-                prgSave.ChangeStatus(2, 0, 2);
-                prgSave.ChangeStatus(1, 5, 2);
+                prgSave.ChangeStatus(2, 0, ProgressStatus.Completed);
+                prgSave.ChangeStatus(1, 5, ProgressStatus.Completed);
 
                 SaveFinalise();
             }
@@ -423,11 +423,11 @@ namespace RalveLia.Business
                 prgSave.ProgressPercentage = 0;
                 prgSave.ShowProgressBar = true;
 
-                prgSave.ChangeStatus(1, 4, 1);
+                prgSave.ChangeStatus(1, 4, ProgressStatus.Running);
 
-                Animals aList1 = new Animals();
+                Animals animals = new Animals();
 
-                prgSave.ChangeStatus(2, 0, 1);
+                prgSave.ChangeStatus(2, 0, ProgressStatus.Running);
 
                 foreach (Data.WebServices.Cts.CtsAnimal ctsAnimal in cts.OnFarm)
                 {
@@ -476,21 +476,21 @@ namespace RalveLia.Business
                     // loop below reads AnimalId from each saved animal.
                     animal.Update();
 
-                    aList1.Add(animal);
+                    animals.Add(animal);
 
                     // Percentage is count*100/total in integer arithmetic, so 1 of 3 animals gives
                     // 33 and 3 of 3 gives 100; Min keeps the bar at 100 at most. The loop runs
                     // only when OnFarm has items, so the division never sees a zero count.
-                    prgSave.ProgressPercentage = (Math.Min(aList1.Count * 100 / cts.OnFarm.Count, 100));
+                    prgSave.ProgressPercentage = (Math.Min(animals.Count * 100 / cts.OnFarm.Count, 100));
                 }
 
-                prgSave.ChangeStatus(2, 0, 2);
+                prgSave.ChangeStatus(2, 0, ProgressStatus.Completed);
                 prgSave.ProgressPercentage = 0;
-                prgSave.ChangeStatus(2, 1, 1);
+                prgSave.ChangeStatus(2, 1, ProgressStatus.Running);
 
-                Int32 ap  = 0;
+                Int32 done = 0;
 
-                foreach (Animal animal in aList1)
+                foreach (Animal animal in animals)
                 {
                     // This repeats the born-on-farm test rather than reading BornOnFarm, so a
                     // birth event and a birth flag always come from the same date comparison.
@@ -524,26 +524,26 @@ namespace RalveLia.Business
                     // The pre-increment counts this animal before the percentage is worked out, so
                     // the last animal reports 100 rather than 99. With 4 animals the steps are 25,
                     // 50, 75, 100.
-                    prgSave.ProgressPercentage = (Math.Min((ap += 1) * 100 / aList1.Count, 100));
+                    prgSave.ProgressPercentage = (Math.Min((done += 1) * 100 / animals.Count, 100));
                 }
 
-                prgSave.ChangeStatus(2, 1, 2);
+                prgSave.ChangeStatus(2, 1, ProgressStatus.Completed);
                 prgSave.ProgressPercentage = 0;
-                prgSave.ChangeStatus(2, 2, 1);
+                prgSave.ChangeStatus(2, 2, ProgressStatus.Running);
 
-                ap = 0;
+                done = 0;
 
-                foreach (Animal animal in aList1)
+                foreach (Animal animal in animals)
                 {
                     // Re-sync runs only after every animal has its birth or arrival event, so each
                     // animal is rebuilt from a complete event history.
                     animal.ReSync(); 
                     
-                    prgSave.ProgressPercentage = (Math.Min((ap += 1) * 100 / aList1.Count, 100));
+                    prgSave.ProgressPercentage = (Math.Min((done += 1) * 100 / animals.Count, 100));
                 }
 
-                prgSave.ChangeStatus(2, 2, 2);
-                prgSave.ChangeStatus(1, 4, 2);
+                prgSave.ChangeStatus(2, 2, ProgressStatus.Completed);
+                prgSave.ChangeStatus(1, 4, ProgressStatus.Completed);
 
                 // Livestock defaults are saved after the cattle import, so the import does not
                 // depend on them.
@@ -561,27 +561,27 @@ namespace RalveLia.Business
 
             prgSave.ChangeTasks(2, tasks);
 
-            prgSave.ChangeStatus(1, 1, 1);
-            prgSave.ChangeStatus(2, 0, 1);
+            prgSave.ChangeStatus(1, 1, ProgressStatus.Running);
+            prgSave.ChangeStatus(2, 0, ProgressStatus.Running);
 
             // The database is created for the current user id, then built, before any connection
             // is opened by the callers.
             Data.Database.Create(this.userId);
 
-            prgSave.ChangeStatus(2, 0, 2);
-            prgSave.ChangeStatus(2, 1, 1);
+            prgSave.ChangeStatus(2, 0, ProgressStatus.Completed);
+            prgSave.ChangeStatus(2, 1, ProgressStatus.Running);
 
             Data.Database.Build();
 
-            prgSave.ChangeStatus(2, 1, 2);
-            prgSave.ChangeStatus(2, 2, 1);
+            prgSave.ChangeStatus(2, 1, ProgressStatus.Completed);
+            prgSave.ChangeStatus(2, 2, ProgressStatus.Running);
 
             // This pause keeps the verify step on screen briefly, since no verification work
             // happens here.
             Thread.Sleep(200);
 
-            prgSave.ChangeStatus(2, 2, 2);
-            prgSave.ChangeStatus(1, 1, 2);
+            prgSave.ChangeStatus(2, 2, ProgressStatus.Completed);
+            prgSave.ChangeStatus(1, 1, ProgressStatus.Completed);
         }
 
         private void SaveBusinessDetails()
@@ -593,8 +593,8 @@ namespace RalveLia.Business
 
             prgSave.ChangeTasks(2, tasks);
 
-            prgSave.ChangeStatus(1, 2, 1);
-            prgSave.ChangeStatus(2, 0, 1);
+            prgSave.ChangeStatus(1, 2, ProgressStatus.Running);
+            prgSave.ChangeStatus(2, 0, ProgressStatus.Running);
 
             Data.Business.Identity identity = new Data.Business.Identity();
 
@@ -615,20 +615,20 @@ namespace RalveLia.Business
             identity.Mobile = txtMobile.Text;
             identity.Email = txtEmail.Text;
 
-            prgSave.ChangeStatus(2, 0, 2);
-            prgSave.ChangeStatus(2, 1, 1);
+            prgSave.ChangeStatus(2, 0, ProgressStatus.Completed);
+            prgSave.ChangeStatus(2, 1, ProgressStatus.Running);
 
             // Save runs after every field is copied from the form, so it writes one complete
             // identity.
             identity.Save();
 
-            prgSave.ChangeStatus(2, 1, 2);
-            prgSave.ChangeStatus(2, 2, 1);
+            prgSave.ChangeStatus(2, 1, ProgressStatus.Completed);
+            prgSave.ChangeStatus(2, 2, ProgressStatus.Running);
 
             Thread.Sleep(200);
 
-            prgSave.ChangeStatus(2, 2, 2);
-            prgSave.ChangeStatus(1, 2, 2);
+            prgSave.ChangeStatus(2, 2, ProgressStatus.Completed);
+            prgSave.ChangeStatus(1, 2, ProgressStatus.Completed);
         }
 
         private void SaveCtwsCredentials()
@@ -639,13 +639,13 @@ namespace RalveLia.Business
 
             prgSave.ChangeTasks(2, tasks);
 
-            prgSave.ChangeStatus(1, 7, 1);
-            prgSave.ChangeStatus(2, 0, 1);
+            prgSave.ChangeStatus(1, 7, ProgressStatus.Running);
+            prgSave.ChangeStatus(2, 0, ProgressStatus.Running);
 
             Thread.Sleep(200);
 
-            prgSave.ChangeStatus(2, 0, 2);
-            prgSave.ChangeStatus(2, 1, 1);
+            prgSave.ChangeStatus(2, 0, ProgressStatus.Completed);
+            prgSave.ChangeStatus(2, 1, ProgressStatus.Running);
 
             // Credentials are stored only when a user id was entered. With an empty user id, the
             // main holding keeps whatever credential link it already had.
@@ -666,8 +666,8 @@ namespace RalveLia.Business
                 mainHolding.CtwsCredentials = credential.CredentialId;
             }
 
-            prgSave.ChangeStatus(2, 1, 2);
-            prgSave.ChangeStatus(1, 7, 2);
+            prgSave.ChangeStatus(2, 1, ProgressStatus.Completed);
+            prgSave.ChangeStatus(1, 7, ProgressStatus.Completed);
         }
 
         #endregion
