@@ -26,26 +26,26 @@ namespace RalveLia.Business
     {
       // Tasks
       var tasks = new Tasks();
-      tasks.Add(new Task((int)Enum.Saved.Parse, "Parse input values"));
-      tasks.Add(new Task((int)Enum.Saved.Holding, "Write holding to database"));
-      tasks.Add(new Task((int)Enum.Saved.Location, "Write locations to database"));
-      tasks.Add(new Task((int)Enum.Saved.Contact, "Write contacts to database"));
-      tasks.Add(new Task((int)Enum.Saved.Sync, "Synchronise contacts list"));
+      tasks.Add(new Task((int)TaskIds.Saved.Parse, "Parse input values"));
+      tasks.Add(new Task((int)TaskIds.Saved.Holding, "Write holding to database"));
+      tasks.Add(new Task((int)TaskIds.Saved.Location, "Write locations to database"));
+      tasks.Add(new Task((int)TaskIds.Saved.Contact, "Write contacts to database"));
+      tasks.Add(new Task((int)TaskIds.Saved.Sync, "Synchronise contacts list"));
 
       // Level 2 holds this stage's sub-tasks and is replaced each stage; level 1 marks the stage
       // itself.
       prgSave.ChangeTasks(2, tasks);
-      prgSave.ChangeStatus(1, (int)Enum.Saved.Main, ProgressStatus.Running);
+      prgSave.ChangeStatus(1, (int)TaskIds.Saved.Main, ProgressStatus.Running);
 
       // Save the task
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Parse, ProgressStatus.Running);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Parse, ProgressStatus.Running);
       // Parsing does no work here; the 200 ms pause is all that sits between Running and
       // Completed.
       System.Threading.Thread.Sleep(200);
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Parse, ProgressStatus.Completed);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Parse, ProgressStatus.Completed);
 
       // Save the holding
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Holding, ProgressStatus.Running);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Holding, ProgressStatus.Running);
       mainHolding.Colour = new RandomColorGenerator().GetPastel();
       mainHolding.CattleHerdNumber = this.txtHerdNumber.Text;
       // The holding is updated before its HoldingId is copied onto the main location. Keep this
@@ -53,37 +53,37 @@ namespace RalveLia.Business
       mainHolding.Update();
       mainLocation.Holding = mainHolding.HoldingId;
       mainLocation.Update();
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Holding, ProgressStatus.Completed);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Holding, ProgressStatus.Completed);
 
       // Save all locations
       prgSave.ShowProgressBar = true;
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Location, ProgressStatus.Running);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Location, ProgressStatus.Running);
       int locationCounter = 0;
       foreach (var item in locations)
       {
         item.Update();
         saveWorker.ReportProgress((++locationCounter * 100) / locations.Count);
       }
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Location, ProgressStatus.Completed);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Location, ProgressStatus.Completed);
 
       // Save all people
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Contact, ProgressStatus.Running);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Contact, ProgressStatus.Running);
       int contactCounter = 0;
       foreach (var item in contacts)
       {
         item.Update();
         saveWorker.ReportProgress((++contactCounter * 100) / contacts.Count);
       }
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Contact, ProgressStatus.Completed);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Contact, ProgressStatus.Completed);
       prgSave.ShowProgressBar = false;
 
       // Task completed
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Sync, ProgressStatus.Running);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Sync, ProgressStatus.Running);
       // Synchronising likewise only pauses 200 ms between Running and Completed.
       System.Threading.Thread.Sleep(200);
-      prgSave.ChangeStatus(2, (int)Enum.Saved.Sync, ProgressStatus.Completed);
+      prgSave.ChangeStatus(2, (int)TaskIds.Saved.Sync, ProgressStatus.Completed);
 
-      prgSave.ChangeStatus(1, (int)Enum.Saved.Main, ProgressStatus.Completed);
+      prgSave.ChangeStatus(1, (int)TaskIds.Saved.Main, ProgressStatus.Completed);
     }
 
 
@@ -91,17 +91,17 @@ namespace RalveLia.Business
     {
       // Tasks
       var tasks = new Tasks();
-      tasks.Add(new Task((int)Enum.Default.Cattle, "Save cattle settings"));
+      tasks.Add(new Task((int)TaskIds.Default.Cattle, "Save cattle settings"));
       // The sheep task is added under the same Settings.Sheep.Enabled test that guards its status
       // changes below. This keeps the task list and the updates in step.
       if (Settings.Sheep.Enabled)
-        tasks.Add(new Task((int)Enum.Default.Sheep, "Save sheep settings"));
+        tasks.Add(new Task((int)TaskIds.Default.Sheep, "Save sheep settings"));
 
       prgSave.ChangeTasks(2, tasks);
-      prgSave.ChangeStatus(1, (int)Enum.Default.Main, ProgressStatus.Running);
+      prgSave.ChangeStatus(1, (int)TaskIds.Default.Main, ProgressStatus.Running);
 
       // Save the cattle task
-      prgSave.ChangeStatus(2, (int)Enum.Default.Cattle, ProgressStatus.Running);
+      prgSave.ChangeStatus(2, (int)TaskIds.Default.Cattle, ProgressStatus.Running);
       // The farm default takes mainLocation.LocationId as it stands when this runs.
       Settings.Cattle.Farm = mainLocation.LocationId;
 
@@ -109,58 +109,58 @@ namespace RalveLia.Business
       // The drop-downs are bound to locations and contacts in OnLoad, so ListObject is a Location
       // or Person.
       if (ddCattleMart.SelectedRow != null)
-        Settings.Cattle.Mart = (int)((ddCattleMart.SelectedRow.ListObject) as Location).LocationId;
+        Settings.Cattle.Mart = ((ddCattleMart.SelectedRow.ListObject) as Location).LocationId;
       if (ddCattleHaulier.SelectedRow != null)
-        Settings.Cattle.Haulier = (int)((ddCattleHaulier.SelectedRow.ListObject) as Person).ContactId;
+        Settings.Cattle.Haulier = ((ddCattleHaulier.SelectedRow.ListObject) as Person).ContactId;
       if (ddCattleDeathDestination.SelectedRow != null)
-        Settings.Cattle.DeathDestination = (int)((ddCattleDeathDestination.SelectedRow.ListObject) as Location).LocationId;
+        Settings.Cattle.DeathDestination = ((ddCattleDeathDestination.SelectedRow.ListObject) as Location).LocationId;
       if (ddCattleDeathHaulier.SelectedRow != null)
-        Settings.Cattle.DeathHaulier = (int)((ddCattleDeathHaulier.SelectedRow.ListObject) as Person).ContactId;
+        Settings.Cattle.DeathHaulier = ((ddCattleDeathHaulier.SelectedRow.ListObject) as Person).ContactId;
 
       Settings.Cattle.GestationPeriod = this.numGestationPeriod.IntValue;
 
       Settings.Cattle.Save();
-      prgSave.ChangeStatus(2, (int)Enum.Default.Cattle, ProgressStatus.Completed);
+      prgSave.ChangeStatus(2, (int)TaskIds.Default.Cattle, ProgressStatus.Completed);
 
       // Save the sheep task
       if (Settings.Sheep.Enabled)
       {
-        prgSave.ChangeStatus(2, (int)Enum.Default.Sheep, ProgressStatus.Running);
+        prgSave.ChangeStatus(2, (int)TaskIds.Default.Sheep, ProgressStatus.Running);
         if (ddSheepMart.SelectedRow != null)
-          Settings.Sheep.Mart = (int)((ddSheepMart.SelectedRow.ListObject) as Location).LocationId;
+          Settings.Sheep.Mart = ((ddSheepMart.SelectedRow.ListObject) as Location).LocationId;
         if (ddSheepHaulier.SelectedRow != null)
-          Settings.Sheep.Haulier = (int)((ddSheepHaulier.SelectedRow.ListObject) as Person).ContactId;
+          Settings.Sheep.Haulier = ((ddSheepHaulier.SelectedRow.ListObject) as Person).ContactId;
         if (ddSheepDeathDestination.SelectedRow != null)
-          Settings.Sheep.DeathDestination = (int)((ddSheepDeathDestination.SelectedRow.ListObject) as Location).LocationId;
+          Settings.Sheep.DeathDestination = ((ddSheepDeathDestination.SelectedRow.ListObject) as Location).LocationId;
         if (ddSheepDeathHaulier.SelectedRow != null)
-          Settings.Sheep.DeathHaulier = (int)((ddSheepDeathHaulier.SelectedRow.ListObject) as Person).ContactId;
+          Settings.Sheep.DeathHaulier = ((ddSheepDeathHaulier.SelectedRow.ListObject) as Person).ContactId;
 
         Settings.Sheep.Save();
-        prgSave.ChangeStatus(2, (int)Enum.Default.Sheep, ProgressStatus.Completed);
+        prgSave.ChangeStatus(2, (int)TaskIds.Default.Sheep, ProgressStatus.Completed);
       }
 
-      prgSave.ChangeStatus(1, (int)Enum.Default.Main, ProgressStatus.Completed);
+      prgSave.ChangeStatus(1, (int)TaskIds.Default.Main, ProgressStatus.Completed);
     }
 
     private void SaveFinalise()
     {
       // Tasks
       var tasks = new Tasks();
-      tasks.Add(new Task((int)Enum.Finished.Finalise, "Finalise business creation"));
+      tasks.Add(new Task((int)TaskIds.Finished.Finalise, "Finalise business creation"));
 
       prgSave.ChangeTasks(2, tasks);
-      prgSave.ChangeStatus(1, (int)Enum.Finished.Main, ProgressStatus.Running);
+      prgSave.ChangeStatus(1, (int)TaskIds.Finished.Main, ProgressStatus.Running);
 
       // Set the users organisation
-      prgSave.ChangeStatus(2, (int)Enum.Finished.Finalise, ProgressStatus.Running);
+      prgSave.ChangeStatus(2, (int)TaskIds.Finished.Finalise, ProgressStatus.Running);
       Application.DoEvents();
       // This persists the GUID made in OnLoad as the current user. Closing the form only restores
       // Globals.UserId, not this saved setting.
       Settings.Application.CurrentUserId = userId;
       Settings.Application.Save();
-      prgSave.ChangeStatus(2, (int)Enum.Finished.Finalise, ProgressStatus.Completed);
+      prgSave.ChangeStatus(2, (int)TaskIds.Finished.Finalise, ProgressStatus.Completed);
 
-      prgSave.ChangeStatus(1, (int)Enum.Finished.Main, ProgressStatus.Completed);
+      prgSave.ChangeStatus(1, (int)TaskIds.Finished.Main, ProgressStatus.Completed);
     }
 
 
@@ -250,7 +250,7 @@ namespace RalveLia.Business
       this.chkCntJewittMeat.Tag = DefaultableLocations.JewittMeat;
       
       // Blank is the starting method until another button is chosen.
-      method = (int)Method.Blank;
+      method = Method.Blank;
 
       // Save current organisation
       orgId = Globals.UserId;
@@ -269,10 +269,10 @@ namespace RalveLia.Business
       this.pnlSheepDefaults.Visible = Settings.Sheep.Enabled;
 
       // Wizard options
-      this.wizard.AddPanel((int)Page.SelectType, this.pnlCreateType);
-      this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBusinessDetails);
-      this.wizard.AddPanel((int)Page.LivestockDefaults, this.pnlLivestockDefaults);
-      this.wizard.AddPanel((int)Page.Save, this.pnlSave);
+      this.wizard.AddPanel(Page.SelectType, this.pnlCreateType);
+      this.wizard.AddPanel(Page.BusinessDetails, this.pnlBusinessDetails);
+      this.wizard.AddPanel(Page.LivestockDefaults, this.pnlLivestockDefaults);
+      this.wizard.AddPanel(Page.Save, this.pnlSave);
     }
 
     protected override void OnFormClosing(FormClosingEventArgs e)
@@ -293,27 +293,27 @@ namespace RalveLia.Business
 
     private void btnBlank_Click(object sender, System.EventArgs e)
     {
-      this.method = (int)Method.Blank;
+      this.method = Method.Blank;
 
       // Pages are re-added because an earlier choice, such as quick start, may have removed them.
       // The cattle list page only belongs to the CTS routes.
-      this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBusinessDetails);
-      this.wizard.AddPanel((int)Page.LivestockDefaults, this.pnlLivestockDefaults);
-      this.wizard.AddPanel((int)Page.Save, this.pnlSave);
+      this.wizard.AddPanel(Page.BusinessDetails, this.pnlBusinessDetails);
+      this.wizard.AddPanel(Page.LivestockDefaults, this.pnlLivestockDefaults);
+      this.wizard.AddPanel(Page.Save, this.pnlSave);
 
-      this.wizard.RemovePanel((int)Page.CattleOnHolding);
+      this.wizard.RemovePanel(Page.CattleOnHolding);
 
       this.wizard.Next();
     }
 
     private void btnQuickStart_Click(object sender, System.EventArgs e)
     {
-      this.method = (int)Method.QuickStart;
+      this.method = Method.QuickStart;
       // Quick start skips the details and livestock pages and goes straight to saving.
-      this.wizard.AddPanel((int)Page.Save, this.pnlSave);
-      this.wizard.RemovePanel((int)Page.BusinessDetails);
-      this.wizard.RemovePanel((int)Page.LivestockDefaults);
-      this.wizard.RemovePanel((int)Page.CattleOnHolding);
+      this.wizard.AddPanel(Page.Save, this.pnlSave);
+      this.wizard.RemovePanel(Page.BusinessDetails);
+      this.wizard.RemovePanel(Page.LivestockDefaults);
+      this.wizard.RemovePanel(Page.CattleOnHolding);
 
       this.wizard.Next();
     }
@@ -361,11 +361,11 @@ namespace RalveLia.Business
 
       gridBcmsCattle.DataSource = this.cts.OnFarm;
 
-      method = (int)Method.Ctws;
-      this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBusinessDetails);
-      this.wizard.AddPanel((int)Page.LivestockDefaults, this.pnlLivestockDefaults);
-      this.wizard.AddPanel((int)Page.CattleOnHolding, this.pnlBcmsCattle);
-      this.wizard.AddPanel((int)Page.Save, this.pnlSave);
+      method = Method.Ctws;
+      this.wizard.AddPanel(Page.BusinessDetails, this.pnlBusinessDetails);
+      this.wizard.AddPanel(Page.LivestockDefaults, this.pnlLivestockDefaults);
+      this.wizard.AddPanel(Page.CattleOnHolding, this.pnlBcmsCattle);
+      this.wizard.AddPanel(Page.Save, this.pnlSave);
 
       wizard.Next();
     }
@@ -406,11 +406,11 @@ namespace RalveLia.Business
 
       // A CSV import is given the same method as the web service route, so later steps treat both
       // sources alike.
-      method = (int)Method.Ctws;
-      this.wizard.AddPanel((int)Page.BusinessDetails, this.pnlBusinessDetails);
-      this.wizard.AddPanel((int)Page.LivestockDefaults, this.pnlLivestockDefaults);
-      this.wizard.AddPanel((int)Page.CattleOnHolding, this.pnlBcmsCattle);
-      this.wizard.AddPanel((int)Page.Save, this.pnlSave);
+      method = Method.Ctws;
+      this.wizard.AddPanel(Page.BusinessDetails, this.pnlBusinessDetails);
+      this.wizard.AddPanel(Page.LivestockDefaults, this.pnlLivestockDefaults);
+      this.wizard.AddPanel(Page.CattleOnHolding, this.pnlBcmsCattle);
+      this.wizard.AddPanel(Page.Save, this.pnlSave);
 
       wizard.Next();
     }

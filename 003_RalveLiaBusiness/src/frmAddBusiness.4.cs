@@ -37,7 +37,7 @@ namespace RalveLia.Business
         /// level 1 list that SaveBlank, SaveQuickStart and SaveCtws build, the others the level 2
         /// lines of that step.
         /// </summary>
-        private class Enum
+        private class TaskIds
         {
             public enum Saved { Parse = 0, Holding = 1, Location = 2, Contact = 3, Sync = 4, Main = 3 }
             public enum Default { Cattle = 0, Sheep = 1, Main = 5 }
