@@ -364,8 +364,7 @@ namespace RalveLia.Eid.Agrident
 			{
 				while ((line = r.ReadLine()) != null)
 				{
-					string tmpLine = line;
-					string[] split = tmpLine.Split(',');
+					string[] split = line.Split(',');
 					// A line with id "0" marks a group boundary rather than a tag and is not
 					// added.
 					if (split[0] == "0")

@@ -60,7 +60,7 @@ namespace RalveLia.Eid.RealTrace
 						output.Append(sport.Read(sport.Available));
 
                         // A final byte of 1 or 13 ends the transfer.
-                        if (output.Length > 0 && (DataTool.Value.ConvertToByte(output[output.Length - 1]) == 1 || DataTool.Value.ConvertToByte(output[output.Length - 1]) == 13))
+                        if (output.Length > 0 && (DataTool.Value.ConvertToByte(output[output.Length - 1]) == 1 || DataTool.Value.ConvertToByte(output[output.Length - 1]) == Ascii.CR_BYTE))
                         {
                             break;
                         }
@@ -103,10 +103,9 @@ namespace RalveLia.Eid.RealTrace
 		public List<Tag> Parse(string raw)
         {
 			var results = new List<Tag>();
-			var tag = raw;
 			var actualraw = string.Empty;
 			
-			foreach (var indiTag in tag.Split((char)13))
+			foreach (var indiTag in raw.Split(Ascii.CR))
 			{
 				if (indiTag != string.Empty)
 				{

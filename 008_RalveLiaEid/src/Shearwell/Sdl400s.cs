@@ -50,7 +50,7 @@ namespace RalveLia.Eid.Shearwell
                     sport.NewLine = "(rS)";
 
                     Report("Downloading tags…");
-                    sport.WriteLine("r" + (char)13);
+                    sport.WriteLine("r" + Ascii.CR);
 
                     return new ReadResults(sport.ReadLine());
                 }
@@ -73,7 +73,7 @@ namespace RalveLia.Eid.Shearwell
                     // for the device's reply.
                     sport.NewLine = "(eS)";
 
-                    sport.WriteLine("e" + (char)13);
+                    sport.WriteLine("e" + Ascii.CR);
 
                     return new ReadResults(ResultState.Erased);
                 }
@@ -91,11 +91,10 @@ namespace RalveLia.Eid.Shearwell
         public List<Tag> Parse(string raw)
         {
             var results = new List<Tag>();
-            string tag = raw;
 
             // Each record is split on '#' and has the form "hex|group". Empty pieces, such as one
             // after a trailing '#', are skipped.
-            foreach (string indiTag in tag.Split('#'))
+            foreach (string indiTag in raw.Split('#'))
             {
                 if (indiTag != string.Empty)
                 {
@@ -183,11 +182,11 @@ namespace RalveLia.Eid.Shearwell
                     com.Handshake = Handshake.None;
                     com.ReadTimeout = pollDelay;
                     com.WriteTimeout = pollDelay;
-                    com.NewLine = ((char)13).ToString();
+                    com.NewLine = Ascii.CR.ToString();
 
                     com.Open();
 
-                    com.Write("v" + (char)13);
+                    com.Write("v" + Ascii.CR);
 
                     // The first reply line is discarded; only the second line is checked for the
                     // "(vS)" acknowledgement.

@@ -60,7 +60,7 @@ namespace RalveLia.Eid.SysScanId
                     // A download is complete only when the last character received is code 3. The
                     // timer restarts whenever the buffer grows, so a slow but steady transfer
                     // never times out.
-                    while (output.Length == 0 || output[output.Length - 1] != (char)3)
+                    while (output.Length == 0 || output[output.Length - 1] != Ascii.ETX)
                     {
                         Thread.Sleep(pollDelay);
                         // Mono's SerialPort never raises DataReceived, so the bytes are fetched here.
@@ -132,7 +132,7 @@ namespace RalveLia.Eid.SysScanId
             foreach (string unprocessedTag in tags)
             {
                 // A line starting with code 3 ends the download; any text after it is ignored.
-                if (unprocessedTag[0] == (char)3)
+                if (unprocessedTag[0] == Ascii.ETX)
                 {
                     break;
                 }

@@ -49,7 +49,7 @@ namespace RalveLia.Eid.Tagie
                 {
                     // This single byte starts the download. The device then sends records, and the
                     // DataAvailable handler replies to each one.
-                    sport.Write((byte)5);
+                    sport.Write(Ascii.ENQ_BYTE);
 
                     int linesRead = -1;
 
@@ -83,9 +83,9 @@ namespace RalveLia.Eid.Tagie
                     output = new StringBuilder();
 
                     // The erase command is framed between characters 0x02 and 0x03.
-                    sport.Write(((char)0x02).ToString());
+                    sport.Write(Ascii.STX.ToString());
                     sport.Write("017,C,0001,034");
-                    sport.Write(((char)0x03).ToString());
+                    sport.Write(Ascii.ETX.ToString());
 
                     return new ReadResults(ResultState.Erased);
                 }
@@ -103,14 +103,13 @@ namespace RalveLia.Eid.Tagie
         public List<Tag> Parse(string raw)
         {
             var results = new List<Tag>();
-            string tag = raw;
 
-            foreach (string indiTag in tag.Split((char)13))
+            foreach (string indiTag in raw.Split(Ascii.CR))
             {
                 if (indiTag != string.Empty)
                 {
                     // A record ending in code 3 closes the download; records after it are ignored.
-                    if (indiTag.LastCharacter() == (char)3)
+                    if (indiTag.LastCharacter() == Ascii.ETX)
                     {
                         break;
                     }
@@ -182,12 +181,12 @@ namespace RalveLia.Eid.Tagie
             // next record.
             if (input.EndsWith(Environment.NewLine))
             {
-                sport.Write(((char)0x06).ToString());
+                sport.Write(Ascii.ACK.ToString());
             }
 
             // Code 3 at the end of a chunk marks the end of the download and lets Read leave its
             // wait loop.
-            if (input.EndsWith(new string((char)0x03, 1)))
+            if (input.EndsWith(new string(Ascii.ETX, 1)))
             {
                 finished = true;
             }
