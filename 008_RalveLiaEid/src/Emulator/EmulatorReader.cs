@@ -51,9 +51,9 @@ namespace RalveLia.Eid.Emulator
 
                 // Real ear tags from stored animals are mixed in so that some tags match existing
                 // records.
-                foreach (var landmarkCow in Animals.LoadRandom(random.Next(2, 7)))
+                foreach (var animal in Animals.LoadRandom(random.Next(2, 7)))
                 {
-                    output.Append(landmarkCow.Eartag).AppendLine("|C");
+                    output.Append(animal.Eartag).AppendLine("|C");
                 }
 
                 // The delay imitates the time a real device takes to transfer data.
