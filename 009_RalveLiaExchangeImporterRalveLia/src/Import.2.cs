@@ -130,7 +130,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                             use.OperationId = mixture.Value;
                             // The operation type 3001 marks this usage as an ingredient of the mix
                             // whose product id is in OperationId.
-                            use.OperationType = 3001;
+                            use.OperationType = Stock.Enums.UsageOperation.FeedMix;
                             // The quantity is rounded to 2 places with halves going up in size,
                             // e.g. 1.005 becomes 1.01 and -1.005 becomes -1.01.
                             use.QtyUsed = Math.Round(Convert.ToDecimal(oldMix["QtyMixed"]), 2, MidpointRounding.AwayFromZero);
@@ -234,32 +234,32 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
                 int progress = 0;
 
-                foreach (DataRow oldSeed in oldFert.Rows)
+                foreach (DataRow oldFertiliser in oldFert.Rows)
                 {
                     Stock.Fertiliser newFert = new Stock.Fertiliser();
-                    newFert.ProductName = ((string)oldSeed["ProductName"]).Truncate(50);
-                    newFert.PurchaseDate = ConvertDateTime(oldSeed["PurchaseDate"]);
-                    newFert.Supplier = this.persons.Find((Guid)oldSeed["ProductSupplier"]);
-                    newFert.BatchNumber = ((string)oldSeed["BatchNo"]).Truncate(30);
-                    newFert.PurchaseQty = Math.Round(Convert.ToDecimal(oldSeed["PurchaseQty"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Qty = Math.Round(Convert.ToDecimal(oldSeed["Qty"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.PurchaseUnit = this.FindUnit((int)oldSeed["Unit"]);
+                    newFert.ProductName = ((string)oldFertiliser["ProductName"]).Truncate(50);
+                    newFert.PurchaseDate = ConvertDateTime(oldFertiliser["PurchaseDate"]);
+                    newFert.Supplier = this.persons.Find((Guid)oldFertiliser["ProductSupplier"]);
+                    newFert.BatchNumber = ((string)oldFertiliser["BatchNo"]).Truncate(30);
+                    newFert.PurchaseQty = Math.Round(Convert.ToDecimal(oldFertiliser["PurchaseQty"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Qty = Math.Round(Convert.ToDecimal(oldFertiliser["Qty"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.PurchaseUnit = this.FindUnit((int)oldFertiliser["Unit"]);
                     newFert.UsageUnit = newFert.PurchaseUnit;
-                    newFert.Price = Math.Round(Convert.ToDecimal(oldSeed["ProductCost"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Expiry = ConvertDateTime(oldSeed["ExpiryDate"]);
-                    newFert.Notes = (string)oldSeed["ProductNotes"];
-                    newFert.Nitrogen = Math.Round(Convert.ToDecimal(oldSeed["N"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Phosphate = Math.Round(Convert.ToDecimal(oldSeed["P"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Potash = Math.Round(Convert.ToDecimal(oldSeed["K"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Boron = Math.Round(Convert.ToDecimal(oldSeed["B"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Calcium = Math.Round(Convert.ToDecimal(oldSeed["Ca"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Copper = Math.Round(Convert.ToDecimal(oldSeed["Cu"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Iron = Math.Round(Convert.ToDecimal(oldSeed["Fe"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Magnesium = Math.Round(Convert.ToDecimal(oldSeed["Mg"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Manganese = Math.Round(Convert.ToDecimal(oldSeed["Mn"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Sodium = Math.Round(Convert.ToDecimal(oldSeed["Na"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Sulphur = Math.Round(Convert.ToDecimal(oldSeed["S"]), 2, MidpointRounding.AwayFromZero);
-                    newFert.Zinc = Math.Round(Convert.ToDecimal(oldSeed["Zn"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Price = Math.Round(Convert.ToDecimal(oldFertiliser["ProductCost"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Expiry = ConvertDateTime(oldFertiliser["ExpiryDate"]);
+                    newFert.Notes = (string)oldFertiliser["ProductNotes"];
+                    newFert.Nitrogen = Math.Round(Convert.ToDecimal(oldFertiliser["N"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Phosphate = Math.Round(Convert.ToDecimal(oldFertiliser["P"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Potash = Math.Round(Convert.ToDecimal(oldFertiliser["K"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Boron = Math.Round(Convert.ToDecimal(oldFertiliser["B"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Calcium = Math.Round(Convert.ToDecimal(oldFertiliser["Ca"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Copper = Math.Round(Convert.ToDecimal(oldFertiliser["Cu"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Iron = Math.Round(Convert.ToDecimal(oldFertiliser["Fe"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Magnesium = Math.Round(Convert.ToDecimal(oldFertiliser["Mg"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Manganese = Math.Round(Convert.ToDecimal(oldFertiliser["Mn"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Sodium = Math.Round(Convert.ToDecimal(oldFertiliser["Na"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Sulphur = Math.Round(Convert.ToDecimal(oldFertiliser["S"]), 2, MidpointRounding.AwayFromZero);
+                    newFert.Zinc = Math.Round(Convert.ToDecimal(oldFertiliser["Zn"]), 2, MidpointRounding.AwayFromZero);
 
                     if (newFert.Expiry == Constants.BLANK_DATE)
                     {
@@ -275,7 +275,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
                     // This adds to the same arable lookup used by seeds and sprays, keyed by old
                     // ProductID.
-                    this.arableLookUp.Add((Guid)oldSeed["ProductID"], newFert.ProductId);
+                    this.arableLookUp.Add((Guid)oldFertiliser["ProductID"], newFert.ProductId);
 
                     // Now record them
                     this.fertiliserList.Add(newFert);
@@ -323,26 +323,26 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
                 int progress = 0;
 
-                foreach (DataRow oldSeed in oldSpray.Rows)
+                foreach (DataRow oldSprayRow in oldSpray.Rows)
                 {
                     Stock.Spray newSpray = new Stock.Spray();
-                    newSpray.ProductName = ((string)oldSeed["ProductName"]).Truncate(50);
-                    newSpray.PurchaseDate = ConvertDateTime(oldSeed["PurchaseDate"]);
-                    newSpray.Supplier = this.persons.Find((Guid)oldSeed["ProductSupplier"]);
-                    newSpray.BatchNumber = ((string)oldSeed["BatchNo"]).Truncate(30);
-                    newSpray.PurchaseQty = Math.Round(Convert.ToDecimal(oldSeed["PurchaseQty"]), 2, MidpointRounding.AwayFromZero);
-                    newSpray.Qty = Math.Round(Convert.ToDecimal(oldSeed["Qty"]), 2, MidpointRounding.AwayFromZero);
-                    newSpray.PurchaseUnit = this.FindUnit((int)oldSeed["Unit"]);
+                    newSpray.ProductName = ((string)oldSprayRow["ProductName"]).Truncate(50);
+                    newSpray.PurchaseDate = ConvertDateTime(oldSprayRow["PurchaseDate"]);
+                    newSpray.Supplier = this.persons.Find((Guid)oldSprayRow["ProductSupplier"]);
+                    newSpray.BatchNumber = ((string)oldSprayRow["BatchNo"]).Truncate(30);
+                    newSpray.PurchaseQty = Math.Round(Convert.ToDecimal(oldSprayRow["PurchaseQty"]), 2, MidpointRounding.AwayFromZero);
+                    newSpray.Qty = Math.Round(Convert.ToDecimal(oldSprayRow["Qty"]), 2, MidpointRounding.AwayFromZero);
+                    newSpray.PurchaseUnit = this.FindUnit((int)oldSprayRow["Unit"]);
                     newSpray.UsageUnit = newSpray.PurchaseUnit;
-                    newSpray.Price = Math.Round(Convert.ToDecimal(oldSeed["ProductCost"]), 2, MidpointRounding.AwayFromZero);
-                    newSpray.Expiry = ConvertDateTime(oldSeed["ExpiryDate"]);
-                    newSpray.Notes = (string)oldSeed["ProductNotes"];
+                    newSpray.Price = Math.Round(Convert.ToDecimal(oldSprayRow["ProductCost"]), 2, MidpointRounding.AwayFromZero);
+                    newSpray.Expiry = ConvertDateTime(oldSprayRow["ExpiryDate"]);
+                    newSpray.Notes = (string)oldSprayRow["ProductNotes"];
                     // An old LERAP code outside 0 to 2 becomes a blank category instead of an
                     // error.
-                    newSpray.LerapCategory = lerapTypes.TryGetValue((int)oldSeed["LERAPCategory"], out var lerap) ? lerap : ' ';
+                    newSpray.LerapCategory = lerapTypes.TryGetValue((int)oldSprayRow["LERAPCategory"], out var lerap) ? lerap : ' ';
                     // An unknown category code becomes an empty spray type; code 0 also maps to
                     // empty.
-                    newSpray.SprayType = sprayTypes.TryGetValue((int)oldSeed["ProductCategory"], out var spray) ? spray : string.Empty;
+                    newSpray.SprayType = sprayTypes.TryGetValue((int)oldSprayRow["ProductCategory"], out var spray) ? spray : string.Empty;
 
                     if (newSpray.Expiry == Constants.BLANK_DATE)
                     {
@@ -356,7 +356,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
                     newSpray.Update();
 
-                    this.arableLookUp.Add((Guid)oldSeed["ProductID"], newSpray.ProductId);
+                    this.arableLookUp.Add((Guid)oldSprayRow["ProductID"], newSpray.ProductId);
 
                     // Now record them
                     this.sprayList.Add(newSpray);
