@@ -56,7 +56,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     // attach its BCMS submission. Dictionary.Add throws on a duplicate key, so
                     // each BirthID may be imported only once per run. 130 must match the value
                     // eventLookup gives for MoveType 1.
-                    bcmsEventLookup.Add(Tuple.Create<int, Guid>(130, (Guid)row["BirthID"]), b);
+                    bcmsEventLookup.Add(Tuple.Create<int, Guid>(RalveLia.Data.Cattle.Enums.EventType.Birth, (Guid)row["BirthID"]), b);
 
                     // Integer percentage. ++processed comes before the multiply, so the last
                     // imported row reports 100 only if no rows were skipped.
@@ -109,7 +109,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
                     // Key (110, PurchaseID) must match eventLookup's value for MoveType 5. Add
                     // throws if the same PurchaseID is imported twice.
-                    bcmsEventLookup.Add(Tuple.Create<int, Guid>(110, (Guid)row["PurchaseID"]), p);
+                    bcmsEventLookup.Add(Tuple.Create<int, Guid>(RalveLia.Data.Cattle.Enums.EventType.Purchase, (Guid)row["PurchaseID"]), p);
 
                     worker.ReportProgress(100 * ++processed / dt.Rows.Count);
                 }             
@@ -172,7 +172,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
                     // Key (120, SaleID) must match eventLookup's value for MoveType 4. Add throws
                     // if the same SaleID is imported twice.
-                    bcmsEventLookup.Add(Tuple.Create<int, Guid>(120, (Guid)row["SaleID"]), s);
+                    bcmsEventLookup.Add(Tuple.Create<int, Guid>(RalveLia.Data.Cattle.Enums.EventType.Sale, (Guid)row["SaleID"]), s);
 
                     worker.ReportProgress(100 * ++processed / dt.Rows.Count); //Report progress as a % age
                 }
@@ -424,7 +424,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                                 usage.OperationId = t.EventId;
                                 // Usages are read with old OperationType 100 and written with
                                 // OperationType 1.
-                                usage.OperationType = 1;
+                                usage.OperationType = RalveLia.Data.Stock.Enums.UsageOperation.CattleTreatment;
                                 usage.QtyUsed = Math.Round(Convert.ToDecimal(product["QtyUsed"]),2, MidpointRounding.AwayFromZero);
                                 usage.QtyUsedUnit = unitsLookup.TryGetValue((int)product["QtyUnit"], out tmpInt) ? tmpInt : 0;
                                 usage.Update();
@@ -589,11 +589,11 @@ namespace RalveLia.Exchange.Importer.RalveLia2
             // import in this class registers keys with 112 or 121, so those move types never find
             // an event here.
             Dictionary<int, int> eventLookup = new Dictionary<int, int>();
-            eventLookup.Add(1, 130);
-            eventLookup.Add(2, 112);
-            eventLookup.Add(3, 121);
-            eventLookup.Add(4, 120);
-            eventLookup.Add(5, 110);
+            eventLookup.Add(1, RalveLia.Data.Cattle.Enums.EventType.Birth);
+            eventLookup.Add(2, RalveLia.Data.Cattle.Enums.EventType.MovementOn);
+            eventLookup.Add(3, RalveLia.Data.Cattle.Enums.EventType.MovementOff);
+            eventLookup.Add(4, RalveLia.Data.Cattle.Enums.EventType.Sale);
+            eventLookup.Add(5, RalveLia.Data.Cattle.Enums.EventType.Purchase);
 
             int tmpInt = 0;
 
@@ -631,7 +631,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     // CattlePurchases and CattleSales have run. If the key is missing, TryGetValue
                     // leaves evt null and the row counts as failed.
                     bcmsEventLookup.TryGetValue(
-                        Tuple.Create<int,Guid>(eventLookup.TryGetValue((int)row["MoveType"], out tmpInt) ? tmpInt : 130,
+                        Tuple.Create<int,Guid>(eventLookup.TryGetValue((int)row["MoveType"], out tmpInt) ? tmpInt : RalveLia.Data.Cattle.Enums.EventType.Birth,
                         (Guid)row["EventID"]), out evt);
 
                     if (evt != null)

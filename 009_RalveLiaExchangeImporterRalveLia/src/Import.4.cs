@@ -175,7 +175,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     {
                         batch = new Batch();
                         batch.BatchName = ((string)dr["BatchName"]).Truncate(30);
-                        batch.BatchType = 102;
+                        batch.BatchType = RalveLia.Data.Common.Enums.BatchType.CattleAnimal;
 
                         // Scans every membership row once per batch, so the cost grows with
                         // batches × memberships. Memberships whose animal was not imported are
@@ -223,7 +223,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                 {
                     batch = new Batch();
                     batch.BatchName = group.Truncate(30);
-                    batch.BatchType = 106;
+                    batch.BatchType = RalveLia.Data.Common.Enums.BatchType.CattleSale;
                     batch.CreationDate = ConvertDateTime(rows.First(item => ((string)item["BatchName"]) == group)["CreationDate"]);
 
                     RalveLia.Data.Cattle.Transport transport;
@@ -232,7 +232,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                         // Members are linked by event, not by animal. The old item id is looked up
                         // as an event of type 120 in bcmsEventLookup, so those events must be
                         // imported before this runs. Items with no matching event are dropped.
-                        if (bcmsEventLookup.TryGetValue(new Tuple<int, Guid>(120, (Guid)c["ItemID"]), out transport))
+                        if (bcmsEventLookup.TryGetValue(new Tuple<int, Guid>(RalveLia.Data.Cattle.Enums.EventType.Sale, (Guid)c["ItemID"]), out transport))
                         {
                             batch.Items.Add(transport.EventId);
                         }
@@ -343,7 +343,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                 if (RalveLia.Data.Cattle.Transports.CountArrivals(ani.AnimalId) == 0)
                 {
                     transport = new RalveLia.Data.Cattle.Transport();
-                    transport.EventType = 111;
+                    transport.EventType = RalveLia.Data.Cattle.Enums.EventType.DummyOn;
                     transport.AnimalId = ani.AnimalId;
                     transport.MovementDirection = 0;
                     transport.MovedTo = ani.Location;
@@ -475,7 +475,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                 {
                     var evt = new RalveLia.Data.Sheep.Event();
                     evt.FlockId = FindFlock((int)dr["FlockInt"]);
-                    evt.EventType = 0;
+                    evt.EventType = RalveLia.Data.Sheep.Enums.EventType.StartTotal;
                     evt.EventDate = ConvertDateTime(dr["DateCreated"]);
                     evt.SheepTypeId = FindSheepType((int)dr["SheepType"]);
                     evt.QtyChange = (int)dr["QtyChange"];
@@ -570,7 +570,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     // Each death is also recorded as an outward movement. Every head counts as
                     // carrying one other tag, and the identification text is kept as that tag
                     // list.
-                    death.MovementDirection = 1;
+                    death.MovementDirection = RalveLia.Data.Sheep.Enums.MovementType.Off;
                     death.QtyOtherTags = Math.Abs(death.QtyChange);
                     death.OtherTags = ((string)dr["Identification"]);
                     death.DeathReason = ((string)dr["ReasonForDeath"]).Truncate(50);

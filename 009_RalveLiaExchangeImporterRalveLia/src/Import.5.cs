@@ -69,8 +69,8 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     movement.HaulageCost = Math.Round(Convert.ToDecimal(row["HaulageCost"]), 2);
                     movement.QtyOtherTags = (int)row["Amount"];
                     movement.OtherTags = (string)row["Identification"];
-                    movement.EventType = 2003;
-                    movement.MovementDirection = 3;
+                    movement.EventType = RalveLia.Data.Sheep.Enums.EventType.MovementHistoric;
+                    movement.MovementDirection = RalveLia.Data.Sheep.Enums.MovementType.Historic;
 
                     // EID tags are looked up by the old SheepEventID. They must be appended before
                     // Update so that they are saved with the event.
@@ -111,8 +111,8 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                     // Every non-zero move type is external. Type 1 becomes EventType 14 with
                     // direction 1, the same direction that sales and missings use. Any other value
                     // becomes EventType 3 with direction 0, the same as purchases and founds.
-                    movement.EventType = type == 1 ? 14 : 3;
-                    movement.MovementDirection = type == 1 ? 1 : 0;
+                    movement.EventType = type == 1 ? RalveLia.Data.Sheep.Enums.EventType.MovementOff : RalveLia.Data.Sheep.Enums.EventType.MovementOn;
+                    movement.MovementDirection = type == 1 ? RalveLia.Data.Sheep.Enums.MovementType.Off : RalveLia.Data.Sheep.Enums.MovementType.On;
 
                     AppendEidTags((int)row["SheepEventID"], movement);
 
@@ -167,7 +167,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                 purchase.Haulier = persons.Find((int)row["HauledBy"]);
                 purchase.HaulierRegNo = ((string)row["HaulierRegNo"]).Truncate(20);
                 purchase.HaulageCost = Math.Round(Convert.ToDecimal(row["HaulageCost"]), 2);
-                purchase.MovementDirection = 0;
+                purchase.MovementDirection = RalveLia.Data.Sheep.Enums.MovementType.On;
                 // The tag quantity is taken from the normalised purchase count rather than from
                 // the row's Amount.
                 purchase.QtyOtherTags = purchase.QtyChange;
@@ -284,7 +284,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                 s.Haulier = persons.Find((int)row["HauledBy"]);
                 s.HaulierRegNo = ((string)row["HaulierRegNo"]).Truncate(20);
                 s.HaulageCost = Math.Round(Convert.ToDecimal(row["HaulageCost"]), 2);
-                s.MovementDirection = 1;
+                s.MovementDirection = RalveLia.Data.Sheep.Enums.MovementType.Off;
                 // The tag quantity is the unsigned head count. It mirrors the normalised QtyChange
                 // rather than a separate Amount column.
                 s.QtyOtherTags = Math.Abs(s.QtyChange);
@@ -338,7 +338,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 
                 missingSheep.MovedFrom = locations.FindLocation((int)row["LocationFrom"]);
                 missingSheep.MovementDate = missingSheep.EventDate;
-                missingSheep.MovementDirection = 1;
+                missingSheep.MovementDirection = RalveLia.Data.Sheep.Enums.MovementType.Off;
                 // Only MovedFrom is set for a missing sheep, because there is no destination.
                 missingSheep.QtyOtherTags = Math.Abs(missingSheep.QtyChange);
                 missingSheep.OtherTags = (string)row["Identification"];
@@ -432,7 +432,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                 // free-text FoundLocation is kept separately below.
                 found.MovedTo = locations.FindLocation((int)row["ReturnLocation"]);
                 found.MovementDate = found.EventDate;
-                found.MovementDirection = 0;
+                found.MovementDirection = RalveLia.Data.Sheep.Enums.MovementType.On;
                 found.QtyOtherTags = found.QtyChange;
                 found.OtherTags = (string)row["Identification"];
                 found.LocationFound = ((string)row["FoundLocation"]).Truncate(50);
