@@ -34,20 +34,20 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 					}
 				}
 
-				using (DataTable least = new DataTable("Crops"))
+				using (DataTable productUses = new DataTable("Crops"))
 				{
 					using (OleDbCommand cmd = oldDbConnection.CreateCommand())
 					{
 						// All product uses are loaded once and then matched to operations in
 						// memory, rather than being queried per operation.
 						cmd.CommandText = "SELECT ArableProduct.*, ArableProductUse.* FROM ArableProduct INNER JOIN ArableProductUse ON ArableProduct.[ProductID] = ArableProductUse.[ProID]";
-						using (OleDbDataAdapter lea = new OleDbDataAdapter(cmd))
+						using (OleDbDataAdapter productUseAdapter = new OleDbDataAdapter(cmd))
 						{
-							lea.Fill(least);
+							productUseAdapter.Fill(productUses);
 						}
 					}
 
-					var products = least.AsEnumerable();
+					var products = productUses.AsEnumerable();
 
 					int lookupInt = 0;
 
@@ -101,7 +101,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 							totalCost +=
 								Convert.ToDecimal(product["ProductCost"]) *
 								(DataTool.Units.Convert(crop.QtyAppliedUnit, crop.QtyApplied, this.FindUnit((int)product["Unit"])) / Convert.ToDecimal(product["PurchaseQty"])) *
-								(Convert.ToDecimal(product["Proportion"]) / (decimal)100);
+								(Convert.ToDecimal(product["Proportion"]) / 100m);
 						}
 
 						crop.ProductBatchNumber = (string.Join(",", batchNumbers)).Truncate(50);
@@ -266,7 +266,7 @@ namespace RalveLia.Exchange.Importer.RalveLia2
 							totalCost +=
 								Convert.ToDecimal(product["ProductCost"]) *
 								(DataTool.Units.Convert(fert.QtyAppliedUnit, fert.QtyApplied, this.FindUnit((int)product["Unit"])) / Convert.ToDecimal(product["PurchaseQty"])) *
-								(Convert.ToDecimal(product["Proportion"]) / (decimal)100);
+								(Convert.ToDecimal(product["Proportion"]) / 100m);
 						}
 
 						fert.ProductBatchNumber = (string.Join(",", batchNumbers)).Truncate(50);
