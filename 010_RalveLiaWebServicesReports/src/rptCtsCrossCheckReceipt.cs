@@ -91,7 +91,7 @@ namespace RalveLia.WebServices.Reports {
             Image cross = Manager.Cross;
 
             // RalveLia Only
-            if (results.TryGetValue(1, out count)) {
+            if (results.TryGetValue(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.OnRalveLia, out count)) {
                 txtRalveLia.Text = count.ToString();
                 // A count of exactly 0 gives a tick. Any other value, negative included, gives a
                 // cross.
@@ -102,7 +102,7 @@ namespace RalveLia.WebServices.Reports {
             }
 
             // Cts Only
-            if (results.TryGetValue(2, out count)) {
+            if (results.TryGetValue(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.OnCts, out count)) {
                 txtCts.Text = count.ToString();
                 picCts.Image = count == 0 ? tick : cross;
             }
@@ -111,7 +111,7 @@ namespace RalveLia.WebServices.Reports {
             }
 
             // Differences
-            if (results.TryGetValue(3, out count)) {
+            if (results.TryGetValue(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.Differences, out count)) {
                 txtDifferences.Text = count.ToString();
                 picDifferences.Image = count == 0 ? tick : cross;
             }
@@ -120,7 +120,7 @@ namespace RalveLia.WebServices.Reports {
             }
 
             // Eartags
-            if (results.TryGetValue(4, out count)) {
+            if (results.TryGetValue(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.Eartags, out count)) {
                 txtEartags.Text = count.ToString();
                 picEartags.Image = count == 0 ? tick : cross;
             }
@@ -129,7 +129,7 @@ namespace RalveLia.WebServices.Reports {
             }
 
             // Queried Animals
-            if (results.TryGetValue(6, out count)) {
+            if (results.TryGetValue(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.QueriedAnimals, out count)) {
                 txtQueriedAnimals.Text = count.ToString();
                 picQueriedAnimals.Image = count == 0 ? tick : cross;
             }
@@ -138,7 +138,7 @@ namespace RalveLia.WebServices.Reports {
             }
 
             // Queried Movements
-            if (results.TryGetValue(7, out count)) {
+            if (results.TryGetValue(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.QueriedMovements, out count)) {
                 txtQueriedMovements.Text = count.ToString();
                 picQueriedMovements.Image = count == 0 ? tick : cross;
             }
