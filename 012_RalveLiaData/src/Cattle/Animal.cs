@@ -1031,7 +1031,7 @@ namespace RalveLia.Data.Cattle
                 cmd.ExecuteNonQuery();
                 Logs.Database.Add(GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 animalId = Convert.ToInt32(cmd.ExecuteScalar());
                 AcceptChanges();

@@ -151,7 +151,7 @@ namespace RalveLia.Data.Cattle
 				RalveLia.Data.Logs.Database.Add(this.GetType().ToString(), cmd);
 
 				// Retrieve the last created identity value
-				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(2);
+				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(DataTool.DbConnectionType.OleDb);
 				// The identity query takes no parameters, so the insert's parameters are dropped
 				// first.
 				cmd.Parameters.Clear();

@@ -177,7 +177,7 @@ namespace RalveLia.Data.Cattle
                 // The id query runs on the same command, with the insert's parameters cleared,
                 // right after the insert. It must stay in this order to get this row's id. The
                 // meaning of the argument 2 is defined by DbConnectionType.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // The id is set on the field, not through ClaimId, so setting it does not mark the
                 // claim dirty.

@@ -148,7 +148,7 @@ namespace RalveLia.Data.Contacts
 
                 // The identity read must follow the insert on the same connection to return this
                 // row's key.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // The key is assigned only after the insert succeeds, so it stays -1 if the insert
                 // fails.

@@ -120,7 +120,7 @@ namespace RalveLia.Data.Contacts {
 
                 // The identity query has to run on the same command and connection straight after
                 // the insert, so that it returns this row's key.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // This is a direct unboxing cast, so it throws if the provider returns the
                 // identity as a type other than Int32.

@@ -443,7 +443,7 @@ namespace RalveLia.Data.Contacts
 
                 // The identity query must run on the same connection as the insert, and it takes
                 // no parameters.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // The key is set on the field, so reading it back does not mark the item dirty.
                 locationId = (int)cmd.ExecuteScalar();

@@ -498,7 +498,7 @@ namespace RalveLia.Data.WebServices.Cts {
 				Data.Logs.Database.Add(this.GetType().ToString(), cmd);
 				
 				// Set the primary key to the value of the record just created
-				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(2);
+				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(DataTool.DbConnectionType.OleDb);
 				cmd.Parameters.Clear();
 				// Reads back the key of the row just inserted on this connection. The cast
 				// requires the identity to come back as an Int32.

@@ -121,7 +121,7 @@ namespace RalveLia.Data.Contacts {
 
                 Logs.Database.Add(this.GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 trainingId = (int)cmd.ExecuteScalar();
                 AcceptChanges();

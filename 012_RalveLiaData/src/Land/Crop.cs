@@ -536,7 +536,7 @@ namespace RalveLia.Data.Land
 				cmd.ExecuteNonQuery();
                 Logs.Database.Add(this.GetType().ToString(), cmd);
 
-				cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+				cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
 				cmd.Parameters.Clear();
 				cropId = (int)cmd.ExecuteScalar();
 				// The new key is written to the field directly, not through CropId, so it does not

@@ -215,7 +215,7 @@ namespace RalveLia.Data.Land
                 cmd.ExecuteNonQuery();
                 Logs.Database.Add(GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2); //now get the new identity
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb); //now get the new identity
                 // The identity query takes no parameters, so the insert's parameters are cleared
                 // before it runs.
                 cmd.Parameters.Clear();

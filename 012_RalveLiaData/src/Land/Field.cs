@@ -226,7 +226,7 @@ namespace RalveLia.Data.Land
                 cmd.ExecuteNonQuery();
                 Logs.Database.Add(GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 fieldId = Convert.ToInt32(cmd.ExecuteScalar());
                 AcceptChanges();

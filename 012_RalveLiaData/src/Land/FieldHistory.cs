@@ -225,7 +225,7 @@ namespace RalveLia.Data.Land
                 cmd.ExecuteNonQuery();
                 Logs.Database.Add(GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // The insert parameters are cleared so they are not sent with the identity query.
                 cmd.Parameters.Clear();
                 // The key field is set directly rather than through FieldHistoryId, so the item is

@@ -434,7 +434,7 @@ namespace RalveLia.Data.Land
                 
                 // The identity query must run on the same command and connection straight after
                 // the insert, or it may return another row's id.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // Cleared because the identity query takes no parameters and the insert parameters
                 // would otherwise be sent with it.
                 cmd.Parameters.Clear();

@@ -493,7 +493,7 @@ namespace RalveLia.Data.Land
                 Logs.Database.Add(this.GetType().ToString(), cmd);
 
                 // The insert parameters are cleared because the identity query takes none.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 soilAnalysisId = Convert.ToInt32(cmd.ExecuteScalar());
                 // AcceptChanges comes after the new key is stored, so the item is clean with its

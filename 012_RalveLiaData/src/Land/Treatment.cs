@@ -364,7 +364,7 @@ namespace RalveLia.Data.Land
 
                 // This reads the identity of the last insert on this connection, so it must run
                 // right after the insert and on the same connection.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // The insert parameters are cleared so they are not sent with the identity query.
                 cmd.Parameters.Clear();
                 // Overwrites operationId with the key the database just returned.

@@ -152,7 +152,7 @@ namespace RalveLia.Data.Sheep
 
                 // The new identity is read on the same command and connection as the insert. The
                 // parameters are cleared because this query takes none.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // This assigns the field rather than FlockId so the setter does not mark the item
                 // dirty. The cast throws InvalidCastException unless the scalar is an Int32.

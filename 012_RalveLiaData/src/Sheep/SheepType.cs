@@ -124,7 +124,7 @@ namespace RalveLia.Data.Sheep
 
                 // The same command is reused for the identity query, so clearing removes the
                 // insert parameters first.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);// must return int (int) 
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);// must return int (int) 
                 cmd.Parameters.Clear();
                 // Writing the field rather than TypeId leaves the dirty flag untouched, and
                 // AcceptChanges follows once the key is known.

@@ -184,7 +184,7 @@ namespace RalveLia.Data.Stock
 
 				// The parameters are cleared because the identity query takes none and the insert
 				// values would otherwise be sent again.
-				command.CommandText = DataTool.DbConnectionType.GetLastIdentity(2);
+				command.CommandText = DataTool.DbConnectionType.GetLastIdentity(DataTool.DbConnectionType.OleDb);
 				command.Parameters.Clear();
 
 				// The field is written directly, so the new id does not mark the item dirty again.

@@ -142,7 +142,7 @@ namespace RalveLia.Data.Stock
                 // The new identity is read back on the same command, and so on the same
                 // connection, straight after the insert. The parameters are cleared first because
                 // the identity query takes none.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // The id is written to the field, not the property, so the dirty flag is not set
                 // again. AcceptChanges then marks the item as saved.

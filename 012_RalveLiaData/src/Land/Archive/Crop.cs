@@ -72,7 +72,7 @@ namespace RalveLia.Data.Land.Archive
 
                 // Reads back the identity after the insert on the same command and connection; the
                 // parameters are cleared because that query takes none.
-                command.CommandText = DbConnectionType.GetLastIdentity(2);
+                command.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 command.Parameters.Clear();
                 // The cast assumes the identity comes back as an Int32.
                 operationId = (int)command.ExecuteScalar();

@@ -72,7 +72,7 @@ namespace RalveLia.Data.Land.Archive
 				// Reads the identity from the last insert on this connection and overwrites
 				// operationId with it; the command must stay on the same connection for this to
 				// work.
-				cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+				cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
 				cmd.Parameters.Clear();
 				// A direct cast: this throws if the provider returns a non-Int32 type, unlike the
 				// Convert used in CtsCredential.

@@ -70,7 +70,7 @@ namespace RalveLia.Data.Land.Archive {
                 data.Logs.Database.Add(this.GetType().ToString(), cmd);
                 // Reads the last identity again; this table's key is supplied rather than
                 // generated, so operationId may be overwritten.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 operationId = (int)cmd.ExecuteScalar();
                 this.AcceptChanges();

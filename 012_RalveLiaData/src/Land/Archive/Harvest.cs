@@ -86,7 +86,7 @@ namespace RalveLia.Data.Land.Archive
 
                 // Reads back the identity of the last insert on this connection; the parameters
                 // are cleared because the identity query takes none.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
 
                 // The id is reassigned only after the insert has run, and AcceptChanges comes

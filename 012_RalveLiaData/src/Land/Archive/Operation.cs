@@ -182,7 +182,7 @@ namespace RalveLia.Data.Land.Archive {
                 data.Logs.Database.Add(this.GetType().ToString(), cmd);
                 // Replaces the insert text with a query for the identity just created on this same
                 // connection, so it must run before the connection closes.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // The identity query takes no parameters, so the insert parameters are removed
                 // first.
                 cmd.Parameters.Clear();

@@ -230,7 +230,7 @@ namespace RalveLia.Data.Land.Archive {
 
                 Logs.Database.Add(this.GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // The identity read after the second insert replaces operationId, so afterwards
                 // the field holds the key from the treatment insert.

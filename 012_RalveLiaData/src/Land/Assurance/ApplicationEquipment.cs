@@ -200,7 +200,7 @@ namespace RalveLia.Data.Land.Assurance
                 cmd.ExecuteNonQuery();
                 Logs.Database.Add(this.GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // The identity query takes no parameters, so the insert's parameters are removed
                 // first.
                 cmd.Parameters.Clear();

@@ -154,7 +154,7 @@ namespace RalveLia.Data.Land.Assurance
                 Logs.Database.Add(GetType().ToString(), cmd);
                 
                 // Parameters are cleared because the identity query takes none.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // The new id is written to the field, not the property, so the item is not marked
                 // dirty again before AcceptChanges.

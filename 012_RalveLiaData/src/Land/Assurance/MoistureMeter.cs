@@ -128,7 +128,7 @@ namespace RalveLia.Data.Land.Assurance {
 				Logs.Database.Add(this.GetType().ToString(), cmd);
 
 				//Update our identifier
-				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(2);
+				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(DataTool.DbConnectionType.OleDb);
 				// The identity query takes no parameters, so the insert's ones are cleared before
 				// it runs.
 				cmd.Parameters.Clear();

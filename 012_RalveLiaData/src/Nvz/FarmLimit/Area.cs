@@ -205,7 +205,7 @@ namespace RalveLia.Data.Nvz.FarmLimit
                 RalveLia.Data.Logs.Database.Add(this.GetType().ToString(), dbCmd);
 
                 //for single items we need the last used identity to find the primary key
-                dbCmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                dbCmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // The insert parameters are cleared so they are not sent with the identity query.
                 dbCmd.Parameters.Clear();
                 // Takes the AUTOINCREMENT key of the row just inserted; this depends on running on

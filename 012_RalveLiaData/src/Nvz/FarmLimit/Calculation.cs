@@ -200,7 +200,7 @@ namespace RalveLia.Data.Nvz.FarmLimit
                 Logs.Database.Add(this.GetType().ToString(), command);
 
                 // Get the ID of the newly inserted item and update local copy.
-                command.CommandText = DataTool.DbConnectionType.GetLastIdentity(2);
+                command.CommandText = DataTool.DbConnectionType.GetLastIdentity(DataTool.DbConnectionType.OleDb);
                 // The identity query takes no parameters, so the insert parameters are cleared
                 // first.
                 command.Parameters.Clear();

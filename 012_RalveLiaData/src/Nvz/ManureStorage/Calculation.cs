@@ -641,7 +641,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
         Logs.Database.Add(this.GetType().ToString(), cmd);
 
         // Refetch id
-        cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+        cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
         // The identity query takes no parameters, so the insert parameters must be cleared before
         // it runs.
         cmd.Parameters.Clear();

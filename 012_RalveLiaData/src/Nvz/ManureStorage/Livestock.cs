@@ -180,7 +180,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
                 cmd.ExecuteNonQuery();
                 Logs.Database.Add(this.GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // The identity query takes no parameters, so the insert's parameters are removed
                 // first.
                 cmd.Parameters.Clear();

@@ -108,7 +108,7 @@ namespace RalveLia.Data.Nvz.ManureStorage
 			
 				// Reads the AUTOINCREMENT id on the same command and connection directly after the
 				// insert. The parameters are cleared because the identity query takes none.
-				cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+				cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
 				cmd.Parameters.Clear();
 			
 				// Convert is used because the scalar's runtime type depends on the provider.

@@ -152,7 +152,7 @@ using RalveLia.Data.Logs;
                 // The insert never sends VesselId. The new key is read back on the same command
                 // once the insert parameters are cleared, so none of them go with the identity
                 // query.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
 
                 this.vesselId = Convert.ToInt32(cmd.ExecuteScalar());

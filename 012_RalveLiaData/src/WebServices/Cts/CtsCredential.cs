@@ -159,7 +159,7 @@ namespace RalveLia.Data.WebServices.Cts
 
 				// Must run on the same command and connection straight after the insert to get
 				// this row's identity.
-				cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+				cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
 				cmd.Parameters.Clear();
 				// Convert handles whatever numeric type the provider returns for the identity.
 				credentialId = Convert.ToInt32(cmd.ExecuteScalar());

@@ -187,7 +187,7 @@ namespace RalveLia.Data.WebServices.Cts
 
                 // The same command is reused to read back the new identity. The parameters must be
                 // cleared first so that the identity query does not carry the insert values.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
 
                 this.receiptId = (int)cmd.ExecuteScalar();

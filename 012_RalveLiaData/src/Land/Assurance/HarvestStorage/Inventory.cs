@@ -192,7 +192,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
                 Logs.Database.Add(GetType().ToString(), cmd);
                 // The identity query takes no parameters, so the insert parameters are cleared
                 // before it runs.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 cmd.Parameters.Clear();
                 // The key is set on the field, not the property, so taking the new id does not
                 // mark the item dirty again.

@@ -221,7 +221,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage
 
                 // The new identity is read on the same command and connection right after the
                 // insert, so it belongs to the row just written.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // The identity query takes no parameters, so the insert values are cleared first.
                 cmd.Parameters.Clear();
                 // The new key is written to the field, not the property, so it does not mark the

@@ -94,7 +94,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage {
 				Logs.Database.Add(this.GetType().ToString(), cmd);
 
 				//Update our identifier
-				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(2);
+				cmd.CommandText = DataTool.DbConnectionType.GetLastIdentity(DataTool.DbConnectionType.OleDb);
 				// The identity query takes no parameters, so the insert's ones are cleared first.
 				cmd.Parameters.Clear();
 				storeId = Convert.ToInt32(cmd.ExecuteScalar());

@@ -200,7 +200,7 @@ namespace RalveLia.Data.Land.Assurance.HarvestStorage {
 
                 Logs.Database.Add(this.GetType().ToString(), cmd);
 
-                cmd.CommandText = DbConnectionType.GetLastIdentity(2);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 // The insert parameters are cleared so they are not sent with the identity query.
                 cmd.Parameters.Clear();
                 // Convert.ToInt32 is used here because the identity query may not return a boxed
