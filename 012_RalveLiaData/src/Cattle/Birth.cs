@@ -36,7 +36,7 @@ namespace RalveLia.Data.Cattle
 		{
 			// Marks this transport event as a birth; the base class stores it as part of the
 			// event.
-			eventType = 130;
+			eventType = Enums.EventType.Birth;
 			movementDirection = 0;
 
 			calvingResult = 0;

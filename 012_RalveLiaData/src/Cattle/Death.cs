@@ -24,7 +24,7 @@ namespace RalveLia.Data.Cattle
         /// </summary>
         public Death()
         {
-            eventType = 100;
+            eventType = Enums.EventType.Death;
             movementDirection = 1;
             reason = string.Empty;
             disposalCost = 0;

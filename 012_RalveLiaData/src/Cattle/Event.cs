@@ -40,7 +40,7 @@ namespace RalveLia.Data.Cattle
          eventId = -1;
          eventGroup = -1;
          eventDate = Constants.BLANK_DATE;
-         eventType = -1;
+         eventType = Enums.EventType.Empty;
          weight = 0;
          notes = string.Empty;
       }

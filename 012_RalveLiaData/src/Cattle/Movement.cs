@@ -18,7 +18,7 @@ namespace RalveLia.Data.Cattle
         {
             // Event type code stored for movements; the base event logic uses it to tell movement
             // events apart.
-            eventType = 112;
+            eventType = Enums.EventType.MovementOn;
         }
 
         #region Database

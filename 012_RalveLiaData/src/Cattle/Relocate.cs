@@ -24,7 +24,7 @@ namespace RalveLia.Data.Cattle
         /// </summary>
         public Relocate()
         {
-            eventType = 910;
+            eventType = Enums.EventType.Relocate;
             movedFrom = -1;
             movedTo = -1;
             haulier = -1;

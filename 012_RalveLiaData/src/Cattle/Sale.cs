@@ -42,7 +42,7 @@ namespace RalveLia.Data.Cattle
       public Sale ()
       {
          // Sales always start with event type 120 instead of the -1 set by Event.
-         this.eventType = 120;
+         this.eventType = Enums.EventType.Sale;
          // The direction is set here again, on top of the default from Transport, so a sale always
          // starts with 1.
          this.movementDirection = 1;

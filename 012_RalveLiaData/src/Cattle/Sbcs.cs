@@ -21,7 +21,7 @@ namespace RalveLia.Data.Cattle
 		public Sbcs ()
 		{
 			// Event type 911 marks the event as one of these claims.
-			eventType = 911;
+			eventType = Enums.EventType.Sbcs;
 			claimedEartag = string.Empty;
 		}
 

@@ -157,7 +157,7 @@ namespace RalveLia.Data.Cattle
         public Service() : base()
         {
             // Event type code that marks the base event row as a service.
-            this.eventType = 902;
+            this.eventType = Enums.EventType.Service;
 
             bull = string.Empty;
             serviceAi = false;

@@ -60,7 +60,7 @@ namespace RalveLia.Data.Cattle
         public Treatment()
         {
             // event stuff
-            this.eventType = 905;
+            this.eventType = Enums.EventType.Treatment;
             this.endTreatmentDate = Constants.BLANK_DATE;
             this.treatmentReason = string.Empty;
             this.administeredBy = -1;

@@ -17,7 +17,7 @@ namespace RalveLia.Data.Cattle
         public Weight()
         {
             // Every weight is stored as an event of type 904.
-            eventType = 904;
+            eventType = Enums.EventType.Weight;
         }
 
         protected override void DbInsert()

@@ -31,7 +31,7 @@ namespace RalveLia.Data.Sheep
 		{
 			eventId = -1;
 			flockId = -1;
-			eventType = -1;
+			eventType = Enums.EventType.Empty;
 			eventDate = Constants.BLANK_DATE;
 			sheepTypeId = -1;
             qtyChange = 0;

@@ -21,7 +21,7 @@ namespace RalveLia.Data.Sheep
 		/// </summary>
 		public Found()
 		{
-			eventType = 11;
+			eventType = Enums.EventType.Found;
 			movementDirection = 0;
 
 			locationFound = String.Empty;

@@ -31,7 +31,7 @@ namespace RalveLia.Data.Sheep
 		/// </summary>
 		public Movement()
 		{
-			eventType = 14;
+			eventType = Enums.EventType.MovementOff;
 
 			this.holdingParnter = -1;
 		}

@@ -19,7 +19,7 @@ namespace RalveLia.Data.Sheep
         public Retainment()
         {
             // Event type 5 marks a retainment; -1 means no original type has been set yet.
-            eventType = 5;
+            eventType = Enums.EventType.Retainment;
             originalType = -1;
         }
 

@@ -29,7 +29,7 @@ namespace RalveLia.Data.Sheep
 			: base()
         {
             // 1001 is the event type code the base Event stores for this record.
-            eventType = 1001;
+            eventType = Enums.EventType.RetainmentDummy;
 
             changedTo = -1;
 			partnerId = -1;

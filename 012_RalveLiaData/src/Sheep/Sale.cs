@@ -24,7 +24,7 @@ namespace RalveLia.Data.Sheep
 		{
 			// Event type 6 marks a sale and direction 1 its movement; both are set here so every
 			// new sale carries them before it is saved.
-			eventType = 6;
+			eventType = Enums.EventType.Sale;
 			movementDirection = 1;
 			price = (decimal) 0;
             lotNumber = string.Empty;

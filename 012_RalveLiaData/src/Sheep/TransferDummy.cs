@@ -32,7 +32,7 @@ namespace RalveLia.Data.Sheep
             : base()
         {
             // Event type code that marks this event as the dummy half of a two-location transfer.
-            this.eventType = 1002;
+            this.eventType = Enums.EventType.TransferDummy;
             // -1 means no partner yet; saving in that state writes -1, which the PartnerId foreign
             // key to SheepTransfer would reject.
             this.partnerId = -1;
