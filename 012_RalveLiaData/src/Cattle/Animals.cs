@@ -113,7 +113,7 @@ namespace RalveLia.Data.Cattle
             DbParameterList parameterList = new DbParameterList();
             // The status is fixed to calved, so only calved breeding cows are compared against the
             // last-calved date.
-            parameterList.Add("@CattleStatus", System.Data.DbType.Int32, (int)Enums.CattleStatus.Cow);
+            parameterList.Add("@CattleStatus", System.Data.DbType.Int32, Enums.CattleStatus.Cow);
             parameterList.Add("@LastCalved", System.Data.DbType.DateTime, lastCalved);
             return new Animals(Load(parameterList, DataFactory.CreateQuery(AnimalFactory.SELECT_ALL, AnimalFactory.WHERE_STATUS_ONFARM_LASTCALVED(onFarm), "", "")));
         }
@@ -123,7 +123,7 @@ namespace RalveLia.Data.Cattle
             DbParameterList parameterList = new DbParameterList();
             // Same fixed calved status and date as LoadCowsCalvedOnFarm, but uses the not-calved
             // filter.
-            parameterList.Add("@CattleStatus", System.Data.DbType.Int32, (int)Enums.CattleStatus.Cow);
+            parameterList.Add("@CattleStatus", System.Data.DbType.Int32, Enums.CattleStatus.Cow);
             parameterList.Add("@LastCalved", System.Data.DbType.DateTime, lastCalved);
             return new Animals(Load(parameterList, DataFactory.CreateQuery(AnimalFactory.SELECT_ALL, AnimalFactory.WHERE_STATUS_ONFARM_NOTCALVED(onFarm), "", "")));
         }
@@ -131,7 +131,7 @@ namespace RalveLia.Data.Cattle
         public static Animals LoadCalvesBornOnFarmBetween(DateTime from, DateTime to)
         {
             DbParameterList parameterList = new DbParameterList();
-            parameterList.Add("@EventType", System.Data.DbType.Int32, (int)Enums.EventType.Birth);
+            parameterList.Add("@EventType", System.Data.DbType.Int32, Enums.EventType.Birth);
             parameterList.Add("@From", System.Data.DbType.DateTime, from);
             parameterList.Add("@To", System.Data.DbType.DateTime, to);
             // Both date bounds are inclusive. Only animals that have a Born event are returned, so
@@ -142,7 +142,7 @@ namespace RalveLia.Data.Cattle
         public static Animals LoadCalvesBornOnFarmBetweenDiedNoTag(DateTime from, DateTime to)
         {
             DbParameterList parameterList = new DbParameterList();
-            parameterList.Add("@CalvingResult", System.Data.DbType.Int32, (int)Enums.CalvingResult.DiedBeforeTag);
+            parameterList.Add("@CalvingResult", System.Data.DbType.Int32, Enums.CalvingResult.DiedBeforeTag);
             parameterList.Add("@From", System.Data.DbType.DateTime, from);
             parameterList.Add("@To", System.Data.DbType.DateTime, to);
             List<DataFactoryJoinArgs> joinList = new List<DataFactoryJoinArgs>();
@@ -220,13 +220,13 @@ namespace RalveLia.Data.Cattle
             DbParameterList parameterList = new DbParameterList();
             // Candidates are animals whose scheme is Unknown, Eligible or TooYoung. Any other scheme
             // value is left out.
-            return new Animals(Load(parameterList, DataFactory.CreateQuery(AnimalFactory.SELECT_ALL, "WHERE [CattleAnimal].[ScottishCalfScheme] IN (" + ((int)Enums.ScottishBeefCalfScheme.Unknown) + "," + ((int)Enums.ScottishBeefCalfScheme.Eligible) + "," + ((int)Enums.ScottishBeefCalfScheme.TooYoung) + ")", "", "")));
+            return new Animals(Load(parameterList, DataFactory.CreateQuery(AnimalFactory.SELECT_ALL, "WHERE [CattleAnimal].[ScottishCalfScheme] IN (" + Enums.ScottishBeefCalfScheme.Unknown + "," + Enums.ScottishBeefCalfScheme.Eligible + "," + Enums.ScottishBeefCalfScheme.TooYoung + ")", "", "")));
         }
 
         public static Animals LoadAssuranceEligible()
         {
             DbParameterList parameterList = new DbParameterList();
-            parameterList.Add("@NoAssurance", System.Data.DbType.Int32, (int)Common.Enums.LivestockAssurance.None);
+            parameterList.Add("@NoAssurance", System.Data.DbType.Int32, Common.Enums.LivestockAssurance.None);
             // The cutoff is ninety days before today at midnight. For example, run on 10 June, it
             // passes 12 March.
             parameterList.Add("@NinetyDays", System.Data.DbType.DateTime, DateTime.Today.AddDays(-90));
@@ -302,7 +302,7 @@ namespace RalveLia.Data.Cattle
         public static int CountAssuranceEligible()
         {
             DbParameterList parameterList = new DbParameterList();
-            parameterList.Add("@NoAssurance", System.Data.DbType.Int32, (int)Common.Enums.LivestockAssurance.None);
+            parameterList.Add("@NoAssurance", System.Data.DbType.Int32, Common.Enums.LivestockAssurance.None);
             // Uses the same ninety-day cutoff and NoAssurance value as LoadAssuranceEligible, so
             // the count matches that list.
             parameterList.Add("@NinetyDays", System.Data.DbType.DateTime, DateTime.Today.AddDays(-90));

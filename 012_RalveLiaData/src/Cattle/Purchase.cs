@@ -18,7 +18,7 @@ namespace RalveLia.Data.Cattle {
 		protected string saleReference;
 
 		public Purchase() : base() {
-			eventType = (int)Enums.EventType.Purchase;
+			eventType = Enums.EventType.Purchase;
 			movementDirection = (int)MovementDirectionType.Arrival;
 			price = new decimal(0);
 			previousOwner = -1;

@@ -192,7 +192,7 @@ namespace RalveLia.Data.Cattle {
             using (DbCommand cmd = connection.CreateCommand()) {
                 cmd.CommandText = @"" + select + @" FROM " + DataTool.DataFactory.GetFromTableString(tables) + @" " + where + @"";
                 cmd.AddParameter("@AnimalId",DbType.Int32).Value = animalId;
-                cmd.AddParameter("@OperationType", DbType.Int32).Value = (int)RalveLia.Data.Stock.Enums.UsageOperation.CattleTreatment;
+                cmd.AddParameter("@OperationType", DbType.Int32).Value = RalveLia.Data.Stock.Enums.UsageOperation.CattleTreatment;
                 using (DbDataReader reader = cmd.ExecuteReader()) {
                     while (reader.Read()) {
                         // The used quantity is converted into the purchase unit before dividing.

@@ -18,7 +18,7 @@ namespace RalveLia.Data.Land {
     public class Cultivation : Operation, IBatchableListItem {
 
         public Cultivation() {
-            this.operationType = (int)Enums.OperationType.Cultivation;
+            this.operationType = Enums.OperationType.Cultivation;
         }
 
         #region Persistence

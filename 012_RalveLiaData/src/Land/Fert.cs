@@ -58,7 +58,7 @@ namespace RalveLia.Data.Land {
         protected int planIncorporationDelay;
 
         public Fert() {
-            this.operationType = (int)Enums.OperationType.FertiliserApp;
+            this.operationType = Enums.OperationType.FertiliserApp;
             this.dataMode = 0;
             this.activeDataMode = 2;
             this.fertiliserType = 0;

@@ -28,7 +28,7 @@ namespace RalveLia.Data.Sheep
             {
                 // Removes every sheep movement except opening stock and the two NVZ stock records,
                 // so the stock baselines survive a reset.
-                c.CommandText = "DELETE * FROM [SheepEvent] WHERE [EventType] NOT IN (" + (int) SheepEventType.OpeningStock + "," + (int) SheepEventType.NtsClosingStock + "," + (int) SheepEventType.NtsOpeningStock + ")";
+                c.CommandText = "DELETE * FROM [SheepEvent] WHERE [EventType] NOT IN (" + SheepEventType.OpeningStock + "," + SheepEventType.NtsClosingStock + "," + SheepEventType.NtsOpeningStock + ")";
                 c.ExecuteNonQuery();
             }
 
@@ -36,7 +36,7 @@ namespace RalveLia.Data.Sheep
             {
                 // Opening stock rows are kept but their quantity change is zeroed, so they no
                 // longer add stock after the reset.
-                c.CommandText = "UPDATE [SheepEvent] SET [QtyChange] = 0 WHERE [EventType] = " + (int) SheepEventType.OpeningStock;
+                c.CommandText = "UPDATE [SheepEvent] SET [QtyChange] = 0 WHERE [EventType] = " + SheepEventType.OpeningStock;
                 c.ExecuteNonQuery();
             }
         }

@@ -18,7 +18,7 @@ namespace RalveLia.Data.Sheep
         /// <summary>
         /// Default constructor. Initialises a new instance.
         /// </summary>
-        public TagReplacement() { eventType = (int)SheepEventType.TagReplacement; tagsChanged = 0; 
+        public TagReplacement() { eventType = SheepEventType.TagReplacement; tagsChanged = 0; 
             // Tag strings start empty rather than null, so the database columns receive empty text
             // for a new event.
             originalTags = string.Empty; replacementTags = string.Empty; }

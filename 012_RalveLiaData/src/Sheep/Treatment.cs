@@ -46,7 +46,7 @@ namespace RalveLia.Data.Sheep
         {
             // Marks the base event record as a treatment, so the shared event row it writes is
             // tagged with this kind.
-            eventType = (int)Enums.EventType.Treatment;
+            eventType = Enums.EventType.Treatment;
             // The blank date stands for "no end date"; the withdrawal dates and the database
             // queries test for this exact value, so it must stay the same constant.
             endTreatmentDate = Constants.BLANK_DATE;
