@@ -93,10 +93,10 @@ namespace RalveLia.Cattle.Reports.CalfCollection
             // Clear first so repeated Validating events don't pile up duplicate errors on the
             // drop-down.
             ClearError(-1, ddAnimals);
-            if (ddAnimals.Empty) AddError(-1, ValidationMessage.MissingSelect("Animals", 0), ddAnimals, lblAnimals);
+            if (ddAnimals.Empty) AddError(-1, ValidationMessage.MissingSelect("Animals", Severity.Error), ddAnimals, lblAnimals);
             // A value of 0 relies on the animals passed to the constructor, so it fails when that
             // list is empty.
-            if (ddAnimals.Value == 0 && !animals.Any()) AddError(-1, new ValidationItem("No animals selected", 0), ddAnimals, lblAnimals);
+            if (ddAnimals.Value == 0 && !animals.Any()) AddError(-1, new ValidationItem("No animals selected", Severity.Error), ddAnimals, lblAnimals);
         }
         #endregion
 

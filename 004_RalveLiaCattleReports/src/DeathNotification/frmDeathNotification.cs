@@ -39,7 +39,7 @@ namespace RalveLia.Cattle.Reports.DeathNotification
         {
             // Clears first so an earlier missing-choice error goes away once a choice is made.
             this.ClearError(-1, this.radService);
-            if (this.radService.IsEmpty) AddError(-1, ValidationMessage.MissingSelect("Destination", 0), this.radService, this.lblService);
+            if (this.radService.IsEmpty) AddError(-1, ValidationMessage.MissingSelect("Destination", Severity.Error), this.radService, this.lblService);
         }
 
         private void OnNavigateControl(object sender, KeyEventArgs e)

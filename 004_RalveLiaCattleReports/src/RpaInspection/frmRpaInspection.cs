@@ -117,7 +117,7 @@ namespace RalveLia.Cattle.Reports.RpaInspection
             ClearError(-1, chkAnimals);
             if (!chkAnimals.Checked && !chkMovements.Checked)
             {
-                AddError(-1, new ValidationItem("Please select at least one page to include", 0),
+                AddError(-1, new ValidationItem("Please select at least one page to include", Severity.Error),
                     chkAnimals, lblAnimals);
             }
         }

@@ -105,7 +105,7 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
             ClearError(-1, ddAnimals);
 
             if (ddAnimals.Empty)
-                AddError(-1, ValidationMessage.MissingSelect("Animals", 0), ddAnimals, lblAnimals);
+                AddError(-1, ValidationMessage.MissingSelect("Animals", Severity.Error), ddAnimals, lblAnimals);
             else
             {
                 // Reporting on the passed-in selection with an empty list would produce nothing,
@@ -113,7 +113,7 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
                 if (ddAnimals.Value == AnimalsSelected
                     && !animals.Any())
                 {
-                    AddError(-1, new ValidationItem("No animals selected", 0), ddAnimals, lblAnimals);
+                    AddError(-1, new ValidationItem("No animals selected", Severity.Error), ddAnimals, lblAnimals);
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
             ClearError(-1, ddSortOrder);
 
             if (ddSortOrder.Empty)
-                AddError(-1, ValidationMessage.MissingSelect("Sort by", 0), ddSortOrder, lblSortOrder);
+                AddError(-1, ValidationMessage.MissingSelect("Sort by", Severity.Error), ddSortOrder, lblSortOrder);
         }
 
         private void Slaughterhouse_Validation()
@@ -132,7 +132,7 @@ namespace RalveLia.Cattle.Reports.SlaughterReport
 
             // Required only for purchased animals, matching when pnlPurchasedFrom is visible.
             if (ddAnimals.Value == AnimalsPurchased && ddSlaughterhouse.Empty)
-                AddError(-1, ValidationMessage.MissingSelect("Slaughterhouse", 0), ddSlaughterhouse, lblSlaughterhouse);
+                AddError(-1, ValidationMessage.MissingSelect("Slaughterhouse", Severity.Error), ddSlaughterhouse, lblSlaughterhouse);
         }
 
         #endregion Validation

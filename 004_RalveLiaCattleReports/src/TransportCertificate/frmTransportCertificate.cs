@@ -63,7 +63,7 @@ namespace RalveLia.Cattle.Reports.TransportCertificate
 
             if (ddFormat.Empty)
             {
-                AddError(-1, MissingSelect("Format", 0), ddFormat, lblFormat);
+                AddError(-1, MissingSelect("Format", Severity.Error), ddFormat, lblFormat);
             }
         }
 

@@ -71,7 +71,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Generic
       // reports.
       if (optGenericSex.IsEmpty == true)
       {
-        AddError(ValidationMessage.MissingSelect("Sex column",0),optGenericSex, lblSex);
+        AddError(ValidationMessage.MissingSelect("Sex column",Severity.Error),optGenericSex, lblSex);
       }
     }
 
