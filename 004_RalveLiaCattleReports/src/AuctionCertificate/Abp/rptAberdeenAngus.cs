@@ -94,29 +94,27 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.Abp {
 
                 Fields[$"Eartag{i + 1}"].Value = group[i].Eartag;
                 Fields[$"Sire{i + 1}"].Value = group[i].Sire;
-                // The status is stored as a short, so each enum member is cast before it is
-                // compared.
                 switch (group[i].CattleStatus) {
-                    case (short) CattleStatus.CullCow:
-                    case (short) CattleStatus.ForeignAI:
-                    case (short) CattleStatus.BullCalf:
+                    case CattleStatus.CullCow:
+                    case CattleStatus.ForeignAI:
+                    case CattleStatus.BullCalf:
                         // Age is taken on the day before the event date. An animal of 15 months on
                         // that day shows YB, and one of 16 months or more shows MB.
                         Fields[$"Sex{i + 1}"].Value = group[i].Animal.AgeInMonthsOn(group[i].EventDate.AddDays(-1)) < 16 ? "YB" : "MB";
                         // This continue moves on to the next row of the loop, not out of the
                         // switch.
                         continue;
-                    case (short) CattleStatus.Heifer:
-                    case (short) CattleStatus.HeiferWithCalf:
-                    case (short) CattleStatus.InCalfHeifer:
-                    case (short) CattleStatus.YoungHeiferCalf:
+                    case CattleStatus.Heifer:
+                    case CattleStatus.HeiferWithCalf:
+                    case CattleStatus.InCalfHeifer:
+                    case CattleStatus.YoungHeiferCalf:
                         Fields[$"Sex{i + 1}"].Value = "H";
                         continue;
-                    case (short) CattleStatus.CowWithCalf:
+                    case CattleStatus.CowWithCalf:
                         Fields[$"Sex{i + 1}"].Value = "C";
                         continue;
-                    case (short) CattleStatus.StoreBull:
-                    case (short) CattleStatus.StoreCow:
+                    case CattleStatus.StoreBull:
+                    case CattleStatus.StoreCow:
                         Fields[$"Sex{i + 1}"].Value = "S";
                         continue;
                     default:
