@@ -180,7 +180,7 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.RallaVio
     internal static class CattleStatus
     {
         public const int MaleCalf = Status.Steer;
-        public const int FheifeCalf = StatusCode.NoCode;
+        public const int HeiferCalf = StatusCode.NoCode;
         public const int MaleYearling = Status.BullCalf;
         public const int HeiferYearling = Status.BullBeef;
         public const int Bull = Status.StockBull;

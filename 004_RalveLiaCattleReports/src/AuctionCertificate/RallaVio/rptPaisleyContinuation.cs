@@ -119,28 +119,28 @@ namespace RalveLia.Cattle.Reports.AuctionCertificate.RallaVio
 
             switch (sale.CattleStatusAtEvent)
             {
-                case (int)CattleStatus.MaleCalf:
-                case (int)CattleStatus.FheifeCalf:
+                case CattleStatus.MaleCalf:
+                case CattleStatus.HeiferCalf:
                     Fields["Status"].Value = "STR";
                     break;
 
-                case (int)CattleStatus.MaleYearling:
-                case (int)CattleStatus.HeiferYearling:
+                case CattleStatus.MaleYearling:
+                case CattleStatus.HeiferYearling:
                     Fields["Status"].Value = "YB";
                     break;
 
-                case (int)CattleStatus.Bull:
+                case CattleStatus.Bull:
                     Fields["Status"].Value = "BULL";
                     break;
 
-                case (int)CattleStatus.MilkingCow:
+                case CattleStatus.MilkingCow:
                     Fields["Status"].Value = "COW";
                     break;
 
-                case (int)CattleStatus.HeiferInCalf:
-                case (int)CattleStatus.HeiferOpen:
-                case (int)CattleStatus.HeiferInPart:
-                case (int)CattleStatus.IncompleteCalving:
+                case CattleStatus.HeiferInCalf:
+                case CattleStatus.HeiferOpen:
+                case CattleStatus.HeiferInPart:
+                case CattleStatus.IncompleteCalving:
                     Fields["Status"].Value = "HFR";
                     break;
 
