@@ -122,7 +122,7 @@ namespace RalveLia.Cattle.Reports
         }
 
         /// <summary>
-        /// Records each of the messages a settings panel returned on the given page.
+        /// Clears the messages shown for each of the given controls.
         /// </summary>
         protected void ClearError(params Control[] controls)
         {
@@ -135,6 +135,9 @@ namespace RalveLia.Cattle.Reports
             base.AddError(validation, control, message);
         }
 
+        /// <summary>
+        /// Records each of the messages a settings panel returned on the given page.
+        /// </summary>
         protected void AddErrorRange(int page, List<ValidationItem> items)
         {
             foreach (ValidationItem item in items)
