@@ -15,7 +15,7 @@ namespace DataTool.Eartag
         {
             if (rawTag == string.Empty)
             {
-                return new StyleDataPair(99, string.Empty);
+                return new StyleDataPair(Style.FREE_TEXT, string.Empty);
             }
 
             // Upper-casing first lets lower-case "uk" or "ie" prefixes match.
@@ -29,15 +29,15 @@ namespace DataTool.Eartag
             {
                 if (System.Text.RegularExpressions.Regex.IsMatch(trimmed, @"UK9[0-9]{11}"))
                 {
-                    return new StyleDataPair(11, trimmed); // NI tag with spaces
+                    return new StyleDataPair(Style.NORTHERN_IRISH, trimmed); // NI tag with spaces
                 }
                 if (System.Text.RegularExpressions.Regex.IsMatch(trimmed, @"UK[0-9]{12}"))
                 {
-                    return new StyleDataPair(10, trimmed); // GB tag with spaces
+                    return new StyleDataPair(Style.BRITISH, trimmed); // GB tag with spaces
                 }
                 if (System.Text.RegularExpressions.Regex.IsMatch(trimmed, @"IE[0-9]{12}"))
                 {
-                    return new StyleDataPair(12, trimmed); // Eire tag with spaces
+                    return new StyleDataPair(Style.EIRE, trimmed); // Eire tag with spaces
                 }
             }
 
@@ -50,15 +50,15 @@ namespace DataTool.Eartag
             {
                 if (System.Text.RegularExpressions.Regex.IsMatch(strippedTag, @"UK9[0-9]{11}"))
                 {
-                    return new StyleDataPair(11, strippedTag); // NI tag
+                    return new StyleDataPair(Style.NORTHERN_IRISH, strippedTag); // NI tag
                 }
                 if (System.Text.RegularExpressions.Regex.IsMatch(strippedTag, @"UK[0-9]{12}"))
                 {
-                    return new StyleDataPair(10, strippedTag); // GB tag
+                    return new StyleDataPair(Style.BRITISH, strippedTag); // GB tag
                 }
                 if (System.Text.RegularExpressions.Regex.IsMatch(strippedTag, @"IE[0-9]{12}"))
                 {
-                    return new StyleDataPair(12, strippedTag); // Eire tag
+                    return new StyleDataPair(Style.EIRE, strippedTag); // Eire tag
                 }
             }
 
@@ -66,20 +66,20 @@ namespace DataTool.Eartag
             {
                 if (System.Text.RegularExpressions.Regex.IsMatch(rawTag, @"UK9[0-9]{11}"))
                 {
-                    return new StyleDataPair(11, rawTag); // NI tag
+                    return new StyleDataPair(Style.NORTHERN_IRISH, rawTag); // NI tag
                 }
                 if (System.Text.RegularExpressions.Regex.IsMatch(rawTag, @"UK[0-9]{12}"))
                 {
-                    return new StyleDataPair(10, rawTag); // GB tag
+                    return new StyleDataPair(Style.BRITISH, rawTag); // GB tag
                 }
                 if (System.Text.RegularExpressions.Regex.IsMatch(rawTag, @"IE[0-9]{12}"))
                 {
-                    return new StyleDataPair(12, rawTag); // Eire tag
+                    return new StyleDataPair(Style.EIRE, rawTag); // Eire tag
                 }
             }
 
             // Unrecognised input comes back upper-cased but neither trimmed nor stripped.
-            return new StyleDataPair(99, rawTag);
+            return new StyleDataPair(Style.FREE_TEXT, rawTag);
         }
 
         /// <summary>
@@ -131,19 +131,19 @@ namespace DataTool.Eartag
         {
             switch (tagStyle)
             {
-                case 10: // GB tag
+                case Style.BRITISH: // GB tag
                     if (eartag.Length != 14)
                     {
                         return false;
                     }
                     return eartag.Substring(8, 1) == CheckDigitBritish(eartag).ToString();
-                case 11: // NI tag
+                case Style.NORTHERN_IRISH: // NI tag
                     if (eartag.Length != 14)
                     {
                         return false;
                     }
                     return eartag.Substring(13, 1) == CheckDigitNorthernIrish(eartag).ToString();
-                case 12: // Eire tag
+                case Style.EIRE: // Eire tag
                     if (eartag.Length != 14)
                     {
                         return false;
@@ -162,11 +162,11 @@ namespace DataTool.Eartag
         {
             switch (tagStyle)
             {
-                case 10: // GB tag
+                case Style.BRITISH: // GB tag
                     return CheckDigitBritish(eartag);
-                case 11: // NI tag
+                case Style.NORTHERN_IRISH: // NI tag
                     return CheckDigitNorthernIrish(eartag);
-                case 12: // Eire tag
+                case Style.EIRE: // Eire tag
                     return CheckDigitEire(eartag, false);
                 default: // Unknown
                     return 0;

@@ -362,19 +362,19 @@ namespace DevTool.Controls.Eartag
 
 			switch (format)
 			{
-                case 10:
+                case DataTool.Eartag.Style.BRITISH:
 					this.pnlBritish.Visible = enabled;
 					this.britishEnabled = enabled;;
 					break;
-                case 11:
+                case DataTool.Eartag.Style.NORTHERN_IRISH:
 					this.pnlNi.Visible = enabled;
 					this.niEnabled = enabled;
 					break;
-                case 12:
+                case DataTool.Eartag.Style.EIRE:
 					this.pnlEire.Visible = enabled;
 					this.eireEnabled = enabled;
 					break;
-                case 99:
+                case DataTool.Eartag.Style.FREE_TEXT:
 					this.pnlFreeText.Visible = enabled;
 					this.genericEnabled = enabled;
 					break;
@@ -424,7 +424,7 @@ namespace DevTool.Controls.Eartag
 			// FormatEnabled uses for the same mode.
 			if (ModeChanged != null)
 			{
-				ModeChanged(this, new ModeChangedEventArgs(10));
+				ModeChanged(this, new ModeChangedEventArgs(DataTool.Eartag.Style.BRITISH));
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace DevTool.Controls.Eartag
 		{
 			if (ModeChanged != null)
 			{
-				ModeChanged(this, new ModeChangedEventArgs(11));
+				ModeChanged(this, new ModeChangedEventArgs(DataTool.Eartag.Style.NORTHERN_IRISH));
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace DevTool.Controls.Eartag
 		{
 			if (ModeChanged != null)
 			{
-				ModeChanged(this, new ModeChangedEventArgs(12));
+				ModeChanged(this, new ModeChangedEventArgs(DataTool.Eartag.Style.EIRE));
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace DevTool.Controls.Eartag
 		{
 			if (ModeChanged != null)
 			{
-                ModeChanged(this, new ModeChangedEventArgs(99));
+                ModeChanged(this, new ModeChangedEventArgs(DataTool.Eartag.Style.FREE_TEXT));
 			}
 		}
 		#endregion
