@@ -210,7 +210,7 @@ namespace DataTool
                 dbCommand.ExecuteNonQuery();
 
                 // Set this object's primary key to the last primary key that has just been inserted
-                dbCommand.CommandText = DbConnectionType.GetLastIdentity(2);
+                dbCommand.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
                 dbCommand.Parameters.Clear();
                 // The item rows below need this id as their foreign key, so it must be read before
                 // they are inserted.
