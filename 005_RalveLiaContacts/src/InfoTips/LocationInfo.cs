@@ -146,17 +146,17 @@ namespace RalveLia.Contacts.InfoTips
 
                 // This run indents the later address lines so they sit under the text after
                 // "Address: ".
-                string soSomeSpaces = "&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;"; // 15 spaces
+                string addressIndent = "&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;&edsp;"; // 15 spaces
                 System.Text.StringBuilder tipText = new System.Text.StringBuilder();
                 tipText.Append("<span style=\"font-family:Arial; font-size:10pt;\">");
                 tipText.Append("Holding Number: ").Append(location.HoldingNumber == string.Empty ? "-" : Esc(HoldingNumber.Format(location.HoldingNumber, '/'))).Append("<br/>");  // HoldingNumber stored without separator, formatted for display
                 tipText.Append("Address: ").Append(Esc(location.Address1)).Append("<br/>");
                 // Empty address lines and postcode are skipped, so no blank rows appear.
-                if (location.Address2 != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Address2)).Append("<br/>");
-                if (location.Address3 != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Address3)).Append("<br/>");
-                if (location.Address4 != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Address4)).Append("<br/>");
-                if (location.Address5 != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Address5)).Append("<br/>");
-                if (location.Postcode != string.Empty) tipText.Append(soSomeSpaces).Append(Esc(location.Postcode)).Append("<br/>");
+                if (location.Address2 != string.Empty) tipText.Append(addressIndent).Append(Esc(location.Address2)).Append("<br/>");
+                if (location.Address3 != string.Empty) tipText.Append(addressIndent).Append(Esc(location.Address3)).Append("<br/>");
+                if (location.Address4 != string.Empty) tipText.Append(addressIndent).Append(Esc(location.Address4)).Append("<br/>");
+                if (location.Address5 != string.Empty) tipText.Append(addressIndent).Append(Esc(location.Address5)).Append("<br/>");
+                if (location.Postcode != string.Empty) tipText.Append(addressIndent).Append(Esc(location.Postcode)).Append("<br/>");
                 // Telephone and mobile rows always appear, even when blank.
                 tipText.Append("Telephone: ").Append(Esc(location.Telephone)).Append("<br/>");
                 tipText.Append("Mobile: ").Append(Esc(location.Mobile));
