@@ -1,5 +1,5 @@
 // Stand-in for the CommStudio serial library (namespace CommStudio.Connections), written over
-// System.IO.Ports.SerialPort. It holds only the members the EID readers in 008_RalveLiaEid
+// System.IO.Ports.SerialPort. It holds only the members the EID readers in RalveLia.Eid
 // (Tagie/Tagie1.cs, RealTrace/Rt100.cs) call: a serial connection with its options, timed reads
 // of text, byte and text writes, and a DataAvailable event raised when bytes arrive.
 using System;
