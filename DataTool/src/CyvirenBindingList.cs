@@ -198,7 +198,6 @@ namespace DataTool
         /// <param name="item">Item to be removed from the list.</param>
         public new void Remove(T item)
         {
-            int clrIndex = this.unfilteredItems.IndexOf(item);
             base.Remove(item);
             this.unfilteredItems.Remove(item);
         }
