@@ -561,28 +561,28 @@ namespace RalveLia.Exchange.Importer.RalveLia2
         public void CattleBcms()
         {
             Dictionary<int, int> statusLookup = new Dictionary<int,int>();
-            statusLookup.Add(1, 0);
-            statusLookup.Add(2, 200);
-            statusLookup.Add(3, 100);
-            statusLookup.Add(10, 500);
-            statusLookup.Add(11, 500);
-            statusLookup.Add(100, 602);
-            statusLookup.Add(101, 602);
-            statusLookup.Add(102, 602);
+            statusLookup.Add(1, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Unsent);
+            statusLookup.Add(2, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Sent);
+            statusLookup.Add(3, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Pending);
+            statusLookup.Add(10, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Complete);
+            statusLookup.Add(11, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Complete);
+            statusLookup.Add(100, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Cancelled);
+            statusLookup.Add(101, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Cancelled);
+            statusLookup.Add(102, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Cancelled);
 
             Dictionary<int, int> typeLookup = new Dictionary<int, int>();
-            typeLookup.Add(1, 0);
-            typeLookup.Add(2, 100);
-            typeLookup.Add(3, 100);
-            typeLookup.Add(4, 100);
-            typeLookup.Add(5, 100);
+            typeLookup.Add(1, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationType.Passport);
+            typeLookup.Add(2, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationType.Movement);
+            typeLookup.Add(3, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationType.Movement);
+            typeLookup.Add(4, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationType.Movement);
+            typeLookup.Add(5, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationType.Movement);
 
             Dictionary<int, int> sendStyleLookup = new Dictionary<int, int>();
-            sendStyleLookup.Add(0, 0);
-            sendStyleLookup.Add(1, 4);
-            sendStyleLookup.Add(2, 5);
-            sendStyleLookup.Add(3, 1);
-            sendStyleLookup.Add(4, 2);
+            sendStyleLookup.Add(0, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationMethod.None);
+            sendStyleLookup.Add(1, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationMethod.Paper);
+            sendStyleLookup.Add(2, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationMethod.Sis);
+            sendStyleLookup.Add(3, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationMethod.Ctws);
+            sendStyleLookup.Add(4, RalveLia.Data.WebServices.Cts.Enums.CtsApplicationMethod.CtsOnline);
 
             // Maps old BCMS MoveType to the event-type number used in bcmsEventLookup keys. 130,
             // 120 and 110 match the keys written by the birth, sale and purchase imports. No
@@ -640,17 +640,17 @@ namespace RalveLia.Exchange.Importer.RalveLia2
                         cts.ReceiptNumber = ((string)row["ReceiptNum"]).Truncate(20);
                         // An unknown AppStatus is stored as 602, the same value old statuses 100
                         // to 102 map to.
-                        cts.Status = statusLookup.TryGetValue((int)row["AppStatus"], out tmpInt) ? tmpInt : 602;
+                        cts.Status = statusLookup.TryGetValue((int)row["AppStatus"], out tmpInt) ? tmpInt : RalveLia.Data.WebServices.Cts.Enums.CtsApplicationStatus.Cancelled;
                         cts.TransactionId = ((string)row["TxnId"]).Truncate(50);
                         cts.TransactionRow = (int)row["TxnRow"];
                         cts.IWarn = (bool)row["IgnoreFlag"];
                         cts.SubmissionDate = ConvertDateTime(row["SentDate"]);
                         // MoveType 1 maps to application type 0. Types 2 to 5 and any unknown type
                         // map to 100.
-                        cts.ApplicationType = typeLookup.TryGetValue((int)row["MoveType"], out tmpInt) ? tmpInt : 100;
+                        cts.ApplicationType = typeLookup.TryGetValue((int)row["MoveType"], out tmpInt) ? tmpInt : RalveLia.Data.WebServices.Cts.Enums.CtsApplicationType.Movement;
                         // SentStyle is renumbered rather than copied, for example old 1 becomes 4
                         // and old 3 becomes 1. An unknown style becomes 0.
-                        cts.ApplicationMethod = sendStyleLookup.TryGetValue((int)row["SentStyle"], out tmpInt) ? tmpInt : 0;
+                        cts.ApplicationMethod = sendStyleLookup.TryGetValue((int)row["SentStyle"], out tmpInt) ? tmpInt : RalveLia.Data.WebServices.Cts.Enums.CtsApplicationMethod.None;
                         cts.Update();
                     }
                     else
