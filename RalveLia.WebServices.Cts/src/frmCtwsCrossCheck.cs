@@ -310,15 +310,15 @@ namespace RalveLia.WebServices.Cts
 
         private void btnReceipt_Click(object sender, EventArgs e)
         {
-            // Counter keys identify receipt lines. Key 5 is never added, so the receipt carries no
-            // parentage count.
+            // Counter keys identify receipt lines. Parentage is never added, so the receipt carries
+            // no parentage count.
             Dictionary<int, int> counters = new Dictionary<int, int>();
-            counters.Add(1, this.crossCheck.FmOnly.Count);
-            counters.Add(2, this.crossCheck.CtsOnly.Count);
-            counters.Add(3, this.crossCheck.Core.Count);
-            counters.Add(4, this.crossCheck.Eartags.Count);
-            counters.Add(6, this.crossCheck.QueriedAnimals.Count);
-            counters.Add(7, this.crossCheck.QueriedMovements.Count);
+            counters.Add(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.OnRalveLia, this.crossCheck.FmOnly.Count);
+            counters.Add(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.OnCts, this.crossCheck.CtsOnly.Count);
+            counters.Add(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.Differences, this.crossCheck.Core.Count);
+            counters.Add(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.Eartags, this.crossCheck.Eartags.Count);
+            counters.Add(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.QueriedAnimals, this.crossCheck.QueriedAnimals.Count);
+            counters.Add(RalveLia.Data.WebServices.Cts.Enums.CtsCrossCheckSection.QueriedMovements, this.crossCheck.QueriedMovements.Count);
 
             // Holding numbers are formatted with '/' as the separator for the receipt.
             List<string> holdingNumbers = this.onHoldings.Select(item => HoldingNumber.Format(item.HoldingNumber, '/')).ToList();
@@ -749,12 +749,12 @@ namespace RalveLia.WebServices.Cts
 
                             // The old tag is kept here because Fm.Eartag is overwritten next. The
                             // progeny lookup and the comparisons below need the old value.
-                            string origninalEartag = diff.Fm.Eartag;
+                            string originalEartag = diff.Fm.Eartag;
 
                             diff.Fm.Eartag = diff.CtsEartag;
-                            // Style 99 is set on every tag rewritten to the CTS form, here and on
-                            // the parent fields below.
-                            diff.Fm.EartagStyle = 99;
+                            // The free text style is set on every tag rewritten to the CTS form,
+                            // here and on the parent fields below.
+                            diff.Fm.EartagStyle = DataTool.Eartag.Style.FREE_TEXT;
                             diff.Fm.Update();
                             diff.Fm.ReSync();
                             AnimalChangeListener.EditAnimal(diff.Fm);
@@ -762,30 +762,30 @@ namespace RalveLia.WebServices.Cts
                             // One animal can name the old tag under several roles, so each parent
                             // field is checked separately and all matches are changed before a
                             // single update.
-                            foreach (Animal animal in Animals.LoadAllParentTags(origninalEartag))
+                            foreach (Animal animal in Animals.LoadAllParentTags(originalEartag))
                             {
-                                if (animal.GeneticDam == origninalEartag)
+                                if (animal.GeneticDam == originalEartag)
                                 {
                                     animal.GeneticDam = diff.CtsEartag;
-                                    animal.GeneticDamStyle = 99;
+                                    animal.GeneticDamStyle = DataTool.Eartag.Style.FREE_TEXT;
                                 }
 
-                                if (animal.Sire == origninalEartag)
+                                if (animal.Sire == originalEartag)
                                 {
                                     animal.Sire = diff.CtsEartag;
-                                    animal.SireStyle = 99;
+                                    animal.SireStyle = DataTool.Eartag.Style.FREE_TEXT;
                                 }
 
-                                if (animal.EtSurrogateDam == origninalEartag)
+                                if (animal.EtSurrogateDam == originalEartag)
                                 {
                                     animal.EtSurrogateDam = diff.CtsEartag;
-                                    animal.EtSurrogateDamStyle = 99;
+                                    animal.EtSurrogateDamStyle = DataTool.Eartag.Style.FREE_TEXT;
                                 }
 
-                                if (animal.SetOnDam == origninalEartag)
+                                if (animal.SetOnDam == originalEartag)
                                 {
                                     animal.SetOnDam = diff.CtsEartag;
-                                    animal.SetOnDamStyle = 99;
+                                    animal.SetOnDamStyle = DataTool.Eartag.Style.FREE_TEXT;
                                 }
 
                                 animal.Update();
