@@ -12,11 +12,11 @@ namespace RalveLia.WeighScale
 		{
 			switch (reader)
 			{
-				case 0: // Emulator
+				case RalveLia.Data.WeighScale.Enums.WeighScaleReader.Emulator:
 					return new Emulator.EmulatorReader();
-				case 1: // TruTest
+				case RalveLia.Data.WeighScale.Enums.WeighScaleReader.Xr3000Csv:
 					return new Xr3000Csv();
-				case 3: // EziWeigh 6
+				case RalveLia.Data.WeighScale.Enums.WeighScaleReader.EziWeigh6Csv:
 					return new EziWeigh6();
 				default:
 					return null;

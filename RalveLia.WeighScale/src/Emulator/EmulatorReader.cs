@@ -61,7 +61,7 @@ namespace RalveLia.WeighScale.Emulator
 
 		public ReadResults Erase()
 		{
-			return new ReadResults(3);
+			return new ReadResults(RalveLia.Data.WeighScale.Enums.ResultType.None);
 		}
 
 		/// <summary>
@@ -82,8 +82,7 @@ namespace RalveLia.WeighScale.Emulator
 					ScaleItem item = new ScaleItem();
 					item.RawData = line;
 					item.EarTag = parts[0];
-					// 0 is the emulator's key in Reader.GetReader.
-					item.Reader = 0;
+					item.Reader = RalveLia.Data.WeighScale.Enums.WeighScaleReader.Emulator;
 					item.Group = parts[1];
 					item.Weight = decimal.Parse(parts[2]);
 					items.Add(item);

@@ -59,7 +59,7 @@ namespace RalveLia.WeighScale.TruTest
 
 		public ReadResults Erase()
 		{
-			return new ReadResults(3);
+			return new ReadResults(RalveLia.Data.WeighScale.Enums.ResultType.None);
 		}
 
 		/// <summary>
@@ -93,8 +93,7 @@ namespace RalveLia.WeighScale.TruTest
 				while (csv_reader.ReadNextRecord())
 				{
 					ScaleItem item = new ScaleItem();
-					// 3 matches this reader's key in Reader.GetReader.
-					item.Reader = 3;
+					item.Reader = RalveLia.Data.WeighScale.Enums.WeighScaleReader.EziWeigh6Csv;
 					for (int i = 0; i < csv_reader.FieldCount; i++)
 					{
 						switch (headers[i])

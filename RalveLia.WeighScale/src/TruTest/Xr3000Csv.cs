@@ -64,7 +64,7 @@ namespace RalveLia.WeighScale.TruTest
 
 		public ReadResults Erase()
 		{
-			return new RalveLia.Data.WeighScale.ReadResults(3);
+			return new RalveLia.Data.WeighScale.ReadResults(RalveLia.Data.WeighScale.Enums.ResultType.None);
 		}
 
 		/// <summary>
@@ -98,8 +98,7 @@ namespace RalveLia.WeighScale.TruTest
 				while (csv_reader.ReadNextRecord())
 				{
 					ScaleItem item = new ScaleItem();
-					// 1 is this reader's key in Reader.GetReader.
-					item.Reader = 1;
+					item.Reader = RalveLia.Data.WeighScale.Enums.WeighScaleReader.Xr3000Csv;
 					for (int i = 0; i < csv_reader.FieldCount; i++)
 					{
 						switch (headers[i])
