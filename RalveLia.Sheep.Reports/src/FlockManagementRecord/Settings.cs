@@ -26,7 +26,7 @@ namespace RalveLia.Sheep.Reports.FlockManagementRecord
 
     #region Defines
     /// <summary>
-    /// Values for Format; the constructor's default of 0 matches ALL.
+    /// Values for Format; the constructor's default is ALL.
     /// </summary>
     public class Formats
     {
@@ -41,14 +41,14 @@ namespace RalveLia.Sheep.Reports.FlockManagementRecord
     public Settings()
     {
       //initialise the settings
-      format = 0; //0 = all , 1 = flock , 2 = holding
+      format = Formats.ALL;
       // Flock, holding and tags start at -1 until a value is picked.
       flock = -1;
       holding = -1;
       tags = -1;
       // Tags are shown up to 30 characters unless changed.
       tagsLength = 30;
-      addressType = 1;
+      addressType = RalveLia.Data.Contacts.Enums.AddressType.Short;
       // Both dates start at Constants.BLANK_DATE rather than a real date, so readers should
       // compare against that value.
       dateFrom = Constants.BLANK_DATE;

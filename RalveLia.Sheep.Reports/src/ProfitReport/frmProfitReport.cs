@@ -112,7 +112,7 @@ namespace RalveLia.Sheep.Reports.ProfitReport
             // Sheep) and -1 (nothing chosen), hides both pickers and shows "N/A".
             switch (ddFormat.Value)
             {
-                case 1:
+                case Settings.Formats.FLOCK:
                     // Each assignment sets a label's visibility and shows the matching dropdown as
                     // its opposite, so exactly one of each dropdown/"N/A" pair is visible at a
                     // time.
@@ -123,7 +123,7 @@ namespace RalveLia.Sheep.Reports.ProfitReport
                     lblHolding.StyleSetName = "OptionalLabel";
                     break;
 
-                case 2:
+                case Settings.Formats.HOLDING:
                     ddFlock.Visible = !(lblNoFlock.Visible = true);
                     ddHolding.Visible = !(lblNoHolding.Visible = false);
 
@@ -131,7 +131,7 @@ namespace RalveLia.Sheep.Reports.ProfitReport
                     lblHolding.StyleSetName = "MandatoryLabel";
                     break;
 
-                case 3:
+                case Settings.Formats.BOTH:
                     ddFlock.Visible = !(lblNoFlock.Visible = false);
                     ddHolding.Visible = !(lblNoHolding.Visible = false);
 
@@ -185,7 +185,7 @@ namespace RalveLia.Sheep.Reports.ProfitReport
 
             // The flock is only checked for formats 1 and 3, matching the formats that mark its
             // label mandatory; a hidden flock dropdown is never reported.
-            if (ddFormat.Value==1 || ddFormat.Value==3)
+            if (ddFormat.Value==Settings.Formats.FLOCK || ddFormat.Value==Settings.Formats.BOTH)
             {
                 if (ddFlock.Value == -1)
                 {
@@ -200,7 +200,7 @@ namespace RalveLia.Sheep.Reports.ProfitReport
 
             // The holding is only checked for formats 2 and 3. Unlike the integer dropdowns it has
             // no -1 sentinel, so emptiness is tested through Empty.
-            if (ddFormat.Value==2 || ddFormat.Value==3)
+            if (ddFormat.Value==Settings.Formats.HOLDING || ddFormat.Value==Settings.Formats.BOTH)
             {
                 if (ddHolding.Empty)
                 {
