@@ -160,7 +160,7 @@ namespace RalveLia.Sheep.Reports.FlockManagementRecord
         {
             switch(ddFormat.Value)
             {
-                case 1:
+                case Settings.Formats.FLOCK:
                     // Each assignment inside the parentheses evaluates to the value it assigns, so
                     // the "N/A" label and the drop-down always show opposite states. Here the
                     // flock drop-down shows and the holding shows "N/A".
@@ -169,13 +169,13 @@ namespace RalveLia.Sheep.Reports.FlockManagementRecord
                     this.lblFlock.StyleSetName = "MandatoryLabel";
                     this.lblHolding.StyleSetName = "OptionalLabel";
                     break;
-                case 2:
+                case Settings.Formats.HOLDING:
                     this.ddFlock.Visible = !(this.lblNoFlock.Visible = true);
                     this.ddHolding.Visible = !(this.lblNoHolding.Visible = false);
                     this.lblFlock.StyleSetName = "OptionalLabel";
                     this.lblHolding.StyleSetName = "MandatoryLabel";
                     break;
-                case 3:
+                case Settings.Formats.BOTH:
                     this.ddFlock.Visible = !(this.lblNoFlock.Visible = false);
                     this.ddHolding.Visible = !(this.lblNoHolding.Visible = false);
                     this.lblFlock.StyleSetName = "MandatoryLabel";
@@ -256,7 +256,7 @@ namespace RalveLia.Sheep.Reports.FlockManagementRecord
 
             // The flock is required only for formats 1 and 3. With other formats a leftover flock
             // value is neither checked nor cleared, and Settings still returns it.
-            if (ddFormat.Value == 1 || ddFormat.Value == 3)
+            if (ddFormat.Value == Settings.Formats.FLOCK || ddFormat.Value == Settings.Formats.BOTH)
             {
                 if (this.ddFlock.Value == -1)
                 {
@@ -271,7 +271,7 @@ namespace RalveLia.Sheep.Reports.FlockManagementRecord
 
             // Formats 2 and 3 need a holding. Here the check uses Empty rather than -1, because
             // the holding picker is not an IntDropDown.
-            if(ddFormat.Value == 2 || ddFormat.Value == 3)
+            if(ddFormat.Value == Settings.Formats.HOLDING || ddFormat.Value == Settings.Formats.BOTH)
             {
                 if (this.ddHolding.Empty)
                 {
