@@ -128,22 +128,7 @@ namespace RalveLia.Data.Medical
         {
             using (DbCommand cattle = Connection.DbConnection.CreateCommand())
             {
-                List<DataFactorySelectArgs> selectFields = new List<DataFactorySelectArgs>();
-                selectFields.Add(new DataFactorySelectArgs(ProductFactory.TABLE_NAME, ProductFactory.SELECT_FIELDS));
-                selectFields.Add(new DataFactorySelectArgs(ProductUsageFactory.TABLE_NAME, ProductUsageFactory.SELECT_FIELDS));
-                selectFields.Add(new DataFactorySelectArgs(Cattle.TreatmentFactory.TABLE_NAME, Cattle.TreatmentFactory.SELECT_FIELDS));
-                selectFields.Add(new DataFactorySelectArgs(EventFactory.TABLE_NAME, EventFactory.SELECT_FIELDS));
-                selectFields.Add(new DataFactorySelectArgs(AnimalFactory.TABLE_NAME, AnimalFactory.SELECT_FIELDS));
-
-                cattle.CommandText = "SELECT " + 
-                    DataFactory.GetFullItemString(selectFields) + 
-                    " FROM ((([CattleTreatment]" +
-                        " INNER JOIN [CattleEvent] ON [CattleTreatment].[fkEventId] = [CattleEvent].[EventId])" +
-                        " INNER JOIN [CattleAnimal] ON [CattleEvent].[fkAnimalId] = [CattleAnimal].AnimalId)" +
-                        " LEFT JOIN [StockProductUsage] ON " + 
-                          "([CattleTreatment].[fkEventId] = [StockProductUsage].[fkOperationId]" + 
-                             " AND [StockProductUsage].[OperationType] = " + Stock.Enums.UsageOperation.CattleTreatment + "))" +
-                        " LEFT JOIN [StockProduct] ON [StockProductUsage].[fkProductId] = [StockProduct].[ProductId]";
+                cattle.CommandText = ComprehensiveCattleSelect();
 
                 using (DbCommand sheep = Connection.DbConnection.CreateCommand())
                 {
@@ -172,6 +157,34 @@ namespace RalveLia.Data.Medical
         }
 
         /// <summary>
+        /// The cattle query of the comprehensive loads: it joins the event, animal and product tables,
+        /// with no WHERE clause.
+        /// </summary>
+        private static string ComprehensiveCattleSelect()
+        {
+            List<DataFactorySelectArgs> selectFields = new List<DataFactorySelectArgs>();
+            selectFields.Add(new DataFactorySelectArgs(ProductFactory.TABLE_NAME, ProductFactory.SELECT_FIELDS));
+            selectFields.Add(new DataFactorySelectArgs(ProductUsageFactory.TABLE_NAME, ProductUsageFactory.SELECT_FIELDS));
+            selectFields.Add(new DataFactorySelectArgs(Cattle.TreatmentFactory.TABLE_NAME, Cattle.TreatmentFactory.SELECT_FIELDS));
+            selectFields.Add(new DataFactorySelectArgs(EventFactory.TABLE_NAME, EventFactory.SELECT_FIELDS));
+            selectFields.Add(new DataFactorySelectArgs(AnimalFactory.TABLE_NAME, AnimalFactory.SELECT_FIELDS));
+
+            return "SELECT " + 
+                DataFactory.GetFullItemString(selectFields) + 
+                " FROM ((([CattleTreatment]" +
+                    // So link in to the Event Master Table
+                    " INNER JOIN [CattleEvent] ON [CattleTreatment].[fkEventId] = [CattleEvent].[EventId])" +
+                    // and the Animal Master Table to pick up the eartag
+                    " INNER JOIN [CattleAnimal] ON [CattleEvent].[fkAnimalId] = [CattleAnimal].AnimalId)" +
+                    // Now the optional items
+                    " LEFT JOIN [StockProductUsage] ON " + 
+                      "([CattleTreatment].[fkEventId] = [StockProductUsage].[fkOperationId]" + 
+                         " AND [StockProductUsage].[OperationType] = " + Stock.Enums.UsageOperation.CattleTreatment + "))" +
+                    // Fill in the stock and product information
+                    " LEFT JOIN [StockProduct] ON [StockProductUsage].[fkProductId] = [StockProduct].[ProductId]";
+        }
+
+        /// <summary>
         /// The cattle query joins the event, animal and product tables so that dose and medicine
         /// come from product usage rather than the treatment row.
         /// </summary>
@@ -179,27 +192,7 @@ namespace RalveLia.Data.Medical
         {
             using (DbCommand cattle = Connection.DbConnection.CreateCommand())
             {
-                List<DataFactorySelectArgs> selectFields = new List<DataFactorySelectArgs>();
-                selectFields.Add(new DataFactorySelectArgs(ProductFactory.TABLE_NAME, ProductFactory.SELECT_FIELDS));
-                selectFields.Add(new DataFactorySelectArgs(ProductUsageFactory.TABLE_NAME, ProductUsageFactory.SELECT_FIELDS));
-                selectFields.Add(new DataFactorySelectArgs(Cattle.TreatmentFactory.TABLE_NAME, Cattle.TreatmentFactory.SELECT_FIELDS));
-                selectFields.Add(new DataFactorySelectArgs(EventFactory.TABLE_NAME, EventFactory.SELECT_FIELDS));
-                selectFields.Add(new DataFactorySelectArgs(AnimalFactory.TABLE_NAME, AnimalFactory.SELECT_FIELDS));
-
-                cattle.CommandText = "SELECT " + 
-                    DataFactory.GetFullItemString(selectFields) + 
-                    " FROM ((([CattleTreatment]" +
-                        // So link in to the Event Master Table
-                        " INNER JOIN [CattleEvent] ON [CattleTreatment].[fkEventId] = [CattleEvent].[EventId])" +
-                        // and the Animal Master Table to pick up the eartag
-                        " INNER JOIN [CattleAnimal] ON [CattleEvent].[fkAnimalId] = [CattleAnimal].AnimalId)" +
-                        // Now the optional items
-                        " LEFT JOIN [StockProductUsage] ON " + 
-                          "([CattleTreatment].[fkEventId] = [StockProductUsage].[fkOperationId]" + 
-                             " AND [StockProductUsage].[OperationType] = " + Stock.Enums.UsageOperation.CattleTreatment + "))" +
-                        // Fill in the stock and product information
-                        " LEFT JOIN [StockProduct] ON [StockProductUsage].[fkProductId] = [StockProduct].[ProductId] " + 
-                    Cattle.TreatmentFactory.WHERE_BETWEEN;
+                cattle.CommandText = ComprehensiveCattleSelect() + " " + Cattle.TreatmentFactory.WHERE_BETWEEN;
 
                 // Cattle Treatment
                 DbParameter param = cattle.AddParameter("@From", DbType.DateTime);
