@@ -29,14 +29,14 @@ namespace DataTool
                 builder.Append(" ").Append(where);
             }
 
-            if (order != string.Empty)
-            {
-                builder.Append(" ").Append(order);
-            }
-
             if (groupby != string.Empty)
             {
                 builder.Append(" ").Append(groupby);
+            }
+
+            if (order != string.Empty)
+            {
+                builder.Append(" ").Append(order);
             }
 
             return builder.ToString();

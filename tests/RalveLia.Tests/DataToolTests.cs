@@ -137,6 +137,8 @@ namespace RalveLia.Tests
             Assert.Equal("UPDATE [T] SET [A] = @A,[B] = @B WHERE [Id] = @Identifier;", DataFactory.GetUpdateStatement(new[] { "A", "B" }, "T", "Id"));
             Assert.Equal("DELETE * FROM [T] WHERE [Id] = @Identifier;", DataFactory.GetDeleteStatement("T", "Id", 2));
             Assert.Equal("DELETE FROM [T] WHERE [Id] = @Identifier;", DataFactory.GetDeleteStatement("T", "Id", 3));
+            Assert.Equal("SELECT [A], COUNT(1) FROM [T] WHERE [B] = @B GROUP BY [A] ORDER BY [A]",
+                DataFactory.CreateQuery("SELECT [A], COUNT(1) FROM [T]", "WHERE [B] = @B", "ORDER BY [A]", "GROUP BY [A]"));
             Assert.Equal("([A] INNER JOIN [B] ON [A].[AId] = [B].[fkA])",
                 DataFactory.GetFromTableString(new List<DataFactoryJoinArgs> { new DataFactoryJoinArgs("A"), new DataFactoryJoinArgs("B", "AId", "fkA") }));
         }
