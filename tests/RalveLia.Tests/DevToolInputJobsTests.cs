@@ -232,6 +232,23 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void PriceEditorTellsItsListenersWhenEOrTSwitchesEachAndTotal()
+        {
+            using (var editor = new DevTool.Controls.DecimalEditor.PriceEditor())
+            {
+                int changes = 0;
+                editor.ToggleChanged += (s, e) => changes++;
+                Control number = (Control)typeof(DevTool.Controls.NumberEditorBase.PriceEditor).GetField("numValue", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                MethodInfo keyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic);
+                keyUp.Invoke(number, new object[] { new KeyEventArgs(Keys.E) });
+                Assert.True(editor.EachMode);
+                keyUp.Invoke(number, new object[] { new KeyEventArgs(Keys.T) });
+                Assert.True(editor.TotalMode);
+                Assert.Equal(2, changes);
+            }
+        }
+
+        [Fact]
         public void FlashingLabelFlashesOnTheWindowThread()
         {
             using (Form form = new Form())

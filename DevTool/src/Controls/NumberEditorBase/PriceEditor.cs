@@ -137,6 +137,7 @@ namespace DevTool.Controls.NumberEditorBase
             this.swtToggle.Text = "total";
             this.swtToggle.MouseEnter += new System.EventHandler(this.QuantityEditor_MouseEnter);
             this.swtToggle.MouseLeave += new System.EventHandler(this.QuantityEditor_MouseLeave);
+            this.swtToggle.StateChanged += new System.EventHandler(this.swtToggle_StateChanged);
             // 
             // numValue
             // 
