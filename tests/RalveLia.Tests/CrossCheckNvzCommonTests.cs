@@ -171,6 +171,15 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void NitrogenTemplateHoldsTheFarmLimitDefaultFigures()
+        {
+            List<FL.Livestock> template = new List<FL.Livestock>();
+            RalveLia.Data.Nvz.Enums.LivestockExcreta.CreateNitrogenTemplate(template);
+            Assert.Equal(FL.Livestocks.CreateAll().Select(l => (l.LivestockType, l.Occupancy, l.Nitrogen)).OrderBy(l => l.LivestockType),
+                template.Select(l => (l.LivestockType, l.Occupancy, l.Nitrogen)).OrderBy(l => l.LivestockType));
+        }
+
+        [Fact]
         public void FarmLimitEditSavesTheNewLivestockQtyAndDeleteRemovesIt()
         {
             FL.Calculation calculation = new FL.Calculation { CalculationYear = 2051, ActiveCalculation = true };

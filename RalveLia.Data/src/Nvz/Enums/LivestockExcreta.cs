@@ -341,7 +341,7 @@ namespace RalveLia.Data.Nvz.Enums
                     break;
                 case PoultryBroiler:
                     excreta.Occupancy = 85M;
-                    excreta.Nitrogen = 33M;
+                    excreta.Nitrogen = 330M;
                     break;
                 case PoultryRpBroilerBreeder:
                     excreta.Occupancy = 92M;
