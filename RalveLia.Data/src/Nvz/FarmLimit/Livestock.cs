@@ -197,7 +197,7 @@ namespace RalveLia.Data.Nvz.FarmLimit
                 Logs.Database.Add(this.GetType().ToString(), cmd);
 
                 // Parameters are cleared before the identity query is run, because it takes none.
-                cmd.CommandText = DbConnectionType.GetLastIdentity(DbConnectionType.OleDb);
+                cmd.CommandText = DbConnectionType.GetLastIdentity(Db.Farm.Connection.DbConnectionType);
 
                 cmd.Parameters.Clear();
 
