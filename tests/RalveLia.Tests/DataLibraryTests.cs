@@ -323,12 +323,16 @@ namespace RalveLia.Tests
             NvzData.ManureStorage.Calculation calculation = new NvzData.ManureStorage.Calculation { CalculationYear = 2037, RainOctober = 90, SlurryCapacity = 800m, Notes = "Lagoon" };
             calculation.Update();
             new NvzData.ManureStorage.Vessel { ManureStorageId = calculation.ManureStorageId, Description = "Lagoon", Capacity = 800m, ManureType = 1 }.Update();
+            new NvzData.ManureStorage.Vessel { ManureStorageId = calculation.ManureStorageId, Description = "Midden", Capacity = 90m, ManureType = 2 }.Update();
+            new NvzData.ManureStorage.Livestock { ManureStorageId = calculation.ManureStorageId, LivestockType = 2, Qty = 40m }.Update();
+            new NvzData.ManureStorage.Livestock { ManureStorageId = calculation.ManureStorageId, LivestockType = 3, Qty = 12m }.Update();
             NvzData.ManureStorage.Revision revision = new NvzData.ManureStorage.Revision { ManureStorageId = calculation.ManureStorageId, Description = "Export", Qty = -50m, ManureType = 1 };
             revision.Update();
             revision.Qty = -60m;
             revision.Update();
-            Assert.Equal(800m, NvzData.ManureStorage.Vessels.LoadCalculation(calculation.ManureStorageId).Capacity);
-            Assert.Equal(-60m, NvzData.ManureStorage.Revisions.LoadCalculation(calculation.ManureStorageId).Qty);
+            Assert.Equal(new[] { 90m, 800m }, NvzData.ManureStorage.Vessels.LoadCalculation(calculation.ManureStorageId).Select(v => v.Capacity).OrderBy(c => c));
+            Assert.Equal(-60m, NvzData.ManureStorage.Revisions.LoadCalculation(calculation.ManureStorageId).Single().Qty);
+            Assert.Equal(new[] { 12m, 40m }, NvzData.ManureStorage.Livestocks.LoadCalculation(calculation.ManureStorageId).Select(l => l.Qty).OrderBy(q => q));
             Assert.Equal(90, NvzData.ManureStorage.Calculations.Load(calculation.ManureStorageId).RainOctober);
 
             NvzData.Checklist checklist = new NvzData.Checklist { ChecklistYear = 2037, RiskMap = true };

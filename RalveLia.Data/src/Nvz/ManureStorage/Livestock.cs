@@ -317,14 +317,13 @@ namespace RalveLia.Data.Nvz.ManureStorage
         }
 
         /// <summary>
-        /// Loads only the first livestock row for the given storage calculation, even if it has
-        /// several.
+        /// Loads every livestock row of the given storage calculation.
         /// </summary>
-        public static Livestock LoadCalculation(int manureStorageId)
+        public static Livestocks LoadCalculation(int manureStorageId)
         {
             DbParameterList pList = new DbParameterList();
             pList.Add("@fkManureStorageId", DbType.Int32, manureStorageId);
-            return Db.Farm.DataList<Livestock>.LoadFirst(pList, DataFactory.CreateQuery(LivestockFactory.SELECT_ALL, LivestockFactory.WHERE_CALCULATION));
+            return new Livestocks(Load(pList, DataFactory.CreateQuery(LivestockFactory.SELECT_ALL, LivestockFactory.WHERE_CALCULATION)));
         }
 
         public static Livestocks LoadAll()

@@ -44,14 +44,13 @@ namespace RalveLia.Data.Nvz.ManureStorage
         }
 
         /// <summary>
-        /// Returns only the first revision of a storage calculation. The query has no ORDER BY, so
-        /// which row comes first is not fixed.
+        /// Returns every revision of a storage calculation.
         /// </summary>
-        public static Revision LoadCalculation(int manureStorageId)
+        public static Revisions LoadCalculation(int manureStorageId)
         {
             DbParameters lParameters = new DbParameters();
             lParameters.Add("@fkManureStorageId", System.Data.DbType.Int32, manureStorageId);
-            return LoadFirst(lParameters, DataFactory.CreateQuery(RevisionFactory.SELECT_ALL, RevisionFactory.WHERE_CALCULATION));
+            return new Revisions(Load(lParameters, DataFactory.CreateQuery(RevisionFactory.SELECT_ALL, RevisionFactory.WHERE_CALCULATION)));
         }
         
         public static Revisions LoadAll()

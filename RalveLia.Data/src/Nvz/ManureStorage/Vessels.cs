@@ -50,15 +50,13 @@ namespace RalveLia.Data.Nvz.ManureStorage
 
 
         /// <summary>
-        /// Load a vessel by its manure storage calculation
+        /// Load the vessels of a manure storage calculation
         /// </summary>
-        public static Vessel LoadCalculation(int manureStorageId)
+        public static Vessels LoadCalculation(int manureStorageId)
         {
-            // Only the first row is returned, even when the storage calculation has several
-            // vessels.
             DbParameterList paramList = new DbParameterList();
             paramList.Add("@fkManureStorageId", DbType.Int32, manureStorageId);
-            return Vessels.LoadFirst(paramList, DataFactory.CreateQuery(VesselFactory.SELECT_ALL, VesselFactory.WHERE_CALCULATION));
+            return new Vessels(Load(paramList, DataFactory.CreateQuery(VesselFactory.SELECT_ALL, VesselFactory.WHERE_CALCULATION)));
         }
 
 
