@@ -45,6 +45,28 @@ namespace RalveLia.Tests
             Assert.Equal(new string[] { null, null, "b" }, sorted.Select(i => i.Name));
         }
 
+        public class Weighing
+        {
+            public string Name { get; set; }
+            public decimal Weight { get; set; }
+            public long Tag { get; set; }
+            public short Lot { get; set; }
+            public double Price { get; set; }
+            public byte Pen { get; set; }
+        }
+
+        [Fact]
+        public void NotEqualFilterLeavesOutTheRowsOfThatNumberInEveryNumberType()
+        {
+            List<Weighing> rows = new List<Weighing>
+            {
+                new Weighing { Name = "A", Weight = 2.5m, Tag = 7, Lot = 1, Price = 1.5, Pen = 1 },
+                new Weighing { Name = "B", Weight = 3m, Tag = 8, Lot = 2, Price = 2.5, Pen = 2 },
+            };
+            foreach (string filter in new[] { "Weight!=2.5", "Tag!=7", "Lot!=1", "Price!=1.5", "Pen!=1" })
+                Assert.Equal(new[] { "B" }, new BindingListView<Weighing>(rows) { Filter = filter }.Select(r => r.Name));
+        }
+
         [Fact]
         public void FilterStripFiltersTheListAndLayoutsAreKeptPerKey()
         {

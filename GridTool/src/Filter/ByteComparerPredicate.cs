@@ -57,6 +57,8 @@ namespace GridTool.Filter
 		            return m_value.CompareTo(value) <= 0;
 		        case (int)GridConstants.FilterOperator.greaterThan :
 		            return m_value.CompareTo(value) >= 0;
+		        case (int)GridConstants.FilterOperator.notEqual :
+		            return m_value.CompareTo(value) != 0;
 		        // Equal and any operator code not listed above both fall through to an exact
 		        // match.
 		        default :

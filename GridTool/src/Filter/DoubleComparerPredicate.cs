@@ -55,6 +55,8 @@ namespace GridTool.Filter
                     return m_value.CompareTo(value) <= 0;
                 case (int)GridConstants.FilterOperator.greaterThan:
                     return m_value.CompareTo(value) >= 0;
+                case (int)GridConstants.FilterOperator.notEqual:
+                    return m_value.CompareTo(value) != 0;
                 // Equal and unknown operators compare exactly; two doubles that differ in the last
                 // bit do not match.
                 default:

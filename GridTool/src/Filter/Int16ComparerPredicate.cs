@@ -50,6 +50,8 @@ namespace GridTool.Filter
                     return m_value.CompareTo(value) <= 0;
                 case (int)GridConstants.FilterOperator.greaterThan:
                     return m_value.CompareTo(value) >= 0;
+                case (int)GridConstants.FilterOperator.notEqual:
+                    return m_value.CompareTo(value) != 0;
                 // Any operator code without its own case, equal included, is treated as an exact
                 // match.
                 default:

@@ -55,7 +55,6 @@ namespace GridTool.Filter
 		            return m_value.CompareTo(value) <= 0;
 		        case (int)GridConstants.FilterOperator.greaterThan :
 		            return m_value.CompareTo(value) >= 0;
-                // Not-equal is handled only for this integer type among the numeric filters.
                 case (int)GridConstants.FilterOperator.notEqual:
                     return !(m_value.CompareTo(value) == 0);
                 // Equal, and any operator code without its own case, require an exact match.

@@ -61,6 +61,8 @@ namespace GridTool.Filter
                     return (m_value.CompareTo(valueToCompare) > 0);
                 case Comparisons.LESSTHAN:
                     return (m_value.CompareTo(valueToCompare) < 0);
+                case Comparisons.NOTEQUAL:
+                    return (m_value.CompareTo(valueToCompare) != 0);
                 default:
                     return (m_value.CompareTo(valueToCompare) == 0);
             }

@@ -55,6 +55,8 @@ namespace GridTool.Filter
                     return m_value.CompareTo(value) <= 0;
                 case (int)GridConstants.FilterOperator.greaterThan:
                     return m_value.CompareTo(value) >= 0;
+                case (int)GridConstants.FilterOperator.notEqual:
+                    return m_value.CompareTo(value) != 0;
                 // The exact-match test compares binary values, so 0.1f typed in the filter matches
                 // only a cell holding that same float.
                 default:

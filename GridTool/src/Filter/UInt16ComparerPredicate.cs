@@ -56,6 +56,8 @@ namespace GridTool.Filter
                     return m_value.CompareTo(value) <= 0;
                 case (int)GridConstants.FilterOperator.greaterThan:
                     return m_value.CompareTo(value) >= 0;
+                case (int)GridConstants.FilterOperator.notEqual:
+                    return m_value.CompareTo(value) != 0;
                 // Equal, and any operator code not handled above, fall back to an exact match.
                 default:
                     return m_value.CompareTo(value) == 0;

@@ -55,6 +55,8 @@ namespace GridTool.Filter
                     return m_value.CompareTo(value) <= 0;
                 case (int)GridConstants.FilterOperator.greaterThan:
                     return m_value.CompareTo(value) >= 0;
+                case (int)GridConstants.FilterOperator.notEqual:
+                    return m_value.CompareTo(value) != 0;
                 // Any unlisted operator, equal included, is treated as an exact match.
                 default:
                     return m_value.CompareTo(value) == 0;

@@ -54,6 +54,8 @@ namespace GridTool.Filter
                     return m_value.CompareTo(value) <= 0;
                 case (int)GridConstants.FilterOperator.greaterThan:
                     return m_value.CompareTo(value) >= 0;
+                case (int)GridConstants.FilterOperator.notEqual:
+                    return m_value.CompareTo(value) != 0;
                 // Any operator without its own case, equal included, falls back to an exact match.
                 default:
                     return m_value.CompareTo(value) == 0;
