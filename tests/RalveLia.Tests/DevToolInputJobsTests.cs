@@ -249,6 +249,22 @@ namespace RalveLia.Tests
         }
 
         [Fact]
+        public void NullableEditorBringsATypedValueWithinItsBoundsWhenTheFieldIsLeft()
+        {
+            using (var editor = new DevTool.Controls.DecimalEditor.NullableDecimalEditor { MinValue = 1, MaxValue = 10 })
+            {
+                Control number = (Control)typeof(DevTool.Controls.NumberEditorBase.NullableEditor).GetField("numValue", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                MethodInfo validating = typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic);
+                number.Text = "25";
+                validating.Invoke(number, new object[] { new System.ComponentModel.CancelEventArgs() });
+                Assert.Equal(10m, editor.Value);
+                number.Text = "0";
+                validating.Invoke(number, new object[] { new System.ComponentModel.CancelEventArgs() });
+                Assert.Equal(1m, editor.Value);
+            }
+        }
+
+        [Fact]
         public void FlashingLabelFlashesOnTheWindowThread()
         {
             using (Form form = new Form())

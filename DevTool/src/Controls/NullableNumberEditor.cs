@@ -87,8 +87,8 @@ namespace DevTool.Controls
             set
             {
                 minimum = value;
-                // Only clamps the current value when the bound changes; typed input is not checked
-                // against Minimum or Maximum here.
+                // Clamps the current value when the bound changes; typed input is clamped on
+                // validation.
                 if (Empty == false && DecValue < minimum)
                 {
                     IntValue = minimum;
@@ -310,9 +310,10 @@ namespace DevTool.Controls
         {
             if (this.ValidateValue())
             {
-                // Normalises accepted text to the configured decimal places before validation
-                // continues, for example "3" with length 2 becomes "3.00".
-                this.Text = this.DecValue.ToString("F" + this.decimalLength);
+                // Brings accepted text within Minimum and Maximum and normalises it to the
+                // configured decimal places before validation continues, for example "3" with
+                // length 2 becomes "3.00".
+                this.Text = Math.Min(Math.Max(this.DecValue, this.minimum), this.maximum).ToString("F" + this.decimalLength);
             }
 
             base.OnValidating(e);
